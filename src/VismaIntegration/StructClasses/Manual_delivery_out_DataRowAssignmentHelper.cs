@@ -1,0 +1,28 @@
+namespace VismaIntegration.StructClasses
+{
+    using LORRORO.Helpers;
+
+    using VismaIntegration.StructClasses;
+
+    using System;
+    using System.Data;
+
+    /// <summary>
+    /// No columns are mapped for Manual_delivery_out. Populate only marks the item as unchanged.
+    /// </summary>
+    public static class Manual_delivery_out_DataRowAssignmentHelper
+    {
+	    /// <summary>
+	    /// The signature matches the other helpers, but the row and prefix are not read here.
+	    /// </summary>
+	    public static Manual_delivery_out Populate(this Manual_delivery_out item, DataRow dr, String prefix = "")
+        {
+			item.Modified = false;
+
+
+		
+			return item;
+        }
+    }
+
+}

@@ -1,0 +1,33 @@
+using System.Data;
+using System.Web;
+using LORRORO.Helpers;
+
+namespace VismaIntegration.StructClasses
+{
+	public static class Tax_reduction_avtal_DataRowAssignmentHelper
+	{
+		/// <summary>
+		/// Reads the same eleven columns as Tax_reduction and Tax_reduction_order, in the same
+		/// order; a column added to one of the three needs adding to the others too.
+		/// </summary>
+		public static Tax_reduction_avtal Populate(this Tax_reduction_avtal item, DataRow dr, string prefix = "")
+		{
+			// Document_connection_number is read as a long, so the column must hold values that
+			// fit in 64 bits.
+			item.Document_connection_number = DataRowHelper.AsLong(dr, prefix + "Document_connection_number", false, item.Document_connection_number);
+			item.Personal_identity_number = DataRowHelper.AsString(dr, prefix + "Personal_identity_number", false, item.Personal_identity_number);
+			item.Name = DataRowHelper.AsString(dr, prefix + "Name", false, item.Name);
+			item.Applied_amount = DataRowHelper.AsDecimal(dr, prefix + "Applied_amount", false, item.Applied_amount);
+			item.Applied_date = DataRowHelper.AsDateTime(dr, prefix + "Applied_date", false, item.Applied_date);
+			item.Granted_amount = DataRowHelper.AsDecimal(dr, prefix + "Granted_amount", false, item.Granted_amount);
+			item.Granted_date = DataRowHelper.AsDateTime(dr, prefix + "Granted_date", false, item.Granted_date);
+			item.Customer_payment_date = DataRowHelper.AsDateTime(dr, prefix + "Customer_payment_date", false, item.Customer_payment_date);
+			item.Status = DataRowHelper.AsString(dr, prefix + "Status", false, item.Status);
+			item.Timestamp = DataRowHelper.AsDateTime(dr, prefix + "Timestamp", false, item.Timestamp);
+			item.Doctype = DataRowHelper.AsString(dr, prefix + "Doctype", false, item.Doctype);
+			// Cleared last so the record starts out unchanged after loading.
+			item.Modified = false;
+			return item;
+		}
+	}
+}
