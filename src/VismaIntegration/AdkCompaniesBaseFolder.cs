@@ -48,7 +48,7 @@ namespace VismaIntegration
 			// The comparison ignores case, so a path that differs from the default only in case
 			// counts as the default.
 			if (string.IsNullOrWhiteSpace(pathToStore) ||
-				pathToStore.ToLower() == regInfo.DefaultCompanyPath.ToLower())
+				pathToStore.ToLower() == regInfo.DefaultCompanyPath?.ToLower())
 			{
 				if (File.Exists(fileName))
 				{

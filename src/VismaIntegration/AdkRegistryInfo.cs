@@ -4,7 +4,6 @@ using System.IO;
 using System.Text;
 using Microsoft.Win32;
 using System.Windows;
-using LORRORO.Extensions;
 
 namespace VismaIntegration
 {

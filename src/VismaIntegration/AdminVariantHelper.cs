@@ -2,7 +2,7 @@ using System;
 
 namespace VismaIntegration
 {
-	public class AdminVariantHelper
+	public static class AdminVariantHelper
 	{
 		/// <summary>
 		/// Hämtar namnet på programfilen för angiven variant. För Admin200
@@ -10,7 +10,7 @@ namespace VismaIntegration
 		/// </summary>
 		/// <param name="variant"></param>
 		/// <returns></returns>
-		public static string AppFile(AdminVariant variant)
+		public static string AppFile(this AdminVariant variant)
 		{
 			switch (variant)
 			{

@@ -1,4 +1,3 @@
-using AdkNet4Wrapper;
 
 namespace VismaIntegration
 {

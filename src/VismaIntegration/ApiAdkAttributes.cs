@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 
 namespace VismaIntegration
 {
@@ -25,6 +26,14 @@ namespace VismaIntegration
 		public AdkAliasAttribute(string alias)
 		{
 			_alias = alias;
+		}
+
+		/// <summary>
+		/// Several aliases: the first one is the alias.
+		/// </summary>
+		public AdkAliasAttribute(params string[] aliases)
+		{
+			_alias = aliases.FirstOrDefault();
 		}
 	}
 
@@ -68,10 +77,18 @@ namespace VismaIntegration
 				_fieldidx = value;
 			}
 		}
+		public AdkFieldIndexType IndexType
+		{ get; set; } = AdkFieldIndexType.Default;
+
 		public AdkFieldIndexAttribute(int fieldIdx)
 		{
 			_fieldidx = fieldIdx;
 		}
+	}
+
+	public enum AdkFieldIndexType
+	{
+		Default
 	}
 
 	public class AdkFieldLengthAttribute : Attribute
@@ -160,6 +177,14 @@ namespace VismaIntegration
 		}
 
 		public AdkLabelTextAttribute(string text)
+		{
+			_text = text;
+		}
+
+		/// <summary>
+		/// A label and a second (unused) text: the first one is the label.
+		/// </summary>
+		public AdkLabelTextAttribute(string text, string otherText)
 		{
 			_text = text;
 		}

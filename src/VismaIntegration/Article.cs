@@ -1,4 +1,3 @@
-using ZalmeTix.Extensions.Core;
 using System;
 using VismaIntegration;
 

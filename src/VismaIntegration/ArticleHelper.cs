@@ -16,10 +16,10 @@ namespace VismaIntegration
             double vatpercent = 0;
             try
             {
-                AdkNetWrapper.Api.AdkGetVatpercentOnArticle(art.Number, out vatpercent);
+                var err = AdkNetWrapper.Api.AdkGetVatpercentOnArticle(art.Number, out vatpercent);
                 // Turns an error state left by the API call into an exception, which the catch
                 // below maps to null.
-                art.HandleError();
+                art.HandleError(err);
             }
             catch
             {

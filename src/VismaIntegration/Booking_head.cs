@@ -1,9 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Adk;
-using Ext;
-using Ext.Converters;
-using Lib.Adk10.Core.Delivery;
 using LORRORO.Helpers;
 using Newtonsoft.Json;
 
@@ -862,15 +858,15 @@ namespace VismaIntegration
 
         #region __ADK user code
         /// <summary>
-        /// The head table is opened with order_table, and RowsTableId binds the lines to
-        /// order_row_table. Rows, Nrows, AddNewRows and CloneRows all work on that row table.
+        /// The head table is opened with table 32 (Bst), and RowsTableId binds the lines to
+        /// table 33 (BstRad). Rows, Nrows, AddNewRows and CloneRows all work on that row table.
         /// </summary>
         public Booking_head()
-            : base((int)AdkTables.order_table)
+            : base(32)
         {
             // RowsTableId is set in the constructor so the row table is known before anything
             // reads Rows or adds lines.
-            RowsTableId = (int)AdkTables.order_row_table;
+            RowsTableId = 33;
         }
 
         /// <summary>

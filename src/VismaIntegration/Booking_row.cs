@@ -1,6 +1,4 @@
 using System;
-using Visma.Adk.DomainModel;
-using Visma.Adk.Logic;
 
 namespace VismaIntegration
 {

@@ -1,4 +1,3 @@
-using Adk;
 
 namespace VismaIntegration {
 	/// <summary>

@@ -1,6 +1,4 @@
 using System;
-using AdkNet4Wrapper;
-using AdkNet4Wrapper.Attributes;
 
 namespace VismaIntegration
 {
@@ -360,7 +358,7 @@ namespace VismaIntegration
         /// Custom field stored in the LSRAD extension table. Its position is resolved by name on
         /// every access rather than fixed by an AdkFieldIndex.
         /// </summary>
-        [AdkFieldVendorId("00000000-0000-0000-0000-000000000000"), AdkFieldName("WAREHOUSE_LOCATION_00000000000000000000000000000000"), AdkFieldLength(25)]
+        [AdkFieldVendorId("b3c7b87a-fc74-4195-880a-9135e39799b2"), AdkFieldName("WAREHOUSE_LOCATION_b3c7b87afc744195880a9135e39799b2"), AdkFieldLength(25)]
         public string Warehouse_location
         {
             // nameof keeps this lookup in step with a rename. The GetAdkFieldLength literal below
@@ -374,7 +372,7 @@ namespace VismaIntegration
             }
         }
 
-        [AdkFieldVendorId("00000000-0000-0000-0000-000000000000"), AdkFieldName("WAREHOUSE_00000000000000000000000000000000"), AdkFieldLength(25)]
+        [AdkFieldVendorId("b3c7b87a-fc74-4195-880a-9135e39799b2"), AdkFieldName("WAREHOUSE_b3c7b87afc744195880a9135e39799b2"), AdkFieldLength(25)]
         public string Warehouse
         {
             get { return GetAsString(GetExtendedFieldIndex(nameof(Warehouse))); }
@@ -388,7 +386,7 @@ namespace VismaIntegration
         /// <summary>
         /// Tag allows 15 characters, fewer than the two warehouse fields.
         /// </summary>
-        [AdkFieldVendorId("00000000-0000-0000-0000-000000000000"), AdkFieldName("TAG_00000000000000000000000000000000"), AdkFieldLength(15)]
+        [AdkFieldVendorId("b3c7b87a-fc74-4195-880a-9135e39799b2"), AdkFieldName("TAG_b3c7b87afc744195880a9135e39799b2"), AdkFieldLength(15)]
         public string Tag
         {
             get { return GetAsString(GetExtendedFieldIndex(nameof(Tag))); }

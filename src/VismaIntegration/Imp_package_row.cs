@@ -1,5 +1,3 @@
-using Adk;
-using Adk.Attributes;
 using System;
 
 namespace VismaIntegration

@@ -1,5 +1,3 @@
-using AdkNet4Wrapper;
-using AdkNet4Wrapper.Methods;
 using System;
 
 namespace VismaIntegration

@@ -1,6 +1,3 @@
-using Adk;
-using Adk.Attributes;
-using ADKService;
 using System;
 
 namespace VismaIntegration
@@ -12,8 +9,8 @@ namespace VismaIntegration
 	[AdkTableName("ArtRad - Manuell utleverans")]
 	public class Manual_delivery_out : AdkBaseTable
     {
-		[AdkFieldVendorId("00000000-0000-0000-0000-000000000000")]
-		[AdkFieldName("WAREHOUSE_LOCATION_00000000000000000000000000000000")]
+		[AdkFieldVendorId("b3c7b87a-fc74-4195-880a-9135e39799b2")]
+		[AdkFieldName("WAREHOUSE_LOCATION_b3c7b87afc744195880a9135e39799b2")]
 		[AdkFieldLength(25)]
 		public string Warehouse_location
 		{
@@ -25,8 +22,8 @@ namespace VismaIntegration
 			}
 		}
 
-		[AdkFieldVendorId("00000000-0000-0000-0000-000000000000")]
-		[AdkFieldName("WAREHOUSE_00000000000000000000000000000000")]
+		[AdkFieldVendorId("b3c7b87a-fc74-4195-880a-9135e39799b2")]
+		[AdkFieldName("WAREHOUSE_b3c7b87afc744195880a9135e39799b2")]
 		[AdkFieldLength(25)]
 		public string Warehouse
 		{
@@ -38,8 +35,8 @@ namespace VismaIntegration
 			}
 		}
 
-		[AdkFieldVendorId("00000000-0000-0000-0000-000000000000")]
-		[AdkFieldName("TAG_00000000000000000000000000000000")]
+		[AdkFieldVendorId("b3c7b87a-fc74-4195-880a-9135e39799b2")]
+		[AdkFieldName("TAG_b3c7b87afc744195880a9135e39799b2")]
 		[AdkFieldLength(15)]
 		public string Tag
 		{

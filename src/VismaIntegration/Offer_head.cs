@@ -2,7 +2,6 @@ namespace VismaIntegration
 {
     using System;
 
-    using Adk;
 
 
     /// <summary>

@@ -1,6 +1,4 @@
 using System;
-using VismaIntegration.FieldTypes;
-using VismaIntegration.Exceptions;
 
 namespace VismaIntegration
 {

@@ -1,5 +1,4 @@
 using System;
-using Vdn.DeveloperSuite.Adk;
 
 namespace VismaIntegration
 {

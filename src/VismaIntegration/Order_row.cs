@@ -1,4 +1,3 @@
-using Adk;
 using System;
 
 namespace VismaIntegration
@@ -232,7 +231,7 @@ namespace VismaIntegration
 				// The value is rounded to the decimals in AdkFieldDecimals, four here, before
 				// storing. For example, 1.23456 is stored with four decimals, and the getter
 				// returns the rounded value, not the one assigned.
-				SetAsDecimal(2, Adk.NumericsHelper.RoundToNumDecimals(value, this.GetAdkFieldDecimals(System.Reflection.MethodInfo.GetCurrentMethod().Name.Substring(4))));
+				SetAsDecimal(2, NumericsHelper.RoundToNumDecimals(value, this.GetAdkFieldDecimals(System.Reflection.MethodInfo.GetCurrentMethod().Name.Substring(4))));
 
                 this.FirePropertyChanged("Quantity1");
             } 
@@ -252,7 +251,7 @@ namespace VismaIntegration
 
 				// This rounds to four decimals like Quantity1. It is reached through both
 				// Quantity2 and Quantity_ordered.
-				SetAsDecimal(3, Adk.NumericsHelper.RoundToNumDecimals(value, this.GetAdkFieldDecimals(System.Reflection.MethodInfo.GetCurrentMethod().Name.Substring(4))));
+				SetAsDecimal(3, NumericsHelper.RoundToNumDecimals(value, this.GetAdkFieldDecimals(System.Reflection.MethodInfo.GetCurrentMethod().Name.Substring(4))));
 
                 this.FirePropertyChanged("Quantity2");
             } 
@@ -272,7 +271,7 @@ namespace VismaIntegration
 
 				// This rounds to four decimals. It is reached through both Quantity3 and
 				// Quantity_backordered.
-				SetAsDecimal(4, Adk.NumericsHelper.RoundToNumDecimals(value, this.GetAdkFieldDecimals(System.Reflection.MethodInfo.GetCurrentMethod().Name.Substring(4))));
+				SetAsDecimal(4, NumericsHelper.RoundToNumDecimals(value, this.GetAdkFieldDecimals(System.Reflection.MethodInfo.GetCurrentMethod().Name.Substring(4))));
 
                 this.FirePropertyChanged("Quantity3");
             } 
@@ -291,7 +290,7 @@ namespace VismaIntegration
             {
 
 				// Prices are rounded to two decimals, so 19.999 is stored with two places.
-				SetAsDecimal(5, Adk.NumericsHelper.RoundToNumDecimals(value, this.GetAdkFieldDecimals(System.Reflection.MethodInfo.GetCurrentMethod().Name.Substring(4))));
+				SetAsDecimal(5, NumericsHelper.RoundToNumDecimals(value, this.GetAdkFieldDecimals(System.Reflection.MethodInfo.GetCurrentMethod().Name.Substring(4))));
 
                 this.FirePropertyChanged("Price_each_current_currency");
             } 
@@ -310,7 +309,7 @@ namespace VismaIntegration
             {
 
 				// This rounds to two decimals and is also reached through Estimated_price_each.
-				SetAsDecimal(6, Adk.NumericsHelper.RoundToNumDecimals(value, this.GetAdkFieldDecimals(System.Reflection.MethodInfo.GetCurrentMethod().Name.Substring(4))));
+				SetAsDecimal(6, NumericsHelper.RoundToNumDecimals(value, this.GetAdkFieldDecimals(System.Reflection.MethodInfo.GetCurrentMethod().Name.Substring(4))));
 
                 this.FirePropertyChanged("Price2");
             } 
@@ -329,7 +328,7 @@ namespace VismaIntegration
             {
 
 				// The discount is rounded to two decimals within a field length of 10.
-				SetAsDecimal(7, Adk.NumericsHelper.RoundToNumDecimals(value, this.GetAdkFieldDecimals(System.Reflection.MethodInfo.GetCurrentMethod().Name.Substring(4))));
+				SetAsDecimal(7, NumericsHelper.RoundToNumDecimals(value, this.GetAdkFieldDecimals(System.Reflection.MethodInfo.GetCurrentMethod().Name.Substring(4))));
 
                 this.FirePropertyChanged("Discount");
             } 
@@ -367,7 +366,7 @@ namespace VismaIntegration
             {
 
 				// The amount is rounded to two decimals within a field length of 14.
-				SetAsDecimal(9, Adk.NumericsHelper.RoundToNumDecimals(value, this.GetAdkFieldDecimals(System.Reflection.MethodInfo.GetCurrentMethod().Name.Substring(4))));
+				SetAsDecimal(9, NumericsHelper.RoundToNumDecimals(value, this.GetAdkFieldDecimals(System.Reflection.MethodInfo.GetCurrentMethod().Name.Substring(4))));
 
                 this.FirePropertyChanged("Amount_current_currency");
             } 
@@ -954,7 +953,7 @@ namespace VismaIntegration
             {
 
 				// Hours are rounded to one decimal, so 7.25 is stored with one place.
-				SetAsDecimal(51, Adk.NumericsHelper.RoundToNumDecimals(value, this.GetAdkFieldDecimals(System.Reflection.MethodInfo.GetCurrentMethod().Name.Substring(4))));
+				SetAsDecimal(51, NumericsHelper.RoundToNumDecimals(value, this.GetAdkFieldDecimals(System.Reflection.MethodInfo.GetCurrentMethod().Name.Substring(4))));
 
                 this.FirePropertyChanged("Hours_worked");
             } 
@@ -973,7 +972,7 @@ namespace VismaIntegration
             {
 
 				// The percentage is rounded to two decimals within a field length of 6.
-				SetAsDecimal(52, Adk.NumericsHelper.RoundToNumDecimals(value, this.GetAdkFieldDecimals(System.Reflection.MethodInfo.GetCurrentMethod().Name.Substring(4))));
+				SetAsDecimal(52, NumericsHelper.RoundToNumDecimals(value, this.GetAdkFieldDecimals(System.Reflection.MethodInfo.GetCurrentMethod().Name.Substring(4))));
 
                 this.FirePropertyChanged("H_schab_proc");
             } 

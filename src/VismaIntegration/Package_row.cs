@@ -1,6 +1,3 @@
-using Adk;
-using Adk.Attributes;
-using ADKService;
 using System;
 
 namespace VismaIntegration

@@ -1,5 +1,3 @@
-using Adk.Data;
-using Adk.Interface;
 
 namespace VismaIntegration
 {

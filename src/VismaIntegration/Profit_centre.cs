@@ -1,7 +1,4 @@
 using System;
-using Adk.Data;
-using Adk.Interface;
-using Adk.Attribute;
 
 namespace VismaIntegration
 {

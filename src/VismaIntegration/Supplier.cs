@@ -1,5 +1,3 @@
-using AdkNet4Wrapper;
-using AdkNet4Wrapper.Extensions;
 using System;
 
 namespace VismaIntegration

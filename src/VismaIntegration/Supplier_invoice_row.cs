@@ -2,14 +2,6 @@ namespace VismaIntegration
 {
     using System;
     using System.Linq;
-    using Visma.ADKNetCom;
-    using Visma.ADKNetCom.Assistants.ESale;
-    using Visma.ADKNetCom.Attributes;
-    using Visma.ADKNetCom.Constants;
-    using Visma.ADKNetCom.Constants.Addins;
-    using Visma.ADKNetCom.ExceptionObjects;
-    using Visma.ADKNetCom.Extensions;
-    using Visma.ADKNetCom.Helpers;
 
     // The extension table name and the ADK table name are separate attributes. The three custom
     // warehouse fields use the first, and all the standard fields use the second.

@@ -1,4 +1,3 @@
-using AdkNet4Wrapper;
 using System;
 
 namespace VismaIntegration

@@ -1,10 +1,5 @@
 using System;
 using System.Net;
-using Adk;
-using Adk.Data;
-using Adk.Data.Connection;
-using Adk.Data.Schema;
-using Adk.Data.Info;
 using Microsoft.SqlServer.Server;
 using static System.Net.WebRequestMethods;
 using System.Net.Http.Headers;

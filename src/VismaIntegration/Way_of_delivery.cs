@@ -1,16 +1,9 @@
 using System;
-using Adk;
-using Adk.Data;
-using Adk.Data.Connection;
-using Adk.Data.Schema;
-using Adk.Data.Info;
 using Newtonsoft.Json;
 using System.Windows.Forms;
 using System.Net.Http;
-using StockKeeper;
 using OfficeOpenXml;
 using JWT;
-using static Lib.StockSupport;
 
 //Visma definition sample classes
 

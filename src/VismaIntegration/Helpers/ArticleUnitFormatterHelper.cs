@@ -11,7 +11,7 @@ namespace VismaIntegration.Helpers
         /// Meant as a Binding.Format handler: only conversions to string are reformatted, other
         /// target types pass through unchanged.
         /// </summary>
-        public static void FormatAccordingToUnit(this ConvertEventArgs args, Unit unit)
+        public static void FormatAccordingToUnit(this ConvertEventArgs args, VismaIntegration.StructClasses.Unit unit)
         {
             if(args.DesiredType != typeof(string)) return;
 
@@ -32,7 +32,7 @@ namespace VismaIntegration.Helpers
 
     public static class Unit_StructHelper
     {
-        public static string GetFormatString(this Unit unit)
+        public static string GetFormatString(this VismaIntegration.StructClasses.Unit unit)
         {
             // Without a unit the format "0" rounds to a whole number, e.g. 2.5m gives "2" or "3"
             // by the current culture's rounding, not "2.50".
