@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Adk.Util;
 
 namespace VismaIntegration.StructClasses
 {

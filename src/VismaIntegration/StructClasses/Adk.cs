@@ -1,4 +1,3 @@
-using AdkDBLib;
 using System;
 using System.Data;
 using VismaIntegration;

@@ -1,4 +1,3 @@
-using CmlLibrary;
 using System;
 using System.Data;
 

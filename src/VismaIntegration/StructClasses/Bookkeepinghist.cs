@@ -1,6 +1,5 @@
 namespace VismaIntegration.StructClasses
 {
-    using VismaIntegration.ADK;
 
     using System;
     /*------------------------------------------------------------------------------

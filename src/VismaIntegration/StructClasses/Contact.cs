@@ -1,5 +1,4 @@
 using System;
-using AdkNet4Wrapper;
 
 namespace VismaIntegration.StructClasses
 {

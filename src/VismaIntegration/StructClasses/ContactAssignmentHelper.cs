@@ -1,4 +1,3 @@
-using LORRORO.SqlUtils;
 
 namespace VismaIntegration.StructClasses
 {

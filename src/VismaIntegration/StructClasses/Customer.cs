@@ -3,8 +3,6 @@ namespace VismaIntegration.StructClasses
     using System;
     using System.Data;
     using Newtonsoft.Json;
-    using AdkStructBuilder;
-    using AdkStructBuilder.AdkStructClass;
     
     
     /// <summary>Table name: Kund</summary>

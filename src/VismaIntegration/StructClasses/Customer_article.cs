@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using AvtalsadkApp.Classes.Adk;
-using VismaIntegration.BusinessDataClasses;
 
 namespace VismaIntegration.StructClasses
 {

@@ -1,4 +1,3 @@
-using Adk;
 using System;
 using System.Data;
 

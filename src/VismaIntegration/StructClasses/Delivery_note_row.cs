@@ -1,6 +1,5 @@
 using System;
 using VismaIntegration;
-using VismaIntegration.StructClasses.Attributes;
 
 namespace VismaIntegration.StructClasses
 {

@@ -2,9 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
-using Velrivia.EDataSetUtils;
 
-using VismaIntegration.CustomClasses;
 using VismaIntegration.Utilities;
 
 namespace VismaIntegration.StructClasses {

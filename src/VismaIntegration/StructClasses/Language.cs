@@ -1,5 +1,4 @@
 using System;
-using AdkAssemblyWrapper.DataClasses.DBHelper;
 
 namespace VismaIntegration.StructClasses
 {

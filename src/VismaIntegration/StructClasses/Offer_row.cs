@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using Adk;
 using VismaIntegration.StructClasses;
  
 namespace VismaIntegration.StructClasses 

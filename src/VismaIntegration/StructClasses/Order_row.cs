@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using AdkNet4Wrapper.Adk60ClassHelpers;
 
 namespace VismaIntegration.StructClasses
 {

@@ -1,5 +1,4 @@
 using System.Data;
-using AdkNet4Wrapper;
 using VismaIntegration;
 
 #pragma warning disable CS4014

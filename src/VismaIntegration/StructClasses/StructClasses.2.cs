@@ -1,8 +1,6 @@
 using System;
 
 using System.Data;
-using Adk.Data;
-using Adk.Field;
 
 namespace VismaIntegration.StructClasses
 {

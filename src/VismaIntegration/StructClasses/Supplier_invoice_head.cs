@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Xml.Serialization;
 
-using Adk;
 
 namespace VismaIntegration.StructClasses
 {

@@ -1,7 +1,5 @@
-using AdkNet4Wrapper;
 using System;
 using System.Data;
-using VismaIntegration.StructClasses.DataRowAssignmentHelpers;
 using Newtonsoft.Json;
 
 namespace VismaIntegration.StructClasses

@@ -2,7 +2,6 @@ using LORRORO.Helpers;
 
 namespace VismaIntegration.StructClasses
 {
-    using Com.Visma.Integration.DocumentModel.Supplier_Invoice;
 
     /// <summary>
     /// Copies field values in both directions between a Visma Adk supplier invoice row and the

@@ -2,7 +2,6 @@ using LORRORO.Helpers;
 
 namespace VismaIntegration.StructClasses
 {
-    using Com.Visma.Integration.DocumentModel.Tax_Reduction;
 
     /// <summary>
     /// Copies tax reduction fields between the Visma Adk Tax_reduction and

@@ -2,7 +2,6 @@ using LORRORO.Helpers;
 
 namespace VismaIntegration.StructClasses
 {
-    using Com.Visma.Integration.DocumentModel.Tax_Reduction;
 
     /// <summary>
     /// Same two-way copy helpers as for Tax_reduction, applied to the Tax_reduction_order record
