@@ -76,8 +76,8 @@ namespace VismaIntegration.StructClasses
 		/// a vendor id attribute and no AdkTableName, which sets them apart from every other
 		/// property in the class.
 		/// </summary>
-		[AdkFieldVendorId("00000000-0000-0000-0000-000000000000")]
-        [AdkFieldName("WAREHOUSE_LOCATION_00000000000000000000000000000000")]
+		[AdkFieldVendorId("b3c7b87a-fc74-4195-880a-9135e39799b2")]
+        [AdkFieldName("WAREHOUSE_LOCATION_b3c7b87afc744195880a9135e39799b2")]
         [AdkFieldLength(25)]
         public string Warehouse_location
         {
@@ -91,8 +91,8 @@ namespace VismaIntegration.StructClasses
             set { if (value != _warehouse_location) { _warehouse_location = value; FirePropertyChanged("Warehouse_location"); } }
 		}
 
-		[AdkFieldVendorId("00000000-0000-0000-0000-000000000000")]
-        [AdkFieldName("WAREHOUSE_00000000000000000000000000000000")]
+		[AdkFieldVendorId("b3c7b87a-fc74-4195-880a-9135e39799b2")]
+        [AdkFieldName("WAREHOUSE_b3c7b87afc744195880a9135e39799b2")]
         [AdkFieldLength(25)]
         public string Warehouse
         {
@@ -100,8 +100,8 @@ namespace VismaIntegration.StructClasses
             set { if (value != _warehouse) { _warehouse = value; FirePropertyChanged("Warehouse"); } }
 		}
 
-		[AdkFieldVendorId("00000000-0000-0000-0000-000000000000")]
-        [AdkFieldName("TAG_00000000000000000000000000000000")]
+		[AdkFieldVendorId("b3c7b87a-fc74-4195-880a-9135e39799b2")]
+        [AdkFieldName("TAG_b3c7b87afc744195880a9135e39799b2")]
         [AdkFieldLength(15)]
         public string Tag
         {

@@ -19,7 +19,7 @@ namespace VismaIntegration.StructClasses
 {
     public static class Article_groupAssignmentHelper
     {
-        public static bool AssignPropertiesWithDiffCheck(this VismaIntegration.Article_group dst, global::Article_group src)
+        public static bool AssignPropertiesWithDiffCheck(this VismaIntegration.Article_group dst, Article_group src)
         {
             bool AnythingIsDifferent = false;
             if (LORRORO.Helpers.DiffHelper.Differs(dst.Code, src.Code))
@@ -34,12 +34,12 @@ namespace VismaIntegration.StructClasses
             }
             return AnythingIsDifferent;
         }
-        public static void AssignProperties(this VismaIntegration.Article_group dst, global::Article_group src)
+        public static void AssignProperties(this VismaIntegration.Article_group dst, Article_group src)
         {
             dst.Code = src.Code;
             dst.Text = src.Text;
         }
-        public static bool AssignPropertiesWithDiffCheck(this global::Article_group dst, VismaIntegration.Article_group src)
+        public static bool AssignPropertiesWithDiffCheck(this Article_group dst, VismaIntegration.Article_group src)
         {
             bool AnythingIsDifferent = false;
             if (LORRORO.Helpers.DiffHelper.Differs(dst.Code, src.Code))
@@ -59,7 +59,7 @@ namespace VismaIntegration.StructClasses
             }
             return AnythingIsDifferent;
         }
-        public static void AssignProperties(this global::Article_group dst, VismaIntegration.Article_group src)
+        public static void AssignProperties(this Article_group dst, VismaIntegration.Article_group src)
         {
             dst.Code = src.Code;
             dst.Text = src.Text;
@@ -71,7 +71,7 @@ namespace VismaIntegration.StructClasses
 {
     public static class Article_nameAssignmentHelper
     {
-        public static bool AssignPropertiesWithDiffCheck(this VismaIntegration.Article_name dst, global::Article_name src)
+        public static bool AssignPropertiesWithDiffCheck(this VismaIntegration.Article_name dst, Article_name src)
         {
             bool AnythingIsDifferent = false;
             if (LORRORO.Helpers.DiffHelper.Differs(dst.Language_code, src.Language_code))
@@ -96,14 +96,14 @@ namespace VismaIntegration.StructClasses
             }
             return AnythingIsDifferent;
         }
-        public static void AssignProperties(this VismaIntegration.Article_name dst, global::Article_name src)
+        public static void AssignProperties(this VismaIntegration.Article_name dst, Article_name src)
         {
             dst.Language_code = src.Language_code;
             dst.Article_number = src.Article_number;
             dst.Name = src.Name;
             dst.Name2 = src.Name2;
         }
-        public static bool AssignPropertiesWithDiffCheck(this global::Article_name dst, VismaIntegration.Article_name src)
+        public static bool AssignPropertiesWithDiffCheck(this Article_name dst, VismaIntegration.Article_name src)
         {
             bool AnythingIsDifferent = false;
             if (LORRORO.Helpers.DiffHelper.Differs(dst.Language_code, src.Language_code))
@@ -133,7 +133,7 @@ namespace VismaIntegration.StructClasses
             }
             return AnythingIsDifferent;
         }
-        public static void AssignProperties(this global::Article_name dst, VismaIntegration.Article_name src)
+        public static void AssignProperties(this Article_name dst, VismaIntegration.Article_name src)
         {
             dst.Language_code = src.Language_code;
             dst.Article_number = src.Article_number;
@@ -147,15 +147,15 @@ namespace VismaIntegration.StructClasses
 {
     public static class Article_parcelAssignmentHelper
     {
-        public static bool AssignPropertiesWithDiffCheck(this VismaIntegration.Article_parcel dst, global::Article_parcel src)
+        public static bool AssignPropertiesWithDiffCheck(this VismaIntegration.Article_parcel dst, Article_parcel src)
         {
             bool AnythingIsDifferent = false;
             return AnythingIsDifferent;
         }
-        public static void AssignProperties(this VismaIntegration.Article_parcel dst, global::Article_parcel src)
+        public static void AssignProperties(this VismaIntegration.Article_parcel dst, Article_parcel src)
         {
         }
-        public static bool AssignPropertiesWithDiffCheck(this global::Article_parcel dst, VismaIntegration.Article_parcel src)
+        public static bool AssignPropertiesWithDiffCheck(this Article_parcel dst, VismaIntegration.Article_parcel src)
         {
             bool AnythingIsDifferent = false;
             if (LORRORO.Helpers.DiffHelper.Differs(dst.Nr, src.Nr))
@@ -225,7 +225,7 @@ namespace VismaIntegration.StructClasses
             }
             return AnythingIsDifferent;
         }
-        public static void AssignProperties(this global::Article_parcel dst, VismaIntegration.Article_parcel src)
+        public static void AssignProperties(this Article_parcel dst, VismaIntegration.Article_parcel src)
         {
             dst.Nr = src.Nr;
             dst.Article_nr = src.Article_nr;
@@ -247,7 +247,7 @@ namespace VismaIntegration.StructClasses
 {
     public static class Article_purchase_priceAssignmentHelper
     {
-        public static bool AssignPropertiesWithDiffCheck(this VismaIntegration.Article_purchase_price dst, global::Article_purchase_price src)
+        public static bool AssignPropertiesWithDiffCheck(this VismaIntegration.Article_purchase_price dst, Article_purchase_price src)
         {
             bool AnythingIsDifferent = false;
             if (LORRORO.Helpers.DiffHelper.Differs(dst.Article_number, src.Article_number))
@@ -287,7 +287,7 @@ namespace VismaIntegration.StructClasses
             }
             return AnythingIsDifferent;
         }
-        public static void AssignProperties(this VismaIntegration.Article_purchase_price dst, global::Article_purchase_price src)
+        public static void AssignProperties(this VismaIntegration.Article_purchase_price dst, Article_purchase_price src)
         {
             dst.Article_number = src.Article_number;
             dst.Supplier_number = src.Supplier_number;
@@ -297,7 +297,7 @@ namespace VismaIntegration.StructClasses
             dst.Changed = src.Changed;
             dst.Price_new = src.Price_new;
         }
-        public static bool AssignPropertiesWithDiffCheck(this global::Article_purchase_price dst, VismaIntegration.Article_purchase_price src)
+        public static bool AssignPropertiesWithDiffCheck(this Article_purchase_price dst, VismaIntegration.Article_purchase_price src)
         {
             bool AnythingIsDifferent = false;
             if (LORRORO.Helpers.DiffHelper.Differs(dst.Article_number, src.Article_number))
@@ -357,7 +357,7 @@ namespace VismaIntegration.StructClasses
             }
             return AnythingIsDifferent;
         }
-        public static void AssignProperties(this global::Article_purchase_price dst, VismaIntegration.Article_purchase_price src)
+        public static void AssignProperties(this Article_purchase_price dst, VismaIntegration.Article_purchase_price src)
         {
             dst.Article_number = src.Article_number;
             dst.Supplier_number = src.Supplier_number;
@@ -377,7 +377,7 @@ namespace VismaIntegration.StructClasses
 {
     public static class Article_vatAssignmentHelper
     {
-        public static bool AssignPropertiesWithDiffCheck(this VismaIntegration.Article_vat dst, global::Article_vat src)
+        public static bool AssignPropertiesWithDiffCheck(this VismaIntegration.Article_vat dst, Article_vat src)
         {
             bool AnythingIsDifferent = false;
             if (LORRORO.Helpers.DiffHelper.Differs(dst.Code_of_vat, src.Code_of_vat))
@@ -387,11 +387,11 @@ namespace VismaIntegration.StructClasses
             }
             return AnythingIsDifferent;
         }
-        public static void AssignProperties(this VismaIntegration.Article_vat dst, global::Article_vat src)
+        public static void AssignProperties(this VismaIntegration.Article_vat dst, Article_vat src)
         {
             dst.Code_of_vat = src.Code_of_vat;
         }
-        public static bool AssignPropertiesWithDiffCheck(this global::Article_vat dst, VismaIntegration.Article_vat src)
+        public static bool AssignPropertiesWithDiffCheck(this Article_vat dst, VismaIntegration.Article_vat src)
         {
             bool AnythingIsDifferent = false;
             if (LORRORO.Helpers.DiffHelper.Differs(dst.Code_of_account, src.Code_of_account))
@@ -411,7 +411,7 @@ namespace VismaIntegration.StructClasses
             }
             return AnythingIsDifferent;
         }
-        public static void AssignProperties(this global::Article_vat dst, VismaIntegration.Article_vat src)
+        public static void AssignProperties(this Article_vat dst, VismaIntegration.Article_vat src)
         {
             dst.Code_of_account = src.Code_of_account;
             dst.Code_of_country = src.Code_of_country;
@@ -423,15 +423,15 @@ namespace VismaIntegration.StructClasses
 {
     public static class Attachment_infoAssignmentHelper
     {
-        public static bool AssignPropertiesWithDiffCheck(this VismaIntegration.Attachment_info dst, global::Attachment_info src)
+        public static bool AssignPropertiesWithDiffCheck(this VismaIntegration.Attachment_info dst, Attachment_info src)
         {
             bool AnythingIsDifferent = false;
             return AnythingIsDifferent;
         }
-        public static void AssignProperties(this VismaIntegration.Attachment_info dst, global::Attachment_info src)
+        public static void AssignProperties(this VismaIntegration.Attachment_info dst, Attachment_info src)
         {
         }
-        public static bool AssignPropertiesWithDiffCheck(this global::Attachment_info dst, VismaIntegration.Attachment_info src)
+        public static bool AssignPropertiesWithDiffCheck(this Attachment_info dst, VismaIntegration.Attachment_info src)
         {
             bool AnythingIsDifferent = false;
             if (LORRORO.Helpers.DiffHelper.Differs(dst.Guid, src.Guid))
@@ -476,7 +476,7 @@ namespace VismaIntegration.StructClasses
             }
             return AnythingIsDifferent;
         }
-        public static void AssignProperties(this global::Attachment_info dst, VismaIntegration.Attachment_info src)
+        public static void AssignProperties(this Attachment_info dst, VismaIntegration.Attachment_info src)
         {
             dst.Guid = src.Guid;
             dst.Typ = src.Typ;
@@ -493,15 +493,15 @@ namespace VismaIntegration.StructClasses
 {
     public static class BookingyearAssignmentHelper
     {
-        public static bool AssignPropertiesWithDiffCheck(this VismaIntegration.Bookingyear dst, global::Bookingyear src)
+        public static bool AssignPropertiesWithDiffCheck(this VismaIntegration.Bookingyear dst, Bookingyear src)
         {
             bool AnythingIsDifferent = false;
             return AnythingIsDifferent;
         }
-        public static void AssignProperties(this VismaIntegration.Bookingyear dst, global::Bookingyear src)
+        public static void AssignProperties(this VismaIntegration.Bookingyear dst, Bookingyear src)
         {
         }
-        public static bool AssignPropertiesWithDiffCheck(this global::Bookingyear dst, VismaIntegration.Bookingyear src)
+        public static bool AssignPropertiesWithDiffCheck(this Bookingyear dst, VismaIntegration.Bookingyear src)
         {
             bool AnythingIsDifferent = false;
             if (LORRORO.Helpers.DiffHelper.Differs(dst.Id, src.Id))
@@ -541,7 +541,7 @@ namespace VismaIntegration.StructClasses
             }
             return AnythingIsDifferent;
         }
-        public static void AssignProperties(this global::Bookingyear dst, VismaIntegration.Bookingyear src)
+        public static void AssignProperties(this Bookingyear dst, VismaIntegration.Bookingyear src)
         {
             dst.Id = src.Id;
             dst.Start = src.Start;
