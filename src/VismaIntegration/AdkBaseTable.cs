@@ -20,6 +20,11 @@ namespace VismaIntegration
 
         private const int StrBufferLength = 10000;
 
+        /// <summary>
+        /// Field indexes may have gaps, so the search for an extended field goes up to this index.
+        /// </summary>
+        private const int MaxFieldIndex = 1000;
+
         private static readonly Dictionary<string, int> _ext_field_indexes = new Dictionary<string, int>();
 
         private int pData;
@@ -66,8 +71,14 @@ namespace VismaIntegration
                 return;
             }
 
-            var prop = GetType().GetProperties().FirstOrDefault(w => this.GetAdkFieldIndex(w.Name) == fieldIndex);
+            var prop = GetType().GetProperties().FirstOrDefault(w => FieldIndexOf(w) == fieldIndex);
             AdkDatabase.HandleError(err, true, TableId, GetType().Name, prop?.Name, value?.ToString(), isReading && DiscardFieldNotUsedInThisTableErrors);
+        }
+
+        private static int FieldIndexOf(PropertyInfo prop)
+        {
+            var attr = prop.GetCustomAttributes(typeof(AdkFieldIndexAttribute), true).FirstOrDefault() as AdkFieldIndexAttribute;
+            return attr == null ? -1 : attr.FieldIndex;
         }
         #endregion Errors
 
@@ -232,21 +243,17 @@ namespace VismaIntegration
                     return index;
                 }
 
-                for (index = 0; ; index++)
+                for (index = 0; index <= MaxFieldIndex; index++)
                 {
                     string name;
                     OnAdkCall?.Invoke(this, "AdkGetFieldName");
-                    if (Api.AdkGetFieldName(pData, index, out name).lRc != 0)
-                    {
-                        return -1;
-                    }
-
-                    if (string.Equals(name, fieldName, StringComparison.OrdinalIgnoreCase))
+                    if (Api.AdkGetFieldName(pData, index, out name).lRc == 0 && string.Equals(name, fieldName, StringComparison.OrdinalIgnoreCase))
                     {
                         _ext_field_indexes[key] = index;
                         return index;
                     }
                 }
+                return -1;
             }
         }
 
@@ -409,8 +416,8 @@ namespace VismaIntegration
         {
             foreach (var prop in GetType().GetProperties().Where(w => w.CanWrite))
             {
-                var index = this.GetAdkFieldIndex(prop.Name);
-                if (index < 0 && !string.IsNullOrEmpty(this.GetAdkFieldVendorId(prop.Name)))
+                var index = FieldIndexOf(prop);
+                if (index < 0 && prop.GetCustomAttributes(typeof(AdkFieldVendorIdAttribute), true).Any())
                 {
                     index = GetExtendedFieldIndex(prop.Name);
                 }
