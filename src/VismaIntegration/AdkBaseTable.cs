@@ -265,11 +265,11 @@ namespace VismaIntegration
         }
 
         /// <summary>
-        /// Builds "select FIELD as Property, ... from Table" for the given properties of T.
+        /// Builds "select [FIELD] as [Property], ... from Table" for the given properties of T.
         /// </summary>
         public string GetSqlSelectStatement<T>(string[] fields)
         {
-            var columns = fields.Select(w => MappedFieldName(w) + " as " + w);
+            var columns = fields.Select(w => "[" + MappedFieldName(w) + "] as [" + w + "]");
             return "select " + string.Join(", ", columns) + " from " + this.GetAdkTableName();
         }
         #endregion Extended fields and sql
