@@ -15,8 +15,8 @@ namespace VismaIntegration
     /// </summary>
     public class AdkBaseTable : INotifyPropertyChanged, IDisposable
     {
-        public const int ErrRecordNotFound = 1001;
-        public const int ErrNoMoreRecords = 1002;
+        private const int ErrRecordNotFound = 1001;
+        private const int ErrNoMoreRecords = 1002;
 
         private const int StrBufferLength = 10000;
 
