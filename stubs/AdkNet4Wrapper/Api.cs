@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Text;
 using System.Xml.Linq;
 
@@ -120,6 +121,7 @@ public static class Api
 
     static Dictionary<int, Table> Tables
     {
+        [MethodImpl(MethodImplOptions.Synchronized)]
         get
         {
             if (tables == null)
@@ -216,6 +218,7 @@ public static class Api
 
     #region Company
 
+    [MethodImpl(MethodImplOptions.Synchronized)]
     public static ADKERROR AdkOpen2(string commonFiles, string companyFolder, string user, string pwd)
     {
         var folder = NativePath(companyFolder).TrimEnd(Path.DirectorySeparatorChar);
@@ -243,6 +246,7 @@ public static class Api
         return Ok;
     }
 
+    [MethodImpl(MethodImplOptions.Synchronized)]
     public static ADKERROR AdkClose()
     {
         companyFolder = null;
@@ -253,6 +257,7 @@ public static class Api
         return Ok;
     }
 
+    [MethodImpl(MethodImplOptions.Synchronized)]
     public static ADKERROR AdkGetVariant(out int variant, out bool inDemo, out string version, string commonFiles)
     {
         variant = VariantAdmin2000;
@@ -261,6 +266,7 @@ public static class Api
         return Ok;
     }
 
+    [MethodImpl(MethodImplOptions.Synchronized)]
     public static ADKERROR AdkGetCompanyName(string companyFolder, bool b, string commonFiles, out string name, out int variant, out int verMajor, out int verMinor)
     {
         name = string.Empty;
@@ -299,6 +305,7 @@ public static class Api
         return Ok;
     }
 
+    [MethodImpl(MethodImplOptions.Synchronized)]
     public static string AdkGetErrorText(ADKERROR err, ADK_ERROR_TEXT_TYPE type)
     {
         Table table;
@@ -353,6 +360,7 @@ public static class Api
 
     #region Handles and fields
 
+    [MethodImpl(MethodImplOptions.Synchronized)]
     public static int AdkCreateData(int tableId)
     {
         Table table;
@@ -383,6 +391,7 @@ public static class Api
         return item as T;
     }
 
+    [MethodImpl(MethodImplOptions.Synchronized)]
     public static ADKERROR AdkDeleteStruct(int pData)
     {
         var handle = Get<Handle>(pData);
@@ -397,6 +406,7 @@ public static class Api
         return Ok;
     }
 
+    [MethodImpl(MethodImplOptions.Synchronized)]
     public static ADKERROR AdkGetFieldName(int pData, int fieldIndex, out string name)
     {
         name = string.Empty;
@@ -451,6 +461,7 @@ public static class Api
         return err;
     }
 
+    [MethodImpl(MethodImplOptions.Synchronized)]
     public static ADKERROR AdkGetStr(int pData, int field, out string v, int len)
     {
         Field fld;
@@ -462,6 +473,7 @@ public static class Api
         return err;
     }
 
+    [MethodImpl(MethodImplOptions.Synchronized)]
     public static ADKERROR AdkSetStr(int pData, int field, string v)
     {
         Field fld;
@@ -478,6 +490,7 @@ public static class Api
         return Write(pData, field, v);
     }
 
+    [MethodImpl(MethodImplOptions.Synchronized)]
     public static ADKERROR AdkGetDouble(int pData, int field, out double v)
     {
         v = 0;
@@ -491,6 +504,7 @@ public static class Api
         return err;
     }
 
+    [MethodImpl(MethodImplOptions.Synchronized)]
     public static ADKERROR AdkSetDouble(int pData, int field, double v)
     {
         Field fld;
@@ -502,6 +516,7 @@ public static class Api
         return Write(pData, field, FormatNumber(v, fld.Decimals));
     }
 
+    [MethodImpl(MethodImplOptions.Synchronized)]
     public static ADKERROR AdkGetBool(int pData, int field, out bool v)
     {
         string raw;
@@ -511,11 +526,13 @@ public static class Api
         return err;
     }
 
+    [MethodImpl(MethodImplOptions.Synchronized)]
     public static ADKERROR AdkSetBool(int pData, int field, bool v)
     {
         return Write(pData, field, v ? "1" : "0");
     }
 
+    [MethodImpl(MethodImplOptions.Synchronized)]
     public static ADKERROR AdkGetDate(int pData, int field, out int v)
     {
         v = 0;
@@ -529,6 +546,7 @@ public static class Api
         return err;
     }
 
+    [MethodImpl(MethodImplOptions.Synchronized)]
     public static ADKERROR AdkSetDate(int pData, int field, int v)
     {
         return Write(pData, field, v == 0 ? string.Empty : string.Format("{0:0000}-{1:00}-{2:00}", v / 10000, v / 100 % 100, v % 100));
@@ -662,6 +680,7 @@ public static class Api
         }
     }
 
+    [MethodImpl(MethodImplOptions.Synchronized)]
     public static ADKERROR AdkFind(int pData)
     {
         Handle handle;
@@ -682,6 +701,7 @@ public static class Api
         return Ok;
     }
 
+    [MethodImpl(MethodImplOptions.Synchronized)]
     public static ADKERROR AdkFirst(int pData)
     {
         Handle handle;
@@ -700,6 +720,7 @@ public static class Api
         return Ok;
     }
 
+    [MethodImpl(MethodImplOptions.Synchronized)]
     public static ADKERROR AdkNext(int pData)
     {
         Handle handle;
@@ -719,6 +740,7 @@ public static class Api
         return Ok;
     }
 
+    [MethodImpl(MethodImplOptions.Synchronized)]
     public static ADKERROR AdkSetSortOrder(int pData, int field)
     {
         Field fld;
@@ -768,6 +790,7 @@ public static class Api
         return Ok;
     }
 
+    [MethodImpl(MethodImplOptions.Synchronized)]
     public static ADKERROR AdkAdd(int pData)
     {
         Handle handle;
@@ -804,6 +827,7 @@ public static class Api
         return Save(handle.Table);
     }
 
+    [MethodImpl(MethodImplOptions.Synchronized)]
     public static ADKERROR AdkUpdate(int pData)
     {
         Handle handle;
@@ -831,6 +855,7 @@ public static class Api
         return Save(handle.Table);
     }
 
+    [MethodImpl(MethodImplOptions.Synchronized)]
     public static ADKERROR AdkDeleteRecord(int pData)
     {
         Handle handle;
@@ -893,6 +918,7 @@ public static class Api
 
     #region Rows
 
+    [MethodImpl(MethodImplOptions.Synchronized)]
     public static ADKERROR AdkGetData(int pData, int rowsField, out int pRows)
     {
         pRows = 0;
@@ -922,6 +948,7 @@ public static class Api
         return rows;
     }
 
+    [MethodImpl(MethodImplOptions.Synchronized)]
     public static int AdkGetDataRow(int pRows, int row)
     {
         var rows = Get<RowSet>(pRows);
@@ -932,6 +959,7 @@ public static class Api
         return rows.Rows[row];
     }
 
+    [MethodImpl(MethodImplOptions.Synchronized)]
     public static int AdkCreateDataRow(int tableId, int nRows)
     {
         Table table;
@@ -947,6 +975,7 @@ public static class Api
         return rows.Id;
     }
 
+    [MethodImpl(MethodImplOptions.Synchronized)]
     public static ADKERROR AdkSetData(int pData, int rowsField, int pRows)
     {
         Field field;
@@ -979,6 +1008,7 @@ public static class Api
     /// The VAT percent of an article: its accounting code (ART KONTKOD) gives the VAT code in ARTKNT (1 = 25 %,
     /// 2 = 12 %, 3 = 6 %, otherwise 0 %).
     /// </summary>
+    [MethodImpl(MethodImplOptions.Synchronized)]
     public static ADKERROR AdkGetVatpercentOnArticle(string articleNo, out double vatPercent)
     {
         vatPercent = 0;
