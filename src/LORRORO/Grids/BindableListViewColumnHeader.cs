@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace Lorroro.Grids
+namespace LORRORO.Grids
 {
     /// <summary>
     /// Stores the bound field name of a list view column in its Tag.

@@ -73,7 +73,7 @@ namespace LORRORO.Licensing.Views {
 
                 this.LicenseItemsBS.DataSource = arr;
             } catch(Exception exc) { 
-                var msg = "";
+                var msg = "Fel när licenserna skulle filtreras: " + exc.Message;
                 LogCenter.Logger.Error(exc, msg);
                 MessageBox.Show(msg, "Fel", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
