@@ -26,8 +26,8 @@ namespace VismaIntegration
             foreach (var s in cmdLines)
             {
                 // A switch keeps its prefix in the key, so "/db" and "-db" are separate entries. A
-                // repeated switch keeps its last value.
-                if (s.StartsWith("/") || s.StartsWith("-"))
+                // repeated switch keeps its last value. A token with a further / or \ is a path, not a switch.
+                if ((s.StartsWith("/") || s.StartsWith("-")) && s.IndexOfAny(new[] { '/', '\\' }, 1) < 0)
                 {
                     if (!string.IsNullOrWhiteSpace(keyValue))
                     {

@@ -35,10 +35,10 @@ namespace LORRORO.Licensing
 		
 		
 		/// <summary>
-		/// Uses the standard service address with no explicit port.
+		/// Uses the address in the appSettings key "LicensingBaseUrl", else the standard service address, with no explicit port.
 		/// </summary>
 		public LicensingClient(): 
-		    this(StandardBaseUrl, null)
+		    this(System.Configuration.ConfigurationManager.AppSettings["LicensingBaseUrl"] ?? StandardBaseUrl, null)
 		{ }
 
 		private string GetAppsPath = "licensing/app";

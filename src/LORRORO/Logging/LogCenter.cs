@@ -66,7 +66,7 @@ namespace LORRORO.Logging
                 return null;
             // The layout is rendered with an empty event, so layout renderers that depend on event
             // data produce empty text here.
-            string filename = simpleLayout.Render(new LogEventInfo()).Replace("/", "");
+            string filename = simpleLayout.Render(new LogEventInfo());
             return filename;
         }
 
