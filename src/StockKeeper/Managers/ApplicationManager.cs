@@ -304,6 +304,7 @@ namespace StockKeeper.Managers
                 License = LORRORO.Licensing.Helpers.LicenseItemDecoder.DecodeToken(LicensePreferences.Me.LicenseToken, out licensedDevices, null);
 
                 if (LicensePreferences.Me.LastRefresh == null || LicensePreferences.Me.LastRefresh.Value.AddDays(5) < DateTime.Now || License.Expired)
+                try
                 {
                     // Kept to compare after refresh; a toast is shown only when the validity end
                     // date changed.
@@ -326,6 +327,8 @@ namespace StockKeeper.Managers
                         LORRORO.Licensing.Helpers.LicenseToastHelper.LicenseUpdatedToast(License);
                     }
                 }
+                // A failed refresh keeps the licence decoded from the stored token.
+                catch (Exception ex) { LogCenter.Logger.Warn(ex, "Licensen kunde inte uppdateras: " + ex.Message); }
 
                 var deviceIdentity = LORRORO.Helpers.HardwareInfo.DeviceIdentity;
 
