@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using LORRORO.Helpers;
 
@@ -7,12 +6,10 @@ namespace StockKeeper.Models.Preferences
 {
     /// <summary>
     /// Report template and printer per report type, ReportPreferences.config in the settings
-    /// folder.
+    /// folder (PrefsHelper names the file after the type).
     /// </summary>
     public class ReportPreferences
     {
-        public const string FileName = "ReportPreferences.config";
-
         public string DefaultPrinter { get; set; }
 
         public List<ReportTypeMapping> ReportTypeMappings { get; set; } = new List<ReportTypeMapping>();
@@ -22,10 +19,7 @@ namespace StockKeeper.Models.Preferences
         /// </summary>
         public static ReportPreferences Load(string folder)
         {
-            string fileName = Path.Combine(folder, FileName);
-
-            var prefs = File.Exists(fileName) ? PrefsHelper.Load<ReportPreferences>(fileName) : null;
-            prefs = prefs ?? new ReportPreferences();
+            var prefs = PrefsHelper.Load<ReportPreferences>(folder);
 
             foreach (ReportType reportType in System.Enum.GetValues(typeof(ReportType)))
             {
@@ -40,7 +34,7 @@ namespace StockKeeper.Models.Preferences
 
         public void Save(string folder)
         {
-            PrefsHelper.Save(this, Path.Combine(folder, FileName));
+            PrefsHelper.Save(this, folder);
         }
     }
 
