@@ -717,6 +717,7 @@ namespace StockKeeper.Managers
                 rec.AssignProperties_LORRORO_StockKeeper(md);
                 rec.Add();
             }
+            NotePlaceInUse(md.Warehouse, md.Warehouse_location);
         }
 
         private void AddManualDeliveryOut(SC.Manual_delivery_out md)
@@ -742,6 +743,7 @@ namespace StockKeeper.Managers
 
         private void CheckDetails(string artNo, string serial, string batch, DateTime? bestBefore)
         {
+            if (FindArticle(artNo) == null) { GetArticles(true); }
             var art = FindArticle(artNo);
             if (art == null) { throw new Exception($"Artikeln {artNo} finns inte."); }
 
@@ -870,6 +872,7 @@ namespace StockKeeper.Managers
                     };
                     recRows[i].AssignProperties(row);
                     recRows[i].AssignProperties_LORRORO_StockKeeper(row);
+                    NotePlaceInUse(row.Warehouse, row.Warehouse_location);
                 }
 
                 rec.Add();
@@ -1077,6 +1080,18 @@ namespace StockKeeper.Managers
         private static KeyValuePair<string, string> Place(string warehouse, string location)
         {
             return new KeyValuePair<string, string>(warehouse ?? string.Empty, location ?? string.Empty);
+        }
+
+        /// <summary>
+        /// Adds a place just written to the places in use, so the cached lists know it.
+        /// </summary>
+        private void NotePlaceInUse(string warehouse, string location)
+        {
+            var place = Place(warehouse, location);
+            if (!_placesInUse.Contains(place))
+            {
+                _placesInUse = _placesInUse.Concat(new[] { place }).ToArray();
+            }
         }
 
         /// <summary>
