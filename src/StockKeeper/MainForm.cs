@@ -77,6 +77,8 @@ namespace StockKeeper
                 LogCenter.Logger.Error( ex, msg );
                 MessageBox.Show( ex.Message, "Fel", MessageBoxButtons.OK, MessageBoxIcon.Error );
             }
+
+            SplashWindow.KillSplash();
         }
 
         /// <summary>
@@ -99,7 +101,10 @@ namespace StockKeeper
                 // The split is on single spaces, so a value that contains spaces arrives as
                 // separate arguments.
                 if ( !string.IsNullOrEmpty( commandLineArgs ) )
+                {
+                    commandLine.ParamPairs.Clear();
                     commandLine.Parse( commandLineArgs.Split( ' ' ) );
+                }
                 if ( int.TryParse( commandLine.Register, out var regVal ) )
                 {
                     switch ( regVal )
@@ -176,9 +181,9 @@ namespace StockKeeper
         /// </summary>
         private void RefreshUI( bool totalLockDown = false )
         {
-            var allowStockKeeper = vm.CheckLicense( "Stock Management" ) && !totalLockDown;
-            var multipleWarehouse = vm.CheckLicense( "Multiple Warehouse Locations" ) && !totalLockDown;
-            var allowTracing = vm.CheckLicense( "Tracing And Stock Info" ) && !totalLockDown;
+            var allowStockKeeper = vm.CheckLicense( "Stock Management", false ) && !totalLockDown;
+            var multipleWarehouse = vm.CheckLicense( "Multiple Warehouse Locations", false ) && !totalLockDown;
+            var allowTracing = vm.CheckLicense( "Tracing And Stock Info", false ) && !totalLockDown;
 
             PickOrderButton.Enabled = allowStockKeeper;
             PickDeliveryNoteButton.Enabled = allowStockKeeper;
@@ -304,7 +309,7 @@ namespace StockKeeper
                 var adkMenu = new AdkMenu( AdminManager.Me.AdkDb.Variant );
                 // This handler serves both the install and the remove menu item. The sender
                 // decides which action runs and which message is shown.
-                adkMenu.InstallMenuItems( AdminManager.Me.MenuItems, remove: sender == removeAdkMenuToolStripMenuItem );
+                adkMenu.InstallMenuItems( AdminManager.Me.MenuItems, removeItem: sender == removeAdkMenuToolStripMenuItem );
                 MessageBox.Show(
                     ( sender != removeAdkMenuToolStripMenuItem )
                     ? "Nu kan du starta programmet från Integrationsmenyn.\n\nTänk på att starta om Visma Administration om det är igång."
@@ -430,12 +435,12 @@ namespace StockKeeper
                     }
                 }
 
-                ApplicationManager.Me.IsVersionLimitedByLicense( notifyLimitReached: false );
+                ApplicationManager.Me.IsVersionLimitedByLicense( quiet: true );
 
                 // Without a valid licence the user may enter a token. It is saved, the licence is
                 // reloaded, and only then is RefreshUI called, so the buttons reflect the new
                 // licence.
-                if ( !ApplicationManager.Me.CheckLicense( notifyNoLicenseReason: true ) )
+                if ( !ApplicationManager.Me.CheckLicense( quiet: false ) )
                 {
                     if ( EnterLicenseTokenDialog.EnterLicense( ApplicationManager.Me.License, "se.lorroro.stock-keeper", out var licenseToken ) )
                     {
@@ -575,10 +580,19 @@ namespace StockKeeper
 
         private void RelocateDeliveryNoteMenuItem_Click( object sender, EventArgs e )
         {
-            if ( InputBox.Query( "Ange följesedelsnummer:", "Lagerflytt av följesedel", out long? n ) )
+            try
             {
-                // A null answer turns into an empty string here.
-                vm.RelocateIncommingDeliveryNote( n.ToString() );
+                if ( InputBox.Query( "Ange följesedelsnummer:", "Lagerflytt av följesedel", out long? n ) )
+                {
+                    // A null answer turns into an empty string here.
+                    vm.RelocateIncommingDeliveryNote( n.ToString() );
+                }
+            }
+            catch( Exception ex )
+            {
+                var msg = "Fel inträffade: " + ex.Message;
+                LogCenter.Logger.Error( ex, msg );
+                MessageBox.Show( msg, "Fel", MessageBoxButtons.OK, MessageBoxIcon.Error );
             }
         }
 

@@ -80,6 +80,7 @@ namespace StockKeeper.Managers
                     PrintController.DefaultPrinterName;
 
                 rj.Preview = preview;
+                rj.Print = !preview;
 
                 // The wait cursor is cleared before preview so the preview window is usable.
                 if (rj.Preview)

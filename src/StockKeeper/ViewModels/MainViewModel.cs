@@ -26,9 +26,9 @@ namespace StockKeeper.ViewModels
         /// </summary>
         public bool CheckLicense(string optionName, bool doTrhow = true)
         {
-            // A Galbeno installation bypasses the license file entirely; otherwise the named
-            // option must be set in the loaded license.
-            bool valid = ApplicationManager.Me.IsGalbeno() || LicenseItemHelper.OptionAsBool(ApplicationManager.Me.License, optionName);
+            // The practice company (Övningsbolaget) bypasses the license file entirely; otherwise
+            // the named option must be set in the loaded license.
+            bool valid = ApplicationManager.Me.IsOvnbol() || LicenseItemHelper.OptionAsBool(ApplicationManager.Me.License, optionName);
 
             if (valid == false)
             {

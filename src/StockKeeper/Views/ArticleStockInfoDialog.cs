@@ -51,7 +51,7 @@ namespace StockKeeper.Views
             Warehouse_location.Visible = Warehouse.Visible;
         }
 
-        public static ArticleStockInfo ViewStockInfoFor(string articleNumber, IEnumerable<ArticleStockInfo> alreadyPickedOnes, decimal? toPick)
+        public static ArticleStockInfo ViewStockInfoFor(string articleNumber, IEnumerable<ArticleStockInfo> alreadyPickedOnes = null, decimal? toPick = null)
         {
             return ViewStockInfoFor(new ViewStockInfoParameters { ArticleNumber = articleNumber, AlreadyPickedOnes = alreadyPickedOnes, ToPick = toPick});
         }

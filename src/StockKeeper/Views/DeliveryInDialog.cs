@@ -1,24 +1,17 @@
-using LORRORO.CSharp;
-using LORRORO.Exceptions;
 using LORRORO.Helpers;
-using LORRORO.Helpers.StringHelpers;
 using LORRORO.Licensing.Helpers;
 using LORRORO.Logging;
 using LORRORO.WinForms;
-using StockKeeper.Exceptions;
 using StockKeeper.Helpers;
-using StockKeeper.Helpers.PrinterHelpers;
 using StockKeeper.Managers;
 using StockKeeper.Models;
 using StockKeeper.Models.Preferences;
-using StockKeeper.Views.ScannerPresentation;
 using System;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using VismaIntegration.Helpers;
-using VismaIntegration.Helpers.Functions;
 
 namespace StockKeeper.Views
 {
@@ -116,7 +109,7 @@ namespace StockKeeper.Views
 
         private void DeliveryIn_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            if (e.PropertyName == nameof(DeliveryIn))
+            if (e.PropertyName == nameof(ArticleDeliveryOutInfo.Warehouse))
             {
                 WarehouseLocationCombo.DataSource = AdminManager.Me.GetAllWarehouseLocations(DeliveryIn.Warehouse);
             }

@@ -109,7 +109,7 @@ namespace StockKeeper.Views
 
         private void InitUI()
         {
-            DataGridViewHelper.DoubleBuffer(RowsDGV);
+            LORRORO.Grids.DataGridViewHelper.DoubleBuffer(RowsDGV);
 
             // Matched against each column's DataPropertyName, not its Name.
             formatted_cols = new string[] { nameof(Booking_row.QuantityPicked), nameof(ViewModel.LeftToPick) };
@@ -613,8 +613,8 @@ namespace StockKeeper.Views
         private System.Windows.Forms.Button DoneBtn;
         private System.Windows.Forms.Button CancelBtn;
         private System.Windows.Forms.BindingSource VMBS;
-        private System.Windows.Forms.DataGridViewComboBoxColumn warehouseColumn;
-        private System.Windows.Forms.DataGridViewComboBoxColumn warehouseLocationColumn;
+        private System.Windows.Forms.DataGridViewComboBoxColumn warehouseColumn => warehouseDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewComboBoxColumn warehouseLocationColumn => warehouselocationDataGridViewTextBoxColumn;
 
         #endregion
         private CueTextBox BarcodeTB;

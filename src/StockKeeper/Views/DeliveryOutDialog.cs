@@ -74,7 +74,7 @@ namespace StockKeeper.Views
         {
             // The location list depends on the warehouse, so it is reloaded for the current
             // warehouse when a change is reported under this name.
-            if (e.PropertyName == "DeliveryOut")
+            if (e.PropertyName == nameof(ArticleDeliveryOutInfo.Warehouse))
                 WarehouseLocationCombo.DataSource = AdminManager.Me.GetAllWarehouseLocations(DeliveryOut.Warehouse);
         }
 

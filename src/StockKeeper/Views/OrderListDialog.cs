@@ -121,7 +121,7 @@ namespace StockKeeper.Views
         private void InitUI()
         {
             // Satt kolumnheaders fran en dummy objektet
-            DataGridViewHelper.SetAdkColumnHeaders(Orderslist, new Order_head());
+            VismaIntegration.Helpers.DataGridViewHelper.SetAdkColumnHeaders(Orderslist, new Order_head());
             // Fönsterpossen, och inget minimum!
             FormHelper.ApplyWindowPos(this, UIPreferences.Me.OrderListWindowPos, true, false, true);
             // Satt kolumnbredder
@@ -357,7 +357,7 @@ namespace StockKeeper.Views
                 Application.DoEvents();  //Annars hinner inte muspekaren ändras innan det hinner blockera!
 
                 // This passes the whole bound list, not the grid selection.
-                ReportManager.PrintOrderList(OrdersBS.DataSource as Order_head[], gotoPrinter);
+                ReportManager.PrintOrderList(ViewModel.Orders.ToArray(), gotoPrinter);
             }
             catch (Exception ex)
             {

@@ -186,7 +186,7 @@ namespace StockKeeper.Views
 
             // Quantity columns whose display format comes from the article's unit. Until this runs
             // the list is empty and the CellFormatting handlers return early.
-            formatted_cols = new []{"Quantity_delivered", "Quantity_expected", "Quantity_expected", "Quantity2", "LeftToPick", "QuantityPicked" };
+            formatted_cols = new []{"Quantity_delivered", "Quantity_backordered", "Quantity_expected", "Quantity2", "LeftToPick", "QuantityPicked" };
 
             // The warehouse and location columns of both grids follow this single license option.
             incommingRowsWarehouseColumn.Visible = StockKeeper.Managers.ApplicationManager.Me.License.OptionAsBool("Multiple Warehouse Locations");

@@ -7,6 +7,8 @@ using System.Windows.Forms;
 using VismaIntegration;
 using LORRORO.Helpers;
 using VismaIntegration.StructClasses;
+using Order_head = VismaIntegration.StructClasses.Order_head;
+using Article = VismaIntegration.StructClasses.Article;
 using StockKeeper.Managers;
 using StockKeeper.Models;
 using StockKeeper.ViewModels;
@@ -845,10 +847,6 @@ namespace StockKeeper.Views {
             var serial_number = ai_values.ValueFor(StandardAITypeHelper.ToFieldName(StandardAIType.SerialNumber), ApplicationManager.Me.AIConfiguration);
             var batch_number = ai_values.ValueFor(StandardAITypeHelper.ToFieldName(StandardAIType.BatchNumber), ApplicationManager.Me.AIConfiguration);
             DateTime? best_before = LORRORO.Helpers.DateTimeHelper.FromYYMMDD(ai_values.ValueFor(StandardAITypeHelper.ToFieldName(StandardAIType.BestBefore), ApplicationManager.Me.AIConfiguration));
-
-            if (rows.Any()) {
-               newrow = rows.First();
-            }
 
             if (newrow == null)
                throw new Exception("Den skannade artikeln finns inte på ordern");

@@ -10,6 +10,7 @@ using StockKeeper.Models.Preferences;
 
 using VismaIntegration;
 using VismaIntegration.StructClasses;
+using Order_head = VismaIntegration.StructClasses.Order_head;
 using VismaIntegration.Helpers;
 
 using LORRORO.Helpers;

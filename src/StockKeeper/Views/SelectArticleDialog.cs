@@ -38,7 +38,7 @@ namespace StockKeeper.Views
 			InitializeComponent();
 		}
 
-		public static ArticleStockInfo SelectArticle(bool doSelectStockDetails, string artNo)
+		public static ArticleStockInfo SelectArticle(bool doSelectStockDetails = false, string artNo = null)
 		{
 			using (SelectArticleDialog dlg = new SelectArticleDialog())
 			{
@@ -81,7 +81,7 @@ namespace StockKeeper.Views
 
         private void InitUI()
         {
-			DataGridViewHelper.SetAdkColumnHeaders(ArticlesDGV, new Article());
+			VismaIntegration.Helpers.DataGridViewHelper.SetAdkColumnHeaders(ArticlesDGV, new Article());
 			this.ApplyWindowPos(UIPreferences.Me.SelectArticleWindowPos);
 			GridColWidthHelper.ApplyColumnWidths(ArticlesDGV, UIPreferences.Me.SelectArticle_ArticlesColWidths);
 		}

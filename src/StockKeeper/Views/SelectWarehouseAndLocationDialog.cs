@@ -1,6 +1,5 @@
 using LORRORO.Helpers;
 using LORRORO.Logging;
-using StockKeeper.Infrastructure;
 using StockKeeper.Managers;
 using StockKeeper.ViewModels;
 using System;

@@ -1,9 +1,7 @@
-using LORRORO.Commands;
 using LORRORO.Grids;
 using LORRORO.Helpers;
 using LORRORO.Logging;
 using LORRORO.WinForms;
-using StockKeeper.BLL;
 using StockKeeper.Helpers;
 using StockKeeper.Managers;
 using StockKeeper.Models;

@@ -102,11 +102,11 @@ namespace StockKeeper.Views
 
             TabControlHelper.AddNumbersToTabs(ResultTabs);
 
-            DataGridViewHelper.DoubleBuffer(OrdersDGV);
-            DataGridViewHelper.DoubleBuffer(ManualInAndOutsDGV);
-            DataGridViewHelper.DoubleBuffer(DeliveryNotesDGV);
-            DataGridViewHelper.DoubleBuffer(AffectedCustomersDGV);
-            DataGridViewHelper.DoubleBuffer(StockInfoDGV);
+            LORRORO.Grids.DataGridViewHelper.DoubleBuffer(OrdersDGV);
+            LORRORO.Grids.DataGridViewHelper.DoubleBuffer(ManualInAndOutsDGV);
+            LORRORO.Grids.DataGridViewHelper.DoubleBuffer(DeliveryNotesDGV);
+            LORRORO.Grids.DataGridViewHelper.DoubleBuffer(AffectedCustomersDGV);
+            LORRORO.Grids.DataGridViewHelper.DoubleBuffer(StockInfoDGV);
 
             TabControlHelper.ColorizeSelectedTab(ResultTabs, System.Drawing.Color.LightGray, Color.Black);
             // The plain captions are stored before any count is added, because the trace handler
@@ -197,7 +197,6 @@ namespace StockKeeper.Views
         private void AddSerialBtn_Click(object sender, EventArgs e)
         {
             ViewModel.AddSerialNumber(SerialsCombo.Text);
-            ViewModel.AddBatchNumber(BatchesCombo.Text);
         }
 
         private void AddBatchBtn_Click(object sender, EventArgs e)

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Windows.Forms;
 using StockKeeper.Models;
 using StockKeeper.ViewModels;
@@ -366,7 +366,7 @@ namespace StockKeeper.Views
                 string filter = this.StockInfoFilterPanel.CurrentFilter();
                 if (!String.IsNullOrWhiteSpace(filter))
                 {
-                    q = q.Where(filter);
+                    q = q.AsQueryable().Where(filter);
                 }
 
                 // Materialized once so the grid binds to a fixed snapshot; later changes to
