@@ -769,6 +769,16 @@ public static class Api
             var row = Get<Handle>(id);
             result.Add(new Dictionary<int, string>(row?.Values ?? new Dictionary<int, string>()));
         }
+        // The ADK numbers the rows itself (RADNR is read-only to the caller): a row without a number gets the next one.
+        var rowNumber = Tables[rowsField.RowTable].Fields.FirstOrDefault(f => f.Name == "RADNR");
+        if (rowNumber != null)
+        {
+            var next = result.Select(r => (int)NumberOf(r, rowNumber.Id)).DefaultIfEmpty(0).Max();
+            foreach (var row in result.Where(r => NumberOf(r, rowNumber.Id) == 0))
+            {
+                row[rowNumber.Id] = (++next).ToString(CultureInfo.InvariantCulture);
+            }
+        }
         return result;
     }
 
