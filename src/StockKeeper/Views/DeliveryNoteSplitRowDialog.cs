@@ -433,7 +433,9 @@ namespace StockKeeper.Views
             // ExpectedLabel
             // 
             this.ExpectedLabel.AutoSize = true;
-            this.ExpectedLabel.LiveSetting = System.Windows.Forms.Automation.AutomationLiveSetting.Polite;
+            // LiveSetting (AutomationLiveSetting.Polite) is set by name: Mono's WinForms lacks it.
+            var liveSetting = typeof(System.Windows.Forms.Label).GetProperty("LiveSetting");
+            liveSetting?.SetValue(this.ExpectedLabel, System.Enum.Parse(liveSetting.PropertyType, "Polite"));
             this.ExpectedLabel.Location = new System.Drawing.Point(13, 56);
             this.ExpectedLabel.Name = "ExpectedLabel";
             this.ExpectedLabel.Padding = new System.Windows.Forms.Padding(3);
