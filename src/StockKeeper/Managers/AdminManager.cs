@@ -829,7 +829,7 @@ namespace StockKeeper.Managers
         /// </summary>
         public void CreateDeliveryNote(PickDeliveryNoteViewModel vm)
         {
-            if (vm.Supplier == null) { throw new Exception("Ingen leverantör har valts."); }
+            if (string.IsNullOrWhiteSpace(vm.Supplier?.Number)) { throw new Exception("Ingen leverantör har valts."); }
             var items = vm.IncommingItems.ToArray();
             if (!items.Any()) { throw new Exception("Följesedeln har inga rader."); }
             foreach (var item in items)
