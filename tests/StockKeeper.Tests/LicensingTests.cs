@@ -37,7 +37,7 @@ namespace StockKeeper.Tests
         [Fact]
         public void OptionAsBool_is_false_for_a_missing_option()
         {
-            var license = new LicenseItem { Options = new List<LicenseItemOption> { new LicenseItemOption { Name = Licensing.LicensingConstants.Opt_VismaSign, Value = "True" } } };
+            var license = new LicenseItem { Options = new List<LicenseItemOption> { new LicenseItemOption { Name = global::Licensing.LicensingConstants.Opt_VismaSign, Value = "True" } } };
 
             Assert.True(license.OptionAsBool(Licensing.LicensingConstants.Opt_VismaSign));
             Assert.False(license.OptionAsBool(Licensing.LicensingConstants.Opt_DeviceIndependent));
