@@ -39,8 +39,8 @@ namespace StockKeeper.Tests
         {
             var license = new LicenseItem { Options = new List<LicenseItemOption> { new LicenseItemOption { Name = global::Licensing.LicensingConstants.Opt_VismaSign, Value = "True" } } };
 
-            Assert.True(license.OptionAsBool(Licensing.LicensingConstants.Opt_VismaSign));
-            Assert.False(license.OptionAsBool(Licensing.LicensingConstants.Opt_DeviceIndependent));
+            Assert.True(license.OptionAsBool(global::Licensing.LicensingConstants.Opt_VismaSign));
+            Assert.False(license.OptionAsBool(global::Licensing.LicensingConstants.Opt_DeviceIndependent));
         }
 
         [Fact]
