@@ -37,7 +37,7 @@ namespace StockKeeper
                 AdkDatabase.AddRequiredExtFile( Path.Combine( Path.GetDirectoryName( Application.ExecutablePath ), AppConstants.DataFolderName, AppConstants.StockKeeperDataModelExtentionFile ) );
 
                 var mainForm = new MainForm();
-                // The splash runs on a second UI thread, which Mono's WinForms does not carry.
+                // The splash runs its own message loop on a second thread; under Mono it is left out.
                 if ( Type.GetType( "Mono.Runtime" ) == null )
                     SplashWindow.InitSplash( mainForm, Properties.Resources.Stock_Keeper_App_Image_2_128x128 );
                 Application.Run( mainForm );
