@@ -60,7 +60,14 @@ namespace StockKeeper
                         // Lets the window finish coming to the front and repaint before a possibly
                         // long command starts.
                         System.Windows.Forms.Application.DoEvents();
-                        HandleCommandLineParams( args, true );
+                        try
+                        {
+                            HandleCommandLineParams( args, true );
+                        }
+                        catch ( Exception ex )
+                        {
+                            MessageBox.Show( ex.Message, "Fel", MessageBoxButtons.OK, MessageBoxIcon.Error );
+                        }
                     }) );
                 };
 
