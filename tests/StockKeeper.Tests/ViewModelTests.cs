@@ -1,9 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
+using System.Threading;
 using System.Threading.Tasks;
+using System.Windows.Forms;
 using StockKeeper.Managers;
 using StockKeeper.Models;
 using StockKeeper.ViewModels;
@@ -22,6 +25,7 @@ namespace StockKeeper.Tests
     public abstract class OpenCompanyTest : IDisposable
     {
         protected readonly string folder;
+        private readonly AdkDatabase db;
 
         protected OpenCompanyTest()
         {
@@ -32,11 +36,17 @@ namespace StockKeeper.Tests
             AdkDatabase.AutomaticallyUpgradeDataModelExtentions = true;
             AdkDatabase.AddRequiredExtFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "LORRORO_StockKeeper.ext"));
             ApplicationManager.Me.Init(folder).GetAwaiter().GetResult();
-            AdminManager.Me.AdkDb.Connect("");
+            db = AdminManager.Me.AdkDb;
+            db.Connect("");
         }
 
+        /// <summary>
+        /// MainForm opens the company again with a new AdkDatabase, so both are closed here: one
+        /// left connected would close a later test's company when it is finalized.
+        /// </summary>
         public void Dispose()
         {
+            db.Disconnect(true);
             AdminManager.Me.AdkDb.Disconnect(true);
             Directory.Delete(folder, true);
         }
@@ -90,9 +100,47 @@ namespace StockKeeper.Tests
             }
         }
 
-        protected static object CallPrivate(object target, string method, params object[] args)
+        /// <summary>
+        /// Runs a dialog's own method.
+        /// </summary>
+        protected static void CallPrivate(Form dialog, string method, params object[] args)
         {
-            return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
+            WithoutErrorMessages(() => dialog.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, args));
+        }
+
+        /// <summary>
+        /// Runs the action while closing every modal window it opens; the program's errors end in
+        /// a message box or an unhandled UI exception, which fail the test with their text.
+        /// </summary>
+        protected static void WithoutErrorMessages(Action action)
+        {
+            var errors = new List<string>();
+            ThreadExceptionEventHandler onError = (s, e) => errors.Add(e.Exception.ToString());
+            Application.ThreadException += onError;
+            try
+            {
+                using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (var modal in Application.OpenForms.Cast<Form>().Where(w => w.Modal).ToArray())
+                        {
+                            if (modal.GetType().Name.Contains("MessageBox"))
+                            {
+                                errors.Add(modal.Text + ": " + string.Join(" ", modal.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(w => w.FieldType == typeof(string)).Select(w => w.GetValue(modal))));
+                            }
+                            modal.Close();
+                        }
+                    };
+                    timer.Start();
+                    action();
+                }
+            }
+            finally
+            {
+                Application.ThreadException -= onError;
+            }
+            Assert.True(errors.Count == 0, string.Join(Environment.NewLine, errors));
         }
     }
 

@@ -46,11 +46,11 @@ namespace StockKeeper.Views
 			BestBeforeTB.DataBindings.Add("Text", RelocationBS, "Best_before", false, DataSourceUpdateMode.OnPropertyChanged);
 			TextBoxDataBindingHelper.AllowDynamicDateTimeValues(BestBeforeTB);
 
-			FromWarehouseCombo.DataBindings.Add("SelectedValue", RelocationBS, "Current_warehouse", false, DataSourceUpdateMode.OnPropertyChanged);
+			FromWarehouseCombo.DataBindings.Add("SelectedValue", RelocationBS, "Current_warehouse", true, DataSourceUpdateMode.OnPropertyChanged);
 			FromWarehouseLocationCombo.DataBindings.Add("Text", RelocationBS, "Current_location", false, DataSourceUpdateMode.OnPropertyChanged);
 			QuantityTB.DataBindings.Add("Text", RelocationBS, "Quantity", false, DataSourceUpdateMode.OnPropertyChanged).Format += Quantity_binding_Format;
 
-			ToWarehouseCombo.DataBindings.Add("SelectedValue", RelocationBS, "New_warehouse", false, DataSourceUpdateMode.OnPropertyChanged);
+			ToWarehouseCombo.DataBindings.Add("SelectedValue", RelocationBS, "New_warehouse", true, DataSourceUpdateMode.OnPropertyChanged);
 			ToWarehouseLocationCombo.DataBindings.Add("Text", RelocationBS, "New_location", false, DataSourceUpdateMode.OnPropertyChanged);
 
 			RelocationBS.ResetBindings(false);

@@ -1,0 +1,147 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Windows.Forms;
+using LORRORO.Licensing;
+using LORRORO.Licensing.DTO;
+using LORRORO.Licensing.Helpers;
+using LORRORO.Licensing.Views;
+using LORRORO.WinForms;
+using StockKeeper.Managers;
+using StockKeeper.Models;
+using StockKeeper.ViewModels;
+using StockKeeper.Views;
+using StockKeeper.Views.Wizards;
+using VismaIntegration;
+using VismaIntegration.Views;
+using Xunit;
+using SC = VismaIntegration.StructClasses;
+
+namespace StockKeeper.Tests
+{
+    /// <summary>
+    /// Every window of the program opens on a company with an article in stock, an order, a
+    /// booking and an incoming delivery note, and closes again, with no error message; each
+    /// gets the data its static entry method gives it before it is shown.
+    /// </summary>
+    public class DialogTests : OpenCompanyTest
+    {
+        public static IEnumerable<object[]> Dialogs => new[]
+        {
+            "MainForm", "ArticleRelocationDialog", "ArticleStockInfoDialog", "DeliveryInDialog", "DeliveryNoteSplitRowDialog",
+            "DeliveryOutDialog", "EditWarehousesDialog", "OrderListDialog", "PickDeliveryNoteDialog", "PickOrderRowsDialog",
+            "PrepareOrderRowsDialog", "RelocateAllArticlesDialog", "RelocateIncommingDeliveryNoteDialog", "ReportCenterDialog",
+            "SelectArticleDialog", "SelectWarehouseAndLocationDialog", "SpreadtoManyLocationsDialog", "TraceArticlesDialog",
+            "ViewStockInfoDialog", "SelectSupplierDialog", "Wizard", "AboutDialog",
+            "EnterLicenseTokenDialog", "LORRORO.LoginDialog", "SelectLicenseItemDialog", "SupportCaseDialog", "ViewLicenseDialog",
+            "VismaIntegration.LoginDialog", "SelectCompanyDialog", "DocumentRequirementDialog", "DocumentStatusAndPrintStateDialog"
+        }.Select(w => new object[] { w });
+
+        [Theory]
+        [MemberData(nameof(Dialogs))]
+        public void Window_opens_and_closes_without_an_error(string name)
+        {
+            AddArticle("A1", "Skruv", "7350000010017");
+            DeliverIn("A1", 10, "L1", warehouse: "Huvudlager", location: "A-01");
+            var orderNo = AddOrder("K1", false, ("A1", 2, null));
+            using (var supplier = new VismaIntegration.Supplier { Number = "100", Name = "Järnhandeln AB" })
+            {
+                supplier.Add();
+            }
+            long bookingNo;
+            using (var booking = new VismaIntegration.Booking_head { Supplier_number = "100" })
+            {
+                booking.AddNewRows(1);
+                booking.Rows[0].Article_number = "A1";
+                booking.Rows[0].Quantity_expected = 5;
+                booking.Add();
+                bookingNo = booking.Document_number;
+            }
+            long noteNo;
+            using (var note = new VismaIntegration.Delivery_note_head { Supplier_number = "100" })
+            {
+                note.SetRowCount(1);
+                note.Rows[0].Article_number = "A1";
+                note.Rows[0].Quantity_delivered = 3;
+                note.Rows[0].Quantity_backordered = 3;
+                note.Add();
+                noteNo = note.Document_number;
+            }
+            AdminManager.Me.refreshCommonData();
+
+            using (var form = Create(name, orderNo, bookingNo, noteNo))
+            {
+                WithoutErrorMessages(() =>
+                {
+                    form.Show();
+                    var watch = Stopwatch.StartNew();
+                    while (watch.ElapsedMilliseconds < 500)
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(10);
+                    }
+                    form.Close();
+                    Application.DoEvents();
+                });
+            }
+        }
+
+        private static Form Create(string name, long orderNo, long bookingNo, long noteNo)
+        {
+            var license = ApplicationManager.Me.License;
+            switch (name)
+            {
+                case "MainForm": return new MainForm();
+                case "ArticleRelocationDialog": return new ArticleRelocationDialog { RelocationInfo = new ArticleRelocationInfo() };
+                case "ArticleStockInfoDialog":
+                    var stockInfoDialog = new ArticleStockInfoDialog();
+                    CallPrivate(stockInfoDialog, "PrepareInfo", new ViewStockInfoParameters { ArticleNumber = "A1", ToPick = 2 });
+                    return stockInfoDialog;
+                case "DeliveryInDialog": return new DeliveryInDialog();
+                case "DeliveryNoteSplitRowDialog":
+                    var pick = new PickDeliveryNoteViewModel { SupplierNumber = "100" };
+                    pick.CurrentBookingNumber = bookingNo;
+                    var split = new DeliveryNoteSplitRowDialog();
+                    split.ViewModel.Booking_Row = pick.CurrentBookingRows.Single();
+                    return split;
+                case "DeliveryOutDialog": return new DeliveryOutDialog();
+                case "EditWarehousesDialog": return new EditWarehousesDialog();
+                case "OrderListDialog": return new OrderListDialog();
+                case "PickDeliveryNoteDialog": return new PickDeliveryNoteDialog { ViewModel = { SupplierNumber = "100" } };
+                case "PickOrderRowsDialog": return new PickOrderRowsDialog { Order = new SC.Order_head { Document_number = orderNo }, Document = AdminManager.Me.GetDocument(orderNo) };
+                case "PrepareOrderRowsDialog": return new PrepareOrderRowsDialog { Order = new SC.Order_head { Document_number = orderNo }, Document = AdminManager.Me.GetDocument(orderNo) };
+                case "RelocateAllArticlesDialog": return new RelocateAllArticlesDialog();
+                case "RelocateIncommingDeliveryNoteDialog":
+                    var relocate = new RelocateIncommingDeliveryNoteDialog();
+                    CallPrivate(relocate, "PrepareData", noteNo.ToString());
+                    return relocate;
+                case "ReportCenterDialog": return new ReportCenterDialog();
+                case "SelectArticleDialog": return new SelectArticleDialog();
+                case "SelectWarehouseAndLocationDialog": return new SelectWarehouseAndLocationDialog();
+                case "SpreadtoManyLocationsDialog": return new SpreadtoManyLocationsDialog(AdminManager.Me.GetArticleStockInfo("A1").First(w => w.Warehouse == "Huvudlager"), null);
+                case "TraceArticlesDialog": return new TraceArticlesDialog();
+                case "ViewStockInfoDialog": return new ViewStockInfoDialog();
+                case "SelectSupplierDialog": return new StockKeeper.Licensing.Views.SelectSupplierDialog();
+                case "Wizard":
+                    return new Wizard
+                    {
+                        Text = "Inställningar",
+                        Params = ApplicationManager.Me.Preferences,
+                        Pages = new IWizardPage[] { new OrderRequirementsPage(), new OrderPreparedPage(), new FinishedPage() }
+                    };
+                case "AboutDialog": return new AboutDialog(Properties.Resources.Stock_Keeper_App_Image_2_128x128);
+                case "EnterLicenseTokenDialog": return new EnterLicenseTokenDialog { AppId = AppConstants.AppId };
+                case "LORRORO.LoginDialog": return new LORRORO.Licensing.Views.LoginDialog();
+                case "SelectLicenseItemDialog": return new SelectLicenseItemDialog { LicenseItems = new[] { new LicenseItem { LicenseeName = "Testföretaget AB" } } };
+                case "SupportCaseDialog": return new SupportCaseDialog { SupportItem = SupportItemHelper.CreateNew(license), RestClient = new LicensingClient() };
+                case "ViewLicenseDialog": return new ViewLicenseDialog { AppId = AppConstants.AppId, License = license };
+                case "VismaIntegration.LoginDialog": return new VismaIntegration.LoginDialog { LoginVM = new LoginViewModel() };
+                case "SelectCompanyDialog": return new SelectCompanyDialog(AdminVariant.Admin2000);
+                case "DocumentRequirementDialog": return new DocumentRequirementDialog { Requirements = ApplicationManager.Me.Preferences.OrdersToPrepare };
+                case "DocumentStatusAndPrintStateDialog": return new DocumentStatusAndPrintStateDialog { States = ApplicationManager.Me.Preferences.StateAfterOrderPrepared };
+                default: throw new ArgumentException(name);
+            }
+        }
+    }
+}
