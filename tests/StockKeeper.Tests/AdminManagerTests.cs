@@ -189,7 +189,7 @@ namespace StockKeeper.Tests
                 Assert.Equal("100", note.Supplier_number);
                 Assert.Equal("FS-77", note.Delivery_number);
                 var row = Assert.Single(note.Rows);
-                Assert.Equal("B-1 5/3/8 L9 Huvudlager/A-02", $"{row.Article_number} {row.Quantity1:0.##}/{row.Quantity2:0.##}/{row.Quantity3:0.##} {row.Batch_number} {row.Warehouse}/{row.Warehouse_location}");
+                Assert.Equal("B-1 5/5/8 L9 Huvudlager/A-02", $"{row.Article_number} {row.Quantity1:0.##}/{row.Quantity2:0.##}/{row.Quantity3:0.##} {row.Batch_number} {row.Warehouse}/{row.Warehouse_location}");
             }
             Assert.Equal(new[] { $"{Wh}/A-02/L9:5" }, Stock("B-1"));
         }

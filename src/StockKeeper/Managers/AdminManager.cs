@@ -859,7 +859,7 @@ namespace StockKeeper.Managers
                         Text = item.ArticleName,
                         Unit = FindArticle(item.ArticleNumber)?.Unit_code,
                         Quantity1 = item.Quantity_delivered,
-                        Quantity2 = item.Quantity_backordered,
+                        Quantity2 = item.Quantity_delivered, // "Kvar att flytta" (RelocateIncommingDeliveryNoteDialog): all that came in waits to be relocated
                         Quantity3 = item.Quantity_expected,
                         Serial_number = item.SerialNumber,
                         Batch_number = item.BatchNumber,
