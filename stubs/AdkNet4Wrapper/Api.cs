@@ -740,18 +740,6 @@ public static class Api
         return Ok;
     }
 
-    [MethodImpl(MethodImplOptions.Synchronized)]
-    public static ADKERROR AdkSetSortOrder(int pData, int field)
-    {
-        Field fld;
-        var err = GetField(pData, field, out fld, true);
-        if (err.lRc == 0)
-        {
-            Get<Handle>(pData).SortField = field;
-        }
-        return err;
-    }
-
     /// <summary>
     /// The rows a head handle carries: as many as its count field says (all of them without a count field).
     /// </summary>
