@@ -260,6 +260,7 @@ public static class Api
     [MethodImpl(MethodImplOptions.Synchronized)]
     public static ADKERROR AdkGetVariant(out int variant, out bool inDemo, out string version, string commonFiles)
     {
+        // The stand-in plays an installed, licensed Visma Administration 2000 (the company's own variant comes from Ftg.ini).
         variant = VariantAdmin2000;
         inDemo = false;
         version = typeof(Api).Assembly.GetName().Version.ToString();
@@ -1028,11 +1029,14 @@ public static class Api
         {
             return Error(ErrNotFound, acc.Id, accKey.Id, accKey.Name + " = " + code);
         }
-        switch (ValueOf(account.Values, acc.Fields.First(f => f.Name == "VAT").Id))
+        // The account's VAT code 1-4 picks the rate SET_OF_VAT1-4 of the company's VAT percentages (MOMSPROCENT).
+        Table vat;
+        var vatField = "SET_OF_VAT" + ValueOf(account.Values, acc.Fields.First(f => f.Name == "VAT").Id);
+        var rates = Tables.TryGetValue(86, out vat) ? vat.Records.FirstOrDefault() : null;
+        var rate = vat?.Fields.FirstOrDefault(f => f.Name == vatField);
+        if (rates != null && rate != null)
         {
-            case "1": vatPercent = 25; break;
-            case "2": vatPercent = 12; break;
-            case "3": vatPercent = 6; break;
+            vatPercent = NumberOf(rates.Values, rate.Id);
         }
         return Ok;
     }
