@@ -1004,8 +1004,8 @@ public static class Api
     #endregion
 
     /// <summary>
-    /// The VAT percent of an article: its accounting code (ART KONTKOD) gives the VAT code in ARTKNT (1 = 25 %,
-    /// 2 = 12 %, 3 = 6 %, otherwise 0 %).
+    /// The VAT percent of an article: its accounting code (ART KONTKOD) gives the VAT code in ARTKNT, which picks
+    /// one of the rates in the company's VAT percentages (MOMSPROCENT); 0 % without one.
     /// </summary>
     [MethodImpl(MethodImplOptions.Synchronized)]
     public static ADKERROR AdkGetVatpercentOnArticle(string articleNo, out double vatPercent)
@@ -1029,7 +1029,7 @@ public static class Api
         {
             return Error(ErrNotFound, acc.Id, accKey.Id, accKey.Name + " = " + code);
         }
-        // The account's VAT code 1-4 picks the rate SET_OF_VAT1-4 of the company's VAT percentages (MOMSPROCENT).
+        // VAT code 1-4 picks SET_OF_VAT1-4.
         Table vat;
         var vatField = "SET_OF_VAT" + ValueOf(account.Values, acc.Fields.First(f => f.Name == "VAT").Id);
         var rates = Tables.TryGetValue(86, out vat) ? vat.Records.FirstOrDefault() : null;
