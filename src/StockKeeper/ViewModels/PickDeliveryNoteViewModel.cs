@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using LORRORO.Helpers;
 using StockKeeper.Managers;
 using StockKeeper.Models;
@@ -15,18 +14,16 @@ namespace StockKeeper.ViewModels
     /// booking with what is left to pick on them, and the incoming items picked from them.
     /// Bookings and IncommingItems are bound once, so they are refilled in place; Supplier and
     /// CurrentBookingRows are new objects, announced by SupplierRefreshed and
-    /// PleaseRefreshBookingRows. Needs an open connection.
+    /// PleaseRefreshBookingRows. Warehouse and WarehouseLocation are given to picked items whose
+    /// booking row names none. Needs an open connection.
     /// </summary>
-    public class PickDeliveryNoteViewModel : INotifyPropertyChanged
+    public class PickDeliveryNoteViewModel : WarehouseAndLocationViewModel
     {
-        public event PropertyChangedEventHandler PropertyChanged;
         public event EventHandler PleaseRefreshBookingRows;
         public event EventHandler SupplierRefreshed;
 
         private string _supplierNumber;
         private long? _currentBookingNumber;
-        private string _warehouse;
-        private string _warehouseLocation;
 
         /// <summary>
         /// Setting it reads the supplier and its open bookings.
@@ -88,54 +85,6 @@ namespace StockKeeper.ViewModels
         public SC.Booking_row[] CurrentBookingRows { get; private set; } = new SC.Booking_row[0];
 
         public BindingList<IncommingItem> IncommingItems { get; } = new BindingList<IncommingItem>();
-
-        /// <summary>
-        /// The known warehouses, a blank one first.
-        /// </summary>
-        public Warehouse[] Warehouses { get; } = ApplicationManager.Me.WarehousesIncludingBlank;
-
-        /// <summary>
-        /// A blank location first, then the locations of Warehouse (of all warehouses when blank).
-        /// </summary>
-        public BindingList<string> WarehouseLocations { get; } = new BindingList<string>();
-
-        /// <summary>
-        /// Warehouse given to picked items whose booking row names none.
-        /// </summary>
-        public string Warehouse
-        {
-            get => _warehouse;
-            set
-            {
-                if (value != _warehouse)
-                {
-                    _warehouse = value;
-                    FillLocations();
-                    FirePropertyChanged();
-                }
-            }
-        }
-
-        /// <summary>
-        /// Location given to picked items whose booking row names none.
-        /// </summary>
-        public string WarehouseLocation
-        {
-            get => _warehouseLocation;
-            set
-            {
-                if (value != _warehouseLocation)
-                {
-                    _warehouseLocation = value;
-                    FirePropertyChanged();
-                }
-            }
-        }
-
-        public PickDeliveryNoteViewModel()
-        {
-            FillLocations();
-        }
 
         /// <summary>
         /// Starts the new delivery note, dated today.
@@ -279,19 +228,5 @@ namespace StockKeeper.ViewModels
             return Math.Max(0, row.Quantity_expected);
         }
 
-        private void FillLocations()
-        {
-            WarehouseLocations.Clear();
-            WarehouseLocations.Add(string.Empty);
-            foreach (var location in AdminManager.Me.GetAllWarehouseLocations(_warehouse))
-            {
-                WarehouseLocations.Add(location);
-            }
-        }
-
-        protected void FirePropertyChanged([CallerMemberName] string propertyName = "")
-        {
-            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
-        }
     }
 }
