@@ -1,0 +1,80 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace LORRORO.WinForms
+{
+    /// <summary>
+    /// Makes a window's data binding work under Mono as it does on .NET; on .NET it does nothing.
+    /// Mono's WinForms leaves a grid's cells blank when its BindingSource gets a new list after the
+    /// window's handle exists, doesn't refresh a bound control when its object raises
+    /// PropertyChanged, and converts neither way between CheckState and bool?.
+    /// </summary>
+    public static class MonoBinding
+    {
+        static readonly bool isMono = Type.GetType("Mono.Runtime") != null;
+
+        /// <summary>The binding whose control is writing its value to the source, which is not read back.</summary>
+        static Binding writing;
+
+        /// <summary>
+        /// Called once by a window after its bindings are made: the grids and bound controls under root
+        /// follow their BindingSources from then on.
+        /// </summary>
+        public static void Apply(Control root)
+        {
+            if (!isMono)
+            {
+                return;
+            }
+            if (root is DataGridView grid && grid.DataSource is BindingSource rows)
+            {
+                rows.DataSourceChanged += (s, e) => Rebind(grid, rows);
+                Rebind(grid, rows);
+            }
+            foreach (Binding binding in root.DataBindings)
+            {
+                if (binding.PropertyName == nameof(CheckBox.CheckState))
+                {
+                    binding.Format += (s, e) => e.Value = e.Value is bool b ? (b ? CheckState.Checked : CheckState.Unchecked) : CheckState.Indeterminate;
+                    binding.Parse += (s, e) => e.Value = e.Value is CheckState c && c != CheckState.Indeterminate ? c == CheckState.Checked : (bool?)null;
+                }
+                // Mono writes the control's value after the Parse handlers and before the control's
+                // own change handlers that come after its binding's.
+                binding.Parse += (s, e) => writing = binding;
+                TypeDescriptor.GetEvents(root)[binding.PropertyName + "Changed"]?.AddEventHandler(root, new EventHandler((s, e) => writing = null));
+                if (binding.DataSource is BindingSource source)
+                {
+                    source.ListChanged -= Refresh;
+                    source.ListChanged += Refresh;
+                }
+            }
+            foreach (Control child in root.Controls)
+            {
+                Apply(child);
+            }
+        }
+
+        static void Rebind(DataGridView grid, BindingSource rows)
+        {
+            grid.DataSource = null;
+            grid.DataSource = rows;
+        }
+
+        /// <summary>Reads the source's simple bindings again when its current object has changed.</summary>
+        static void Refresh(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType != ListChangedType.ItemChanged)
+            {
+                return;
+            }
+            foreach (Binding binding in ((BindingSource)sender).CurrencyManager.Bindings)
+            {
+                if (binding != writing)
+                {
+                    binding.ReadValue();
+                }
+            }
+        }
+    }
+}
