@@ -109,12 +109,17 @@ namespace StockKeeper.Tests
         }
 
         [Fact]
-        public void Relocation_moves_stock_between_locations()
+        public void Relocation_moves_stock_between_locations_and_is_refused_beyond_the_stock_of_its_source()
         {
             am.MakeDeliveryIn(Delivery("A-1", 10, "A-01"));
 
             am.RelocateArticles(new[] { new ArticleRelocationInfo { Number = "A-1", Quantity = 4, Current_warehouse = Wh, Current_location = "A-01", New_warehouse = Wh, New_location = "B-01" } });
 
+            Assert.Equal(new[] { $"{Wh}/A-01/:6", $"{Wh}/B-01/:4" }, Stock("A-1"));
+            var ex = Assert.ThrowsAny<Exception>(() => am.RelocateArticles(new[] {
+                new ArticleRelocationInfo { Number = "A-1", Quantity = 1, Current_warehouse = Wh, Current_location = "B-01", New_warehouse = Wh, New_location = "A-02" },
+                new ArticleRelocationInfo { Number = "A-1", Quantity = 8, Current_warehouse = Wh, Current_location = "A-01", New_warehouse = Wh, New_location = "A-02" } }));
+            Assert.StartsWith("Det finns endast 6", ex.Message);
             Assert.Equal(new[] { $"{Wh}/A-01/:6", $"{Wh}/B-01/:4" }, Stock("A-1"));
         }
 

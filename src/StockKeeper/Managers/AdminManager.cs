@@ -617,16 +617,21 @@ namespace StockKeeper.Managers
         /// Needs a connection. Each relocation is a manual delivery out at the current place and
         /// a manual delivery in at the new one, with the same Tag. When it comes from a row of an
         /// incoming delivery note, what is left to relocate on that row (Quantity2) is lowered.
+        /// Every row is checked (also that its lot is in stock at the current place) before any is written.
         /// </summary>
         public void RelocateArticles(ArticleRelocationInfo[] r)
         {
+            foreach (var item in r)
+            {
+                if (string.IsNullOrWhiteSpace(item.Number)) { throw new Exception("Ingen artikel har angetts för lagerflytten."); }
+                if (item.Quantity <= 0) { throw new Exception($"Antalet att flytta av {item.Number} måste vara större än noll."); }
+                CheckInStock(item.Number, item.Serial_number, item.Batch_number, item.Best_before, item.Current_warehouse, item.Current_location, item.Quantity);
+            }
+
             string stamp = "F" + DateTime.Now.ToString("yyMMddHHmmss");
             for (int n = 0; n < r.Length; n++)
             {
                 var item = r[n];
-                if (string.IsNullOrWhiteSpace(item.Number)) { throw new Exception("Ingen artikel har angetts för lagerflytten."); }
-                if (item.Quantity <= 0) { throw new Exception($"Antalet att flytta av {item.Number} måste vara större än noll."); }
-
                 string tag = stamp + (n % 100).ToString("00");
                 string text = $"Lagerflytt {item.Current_warehouse} {item.Current_location} -> {item.New_warehouse} {item.New_location}".Trim();
 
