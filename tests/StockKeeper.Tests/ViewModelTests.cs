@@ -311,7 +311,7 @@ namespace StockKeeper.Tests
         }
 
         [Fact]
-        public async Task Tracing_a_batch_finds_its_documents_and_the_customers_that_got_it()
+        public async Task Tracing_a_batch_finds_its_documents_with_their_numbers_and_the_customers_that_got_it()
         {
             AddArticle("A1", "Skruv");
             AddCustomer("K1", "Byggbolaget Syd AB");
@@ -321,13 +321,14 @@ namespace StockKeeper.Tests
             var gotL1 = AddOrder("K1", false, ("A1", 2, "L1"));
             AddOrder("K2", false, ("A1", 3, "L2"));
             AdminManager.Me.refreshCommonData();
+            AdminManager.Me.RelocateArticles(new[] { new ArticleRelocationInfo { Number = "A1", Quantity = 4, Batch_number = "L1", New_warehouse = "Huvudlager", New_location = "A-01" } });
 
             var vm = new TraceArticlesViewModel();
             vm.AddBatchNumber("L1");
             await vm.Trace();
 
             Assert.Equal(gotL1, Assert.Single(vm.OrdersAndInvoices).Document_number);
-            Assert.Equal("L1", Assert.Single(vm.ManualInAndOuts).BatchNumber);
+            Assert.Equal(new[] { "Manuell inleverans 1", "Manuell inleverans 3", "Manuell utleverans 1" }, vm.ManualInAndOuts.Select(w => $"{w.Document_type} {w.Document_number}"));
             Assert.Equal("K1", Assert.Single(vm.AffectedCustomers).Number);
         }
 

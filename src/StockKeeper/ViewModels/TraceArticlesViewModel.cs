@@ -183,7 +183,7 @@ namespace StockKeeper.ViewModels
                         {
                             if (matches(rec.Article_number, rec.Batch_number, rec.Serial_number))
                             {
-                                manualInAndOuts.Add(Trace("MI", 0, rec.Date, null, rec.Article_number, rec.Serial_number, rec.Batch_number, rec.Best_before, null, null));
+                                manualInAndOuts.Add(Trace("MI", rec.Document_number, rec.Date, null, rec.Article_number, rec.Serial_number, rec.Batch_number, rec.Best_before, null, null));
                             }
                         } while (rec.Next());
                     }
@@ -197,7 +197,7 @@ namespace StockKeeper.ViewModels
                         {
                             if (matches(rec.Article_number, rec.Batch_number, rec.Serial_number))
                             {
-                                manualInAndOuts.Add(Trace("MU", 0, rec.Date, null, rec.Article_number, rec.Serial_number, rec.Batch_number, rec.Best_before, null, null));
+                                manualInAndOuts.Add(Trace("MU", rec.Document_number, rec.Date, null, rec.Article_number, rec.Serial_number, rec.Batch_number, rec.Best_before, null, null));
                             }
                         } while (rec.Next());
                     }
