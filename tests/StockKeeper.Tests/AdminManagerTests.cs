@@ -215,6 +215,8 @@ namespace StockKeeper.Tests
                 sheet.Cells[3, 2].Value = "B-01";
                 sheet.Cells[3, 3].Value = 12;
                 sheet.Cells[3, 4].Value = "a";
+                sheet.Cells[4, 1].Value = "B-1";
+                sheet.Cells[4, 2].Value = "A-02";
                 package.Save();
             }
 
@@ -224,6 +226,9 @@ namespace StockKeeper.Tests
             {
                 Assert.True(rec.Find());
                 Assert.Equal("B-01 12 A", $"{rec.Warehouse_location} {rec.Items_in_package:0.##} {rec.Batchnumber_required}");
+                rec.Number = "B-1";
+                Assert.True(rec.Find());
+                Assert.Equal("A-02 0", $"{rec.Warehouse_location} {rec.Items_in_package:0.##}");
             }
         }
     }

@@ -239,7 +239,7 @@ namespace LORRORO.Helpers
             {
                 decimal? result = null;
                 var value = sheet.Cells[row, col];
-                if (value is not null)
+                if (!string.IsNullOrWhiteSpace(value.Text))
                 {
                     // TryParse uses the current culture; on failure the text is tried again with
                     // dots turned into commas, so "3.5" can still be read where a comma is the
@@ -256,7 +256,7 @@ namespace LORRORO.Helpers
                         }
                         catch (Exception ex)
                         {
-                            throw new Exception($"Det går inte att omvandla \"{value}\" till ett decimaltal: {ex.Message}");
+                            throw new Exception($"Det går inte att omvandla \"{value.Text}\" till ett decimaltal: {ex.Message}");
                         }
                     }
                 }
