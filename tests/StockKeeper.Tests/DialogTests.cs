@@ -87,6 +87,38 @@ namespace StockKeeper.Tests
             }
         }
 
+        [Fact]
+        public void Delivery_out_saves_the_chosen_profit_centre_and_project()
+        {
+            AddArticle("A1", "Skruv");
+            DeliverIn("A1", 10, warehouse: "Huvudlager", location: "A-01");
+            using (var centre = new VismaIntegration.Profit_centre { Code = "SALJ", Name = "Sälj" }) centre.Add();
+            using (var project = new VismaIntegration.Project { Code_of_project = "P100", Name = "Mässan" }) project.Add();
+            AdminManager.Me.refreshCommonData();
+
+            Exception error = null;
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var dialog = Application.OpenForms.OfType<DeliveryOutDialog>().FirstOrDefault(w => w.Visible);
+                    if (dialog == null) return;
+                    timer.Stop();
+                    ((ComboBox)dialog.Controls.Find("ProfitCentreCombo", true)[0]).SelectedValue = "SALJ";
+                    ((ComboBox)dialog.Controls.Find("ProjectCombo", true)[0]).SelectedValue = "P100";
+                    try { WithoutErrorMessages(() => ((Button)dialog.Controls.Find("SaveButton", true)[0]).PerformClick()); }
+                    catch (Exception ex) { error = ex; }
+                };
+                timer.Start();
+                Assert.True(DeliveryOutDialog.MakeDeliveryOut(AdminManager.Me.GetArticleStockInfo("A1").Single()), error?.Message);
+            }
+            using (var rec = new VismaIntegration.Manual_delivery_out())
+            {
+                Assert.True(rec.First());
+                Assert.Equal("A1 10 SALJ P100", $"{rec.Article_number} {rec.Quantity:0.##} {rec.Profit_centre} {rec.Project}");
+            }
+        }
+
         private static Form Create(string name, long orderNo, long bookingNo, long noteNo)
         {
             var license = ApplicationManager.Me.License;

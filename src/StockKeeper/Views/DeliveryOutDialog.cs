@@ -148,6 +148,8 @@ namespace StockKeeper.Views
             TextBoxDataBindingHelper.AllowDynamicDateTimeValues(BestBeforeTB);
             WarehouseLocationCombo.DataBindings.Add("Text", DeliveryOutBS, "WarehouseLocation", false, DataSourceUpdateMode.OnPropertyChanged);
             WarehouseCombo.DataBindings.Add("Text", DeliveryOutBS, "Warehouse", false, DataSourceUpdateMode.OnPropertyChanged);
+            ProfitCentreCombo.DataBindings.Add("Text", DeliveryOutBS, "Profit_centre", false, DataSourceUpdateMode.OnPropertyChanged);
+            ProjectCombo.DataBindings.Add("Text", DeliveryOutBS, "Project", false, DataSourceUpdateMode.OnPropertyChanged);
             AccountTB.DataBindings.Add("Text", DeliveryOutBS, "Account", false, DataSourceUpdateMode.OnPropertyChanged);
             CommentTB.DataBindings.Add("Text", DeliveryOutBS, "Text", false, DataSourceUpdateMode.OnPropertyChanged);
             DateTB.DataBindings.Add("Text", DeliveryOutBS, "Date", false, DataSourceUpdateMode.OnPropertyChanged);
