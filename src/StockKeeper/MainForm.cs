@@ -41,8 +41,6 @@ namespace StockKeeper
                 // company that supplies CompanyName.
                 await ApplicationManager.Me.Init( ApplicationManager.Me.CompanyFolder );
 
-                Text = AssemblyInfo.GetProductAndVersion() + " - " + AdminManager.Me.AdkDb.CompanyName;
-
                 InitUI();
                 InitBindings();
                 UpdateUI();
@@ -288,6 +286,7 @@ namespace StockKeeper
 
         private void UpdateUI()
         {
+            Text = AssemblyInfo.GetProductAndVersion() + " - " + AdminManager.Me.AdkDb.CompanyName;
             CompanyStatusLabel.Text = AdminManager.Me.AdkDb.CompanyName;
         }
 
@@ -295,9 +294,10 @@ namespace StockKeeper
         {
             try
             {
-                // Any failure here, whether choosing or opening the company, ends the application,
-                // because the form cannot run without an open company.
+                // A cancel leaves the open company as it is. Any failure in choosing or opening the
+                // company ends the application, because the form cannot run without an open company.
                 var companyLocation = SelectCompanyDialog.SelectCompany( variant: AdminVariant.Admin2000 );
+                if ( companyLocation == null ) return;
                 await ApplicationManager.Me.Init( companyLocation.FullPath );
                 UpdateUI();
             }

@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 using LORRORO.WinForms;
 using StockKeeper.Managers;
@@ -58,6 +61,49 @@ namespace StockKeeper.Tests
                 Assert.False(AdminManager.Me.AdkDb.IsConnected);
                 Assert.False(form.Controls.Find("PickOrderButton", true)[0].Enabled);
                 Assert.False(form.Controls.Find("TraceBtn", true)[0].Enabled);
+            }
+        }
+
+        [Fact]
+        public void Opening_another_company_retitles_the_window_and_a_cancel_keeps_the_open_one()
+        {
+            var second = Path.Combine(folder, "Andra");
+            Directory.CreateDirectory(second);
+            File.WriteAllText(Path.Combine(second, "Ftg.ini"), "[Ftg]\r\nDisplayName=Andra företaget AB\r\nDisplayVariant=2\r\nDBName=SPCS_Adm_Andra\r\n", Encoding.GetEncoding("iso-8859-1"));
+            using (var form = StartAsProgramDoes())
+            using (var timer = new Timer { Interval = 50 })
+            {
+                var open = (ToolStripMenuItem)typeof(MainForm).GetField("openCompanyToolStripMenuItem", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                var pick = false;
+                var messages = new List<string>();
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var modal in Application.OpenForms.Cast<Form>().Where(w => w.Modal).ToArray())
+                    {
+                        if (modal is SelectCompanyDialog)
+                        {
+                            var list = modal.Controls.OfType<ListBox>().Single();
+                            if (pick) list.SelectedIndex = list.Items.Add(new AdkCompanyLocation { Name = "Andra företaget AB", FullPath = second });
+                            ((Button)(pick ? modal.AcceptButton : modal.CancelButton)).PerformClick();
+                        }
+                        else
+                        {
+                            if (modal.GetType().Name.Contains("MessageBox"))
+                                messages.Add(modal.Text + ": " + string.Join(" ", modal.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(w => w.FieldType == typeof(string)).Select(w => w.GetValue(modal))));
+                            modal.Close();
+                        }
+                    }
+                };
+                timer.Start();
+
+                open.PerformClick();
+                Assert.Empty(messages);
+                Assert.EndsWith(" - Exempelföretaget AB", form.Text);
+
+                pick = true;
+                open.PerformClick();
+                Assert.Empty(messages);
+                Assert.EndsWith(" - Andra företaget AB", form.Text);
             }
         }
 
