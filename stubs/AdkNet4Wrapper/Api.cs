@@ -886,7 +886,8 @@ public static class Api
 
     /// <summary>
     /// A manual delivery in (MIRAD) raises the article's quantity in stock (ART ILAGER), a manual delivery out (MURAD)
-    /// lowers it; sign -1 takes a deleted delivery back.
+    /// lowers it; sign -1 takes a deleted delivery back. An added delivery gets the article's name and unit (ARTICLE_NAME
+    /// and UNIT are read-only to the caller: the ADK fills them from ART BENAEMN and ENHKOD).
     /// </summary>
     static ADKERROR AdjustStock(Table table, Record record, int sign)
     {
@@ -907,6 +908,11 @@ public static class Api
         if (article == null)
         {
             return Error(ErrNotFound, art.Id, key.Id, key.Name + " = " + ValueOf(record.Values, artNo.Id));
+        }
+        if (sign > 0)
+        {
+            record.Values[table.Fields.First(f => f.Name == "ARTICLE_NAME").Id] = ValueOf(article.Values, art.Fields.First(f => f.Name == "BENAEMN").Id);
+            record.Values[table.Fields.First(f => f.Name == "UNIT").Id] = ValueOf(article.Values, art.Fields.First(f => f.Name == "ENHKOD").Id);
         }
         var change = NumberOf(record.Values, quantity.Id) * sign * (table.Name == "MIRAD" ? 1 : -1);
         article.Values[stock.Id] = FormatNumber(NumberOf(article.Values, stock.Id) + change, stock.Decimals);

@@ -120,6 +120,34 @@ namespace StockKeeper.Tests
         }
 
         [Fact]
+        public void Manual_deliveries_in_and_out_get_the_articles_name_and_unit_when_added()
+        {
+            using (var art = new VismaIntegration.Article { Number = "A-1", Name = "Skruv", Unit_code = "st" })
+            {
+                art.Add();
+            }
+            using (var md = new VismaIntegration.Manual_delivery_in { Article_number = "A-1", Quantity = 5 })
+            {
+                md.Add();
+            }
+            using (var md = new VismaIntegration.Manual_delivery_out { Article_number = "A-1", Quantity = 2 })
+            {
+                md.Add();
+            }
+
+            using (var md = new VismaIntegration.Manual_delivery_in())
+            {
+                Assert.True(md.First());
+                Assert.Equal(new[] { "Skruv", "st" }, new[] { md.Article_name, md.Unit });
+            }
+            using (var md = new VismaIntegration.Manual_delivery_out())
+            {
+                Assert.True(md.First());
+                Assert.Equal(new[] { "Skruv", "st" }, new[] { md.Article_name, md.Unit });
+            }
+        }
+
+        [Fact]
         public void An_adk_error_comes_back_as_the_library_message()
         {
             using (var art = new VismaIntegration.Article { Number = "A-1" })
