@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text;
+using Microsoft.Win32;
+using StockKeeper.Managers;
 using VismaIntegration;
 using VismaIntegration.StructClasses;
 using Xunit;
@@ -160,6 +162,54 @@ namespace StockKeeper.Tests
                 var ex = Assert.ThrowsAny<Exception>(() => twin.Add());
                 Assert.StartsWith("Visma Integration felkod", ex.Message);
             }
+        }
+    }
+
+    /// <summary>
+    /// "Lägg till i / Ta bort från Integrationsmenyn" on the menu file in the common files folder that the installation's
+    /// registry values name: a copy of stubs/Visma's, which holds another program's item. Under Mono the registry is the
+    /// folder MONO_REGISTRY_PATH names (.ci/run sets a fresh one).
+    /// </summary>
+    public class AdkMenuTests : IDisposable
+    {
+        const string InstallationKey = @"Software\Microsoft\Windows\CurrentVersion\App Paths\SpcsAdm.exe";
+        readonly string common = Path.Combine(Path.GetTempPath(), "sk-common-" + Guid.NewGuid().ToString("N"));
+
+        public AdkMenuTests()
+        {
+            Assert.False(string.IsNullOrEmpty(Environment.GetEnvironmentVariable("MONO_REGISTRY_PATH")), "MONO_REGISTRY_PATH must name a registry folder for the tests.");
+            Directory.CreateDirectory(common);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Visma", AdkMenu.IntegrationMenuFileName), Path.Combine(common, AdkMenu.IntegrationMenuFileName));
+            using (var key = Registry.LocalMachine.CreateSubKey(InstallationKey))
+            {
+                key.SetValue("CommonFiles", common);
+            }
+        }
+
+        public void Dispose()
+        {
+            Registry.LocalMachine.DeleteSubKeyTree(InstallationKey, false);
+            Directory.Delete(common, true);
+        }
+
+        static string[] Items(string folder)
+        {
+            return AdkMenu.LoadMenuItems(folder).Select(w => $"{w.SubMenu}/{w.AppName}-{w.MenuItemId}").ToArray();
+        }
+
+        [Fact]
+        public void Menu_items_are_added_once_and_removed_leaving_other_programs_items()
+        {
+            var menu = new AdkMenu(AdminVariant.Admin2000);
+            var others = Items(common);
+            Assert.NotEmpty(others);
+
+            menu.InstallMenuItems(AdminManager.Me.MenuItems);
+            menu.InstallMenuItems(AdminManager.Me.MenuItems);
+            Assert.Equal(others.Concat(Enumerable.Range(1, 8).Select(n => $"Stock Keeper/{AdminManager.MenuAppName}-{n}")), Items(common));
+
+            menu.InstallMenuItems(AdminManager.Me.MenuItems, removeItem: true);
+            Assert.Equal(others, Items(common));
         }
     }
 
