@@ -143,5 +143,31 @@ namespace StockKeeper.Tests
                 default: throw new ArgumentException(name);
             }
         }
+
+        [Fact]
+        public void Typing_in_the_article_search_shows_the_matching_articles()
+        {
+            AddArticle("A1", "Skruv");
+            AddArticle("A2", "Mutter");
+            AdminManager.Me.refreshCommonData();
+
+            using (var dialog = new SelectArticleDialog())
+            {
+                var grid = (DataGridView)dialog.Controls.Find("ArticlesDGV", true).Single();
+                WithoutErrorMessages(() =>
+                {
+                    dialog.Show();
+                    dialog.Controls.Find("SearchTB", true).Single().Text = "mut";
+                    var watch = Stopwatch.StartNew();
+                    while (watch.ElapsedMilliseconds < 1000)
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(10);
+                    }
+                });
+                Assert.Equal(new object[] { "A2" }, grid.Rows.Cast<DataGridViewRow>().Select(w => w.Cells[0].FormattedValue));
+                dialog.Close();
+            }
+        }
     }
 }

@@ -118,7 +118,7 @@ namespace StockKeeper.Views
                     var txt = SearchTB.Text.ToLower();
                     arts = arts.Where(w => w.Number.ToLower().Contains(txt) || w.Name.ToLower().Contains(txt));
                 }
-                SearchBS.DataSource = arts;
+                SearchBS.DataSource = arts.ToArray();
             }
 			catch (Exception ex)
 			{
