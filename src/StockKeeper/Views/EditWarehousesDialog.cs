@@ -44,6 +44,7 @@ namespace StockKeeper.Views
             // warehouse's name rather than the object. OnPropertyChanged pushes it as soon as the
             // selection moves, not when focus leaves.
             this.WarehousesLB.DataBindings.Add("SelectedValue", this.VMBS, "Warehouse", true, DataSourceUpdateMode.OnPropertyChanged);
+            MonoBinding.Apply(this);
         }
 
         private void InitUI()

@@ -124,6 +124,7 @@ namespace StockKeeper.Views
 
             // Pushes the view model's current values into the controls bound above.
             VMBS.ResetBindings(false);
+            MonoBinding.Apply(this);
         }
 
 

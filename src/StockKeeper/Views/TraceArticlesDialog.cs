@@ -67,6 +67,7 @@ namespace StockKeeper.Views
             ArticlesTB.DataBindings.Add("Text", VMBS, "ArticleNumbers", false, DataSourceUpdateMode.OnPropertyChanged);
             BatchesTB.DataBindings.Add("Text", VMBS, "BatchNumbers", false, DataSourceUpdateMode.OnPropertyChanged);
             SerialsTB.DataBindings.Add("Text", VMBS, "SerialNumbers", false, DataSourceUpdateMode.OnPropertyChanged);
+            MonoBinding.Apply(this);
         }
 
         //använd detta fält för samtliga fält som är formaterade

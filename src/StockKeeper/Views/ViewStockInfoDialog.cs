@@ -62,6 +62,7 @@ namespace StockKeeper.Views
             this.WarehouseLocationCombo.DataBindings.Add("Text", this.VMBS, "WarehouseLocation", false, DataSourceUpdateMode.OnPropertyChanged);
 
             this.ShowOutOfStockArticlesChk.DataBindings.Add("Checked", this.VMBS, "ShowOutOfStockArticles", true, DataSourceUpdateMode.OnPropertyChanged);
+            MonoBinding.Apply(this);
         }
 
         void InitUI()
