@@ -87,6 +87,57 @@ namespace StockKeeper.Tests
             }
         }
 
+        /// <summary>
+        /// The first row into each empty grid of a new incoming delivery note, which shows a line
+        /// for new rows: the booking row confirmed into the incoming items, and the first scan in
+        /// the split row dialog. Each comes in once, without an error, and shows in its cells.
+        /// </summary>
+        [Fact]
+        public void First_rows_of_a_new_delivery_note_come_in_once_and_show()
+        {
+            AddArticle("A1", "Skruv", "7350000010017");
+            using (var supplier = new VismaIntegration.Supplier { Number = "100", Name = "Järnhandeln AB" })
+            {
+                supplier.Add();
+            }
+            using (var booking = new VismaIntegration.Booking_head { Supplier_number = "100" })
+            {
+                booking.AddNewRows(1);
+                booking.Rows[0].Article_number = "A1";
+                booking.Rows[0].Quantity_expected = 5;
+                booking.Add();
+            }
+            AdminManager.Me.refreshCommonData();
+
+            using (var dialog = new PickDeliveryNoteDialog { ViewModel = { SupplierNumber = "100" } })
+            {
+                WithoutErrorMessages(() =>
+                {
+                    dialog.Show();
+                    dialog.ViewModel.CurrentBookingNumber = dialog.ViewModel.Bookings.Single().Document_number;
+                    dialog.ViewModel.CurrentBookingRows.Single().QuantityPicked = 3;
+                    ((TabControl)dialog.Controls.Find("Pages", true)[0]).SelectedIndex = 1;
+                    ((Button)dialog.Controls.Find("ApplyBookingrowsChangesBtn", true)[0]).PerformClick();
+                    Application.DoEvents();
+                });
+                Assert.Equal(3m, dialog.ViewModel.IncommingItems.Single().Quantity_delivered);
+                Assert.Equal("A1", ((DataGridView)dialog.Controls.Find("IncommingItemsDGV", true)[0]).Rows[0].Cells[0].FormattedValue);
+                dialog.Close();
+            }
+
+            using (var split = new DeliveryNoteSplitRowDialog())
+            {
+                var pick = new PickDeliveryNoteViewModel { SupplierNumber = "100" };
+                pick.CurrentBookingNumber = pick.Bookings.Single().Document_number;
+                split.ViewModel.Booking_Row = pick.CurrentBookingRows.Single();
+                WithoutErrorMessages(() => split.Show());
+                CallPrivate(split, "HandleEnteredBarcode", "7350000010017");
+                Assert.Equal(1m, split.ViewModel.PickedRows.Single().QuantityPicked);
+                Assert.Equal("1", ((DataGridView)split.Controls.Find("RowsDGV", true)[0]).Rows[0].Cells[0].FormattedValue);
+                split.Close();
+            }
+        }
+
         private static Form Create(string name, long orderNo, long bookingNo, long noteNo)
         {
             var license = ApplicationManager.Me.License;

@@ -93,6 +93,7 @@ namespace StockKeeper.Views
             // total.
             RowsBS.CurrentChanged += (object o, EventArgs e1) => ViewModel.RefreshExpected();
             RowsBS.CurrentItemChanged += (object o, EventArgs e1) => ViewModel.RefreshExpected();
+            MonoBinding.Apply(this);
 
 
         }
@@ -290,7 +291,13 @@ namespace StockKeeper.Views
                 // The row is added only after its quantity is set, so the list never holds it with
                 // a null quantity.
                 if (!exists)
+                {
+                    // Mono's grid takes the first row of an empty list for one begun on its new-row
+                    // line (it adds a blank row and throws), so there the line is off meanwhile.
+                    RowsDGV.AllowUserToAddRows = Type.GetType("Mono.Runtime") == null;
                     ViewModel.PickedRows.Add(the_row);
+                    RowsDGV.AllowUserToAddRows = true;
+                }
 
                 // Called directly because adding or updating a row does not always move the
                 // current row. The Load bindings also do not exist yet when this runs before

@@ -141,6 +141,7 @@ namespace StockKeeper.Views
 
             WarehousesDGVHelper.InitWarehouseCombo(incommingRowsWarehouseColumn, ViewModel.Warehouses);
             WarehousesDGVHelper.InitWarehouseCombo(bookingRowsWarehouseColumn, ViewModel.Warehouses);
+            MonoBinding.Apply(this);
         }
 
         private void IncommingItem_ArticleNumberChanged(object sender, string e)
@@ -234,6 +235,9 @@ namespace StockKeeper.Views
                 // Reset in finally, so a failure while adding items never leaves the article name
                 // lookup switched off.
                 _item_update_blocker = true;
+                // Mono's grid takes the first item of an empty list for a row begun on its new-row
+                // line (it adds a blank item and throws), so there the line is off while items come in.
+                IncommingItemsDGV.AllowUserToAddRows = Type.GetType("Mono.Runtime") == null;
 
                 // vi bryr oss bara om rader där det finns angivet antal
                 var rows = ViewModel.CurrentBookingRows
@@ -250,6 +254,7 @@ namespace StockKeeper.Views
             finally
             {
                 _item_update_blocker = false;
+                IncommingItemsDGV.AllowUserToAddRows = true;
             }
         }
 

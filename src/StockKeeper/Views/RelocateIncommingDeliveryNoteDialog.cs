@@ -45,6 +45,7 @@ namespace StockKeeper.Views {
             this.NumberAndSupplierTB.DataBindings.Add("Text", this.VMBS, "NameAndNumber", true, DataSourceUpdateMode.OnPropertyChanged);
             this.DNDetailsTB.DataBindings.Add("Text", this.VMBS, "DetailsText", true, DataSourceUpdateMode.OnPropertyChanged);
             this.ProfitAndProjTB.DataBindings.Add("Text", this.VMBS, "ProfitAndProject", true, DataSourceUpdateMode.OnPropertyChanged);
+            MonoBinding.Apply(this);
         }
 
         private void RowsBS_CurrentChanged(object sender, EventArgs e) {

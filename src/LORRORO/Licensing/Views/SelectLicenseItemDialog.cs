@@ -26,6 +26,7 @@ namespace LORRORO.Licensing.Views {
                 .ToArray();
 
             LicenseItemsBS.DataSource = this.LicenseItems;
+            MonoBinding.Apply(this);
 
             // UI
             InitUI();

@@ -1,5 +1,6 @@
 using LORRORO.Helpers;
 using LORRORO.Logging;
+using LORRORO.WinForms;
 using StockKeeper.Managers;
 using System.Linq;
 using System.Windows.Forms;
@@ -84,6 +85,7 @@ namespace StockKeeper.Licensing.Views
         {
             Suppliers = AdminManager.Me.GetSuppliers();
             SuppliersBS.DataSource = Suppliers;
+            MonoBinding.Apply(this);
         }
 
         private void InitUI()
