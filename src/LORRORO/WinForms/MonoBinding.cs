@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace LORRORO.WinForms
@@ -8,7 +9,8 @@ namespace LORRORO.WinForms
     /// Makes a window's data binding work under Mono as it does on .NET; on .NET it does nothing.
     /// Mono's WinForms leaves a grid's cells blank when its BindingSource gets a new list after the
     /// window's handle exists, doesn't refresh a bound control when its object raises
-    /// PropertyChanged, and converts neither way between CheckState and bool?.
+    /// PropertyChanged, raises no CurrentItemChanged when a grid's cell of the current row is
+    /// edited, and converts neither way between CheckState and bool?.
     /// </summary>
     public static class MonoBinding
     {
@@ -16,6 +18,8 @@ namespace LORRORO.WinForms
 
         /// <summary>The binding whose control is writing its value to the source, which is not read back.</summary>
         static Binding writing;
+
+        static readonly MethodInfo onCurrentItemChanged = typeof(BindingSource).GetMethod("OnCurrentItemChanged", BindingFlags.NonPublic | BindingFlags.Instance);
 
         /// <summary>
         /// Called once by a window after its bindings are made: the grids and bound controls under root
@@ -30,6 +34,13 @@ namespace LORRORO.WinForms
             if (root is DataGridView grid && grid.DataSource is BindingSource rows)
             {
                 rows.DataSourceChanged += (s, e) => Rebind(grid, rows);
+                grid.CellValueChanged += (s, e) =>
+                {
+                    if (e.RowIndex == rows.Position)
+                    {
+                        onCurrentItemChanged.Invoke(rows, new object[] { EventArgs.Empty });
+                    }
+                };
                 Rebind(grid, rows);
             }
             foreach (Binding binding in root.DataBindings)
@@ -38,6 +49,7 @@ namespace LORRORO.WinForms
                 {
                     binding.Format += (s, e) => e.Value = e.Value is bool b ? (b ? CheckState.Checked : CheckState.Unchecked) : CheckState.Indeterminate;
                     binding.Parse += (s, e) => e.Value = e.Value is CheckState c && c != CheckState.Indeterminate ? c == CheckState.Checked : (bool?)null;
+                    binding.ReadValue();
                 }
                 // Mono writes the control's value after the Parse handlers and before the control's
                 // own change handlers that come after its binding's.
