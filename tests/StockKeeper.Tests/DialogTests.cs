@@ -143,5 +143,61 @@ namespace StockKeeper.Tests
                 default: throw new ArgumentException(name);
             }
         }
+
+        /// <summary>
+        /// Under Mono the windows show their data: a requirement's three-state box reaches its
+        /// setting, and the order list shows the remembered selection and, in its cells, the
+        /// orders that meet it.
+        /// </summary>
+        [Fact]
+        public void Order_list_shows_the_orders_of_a_requirement_set_with_its_three_state_box()
+        {
+            AddArticle("A1", "Skruv");
+            AddOrder("K1", false, ("A1", 1, null));
+            var printedNo = AddOrder("K1", true, ("A1", 2, null));
+            var prefs = ApplicationManager.Me.Preferences;
+
+            using (var requirements = new DocumentRequirementDialog { Requirements = prefs.OrdersToPick })
+            {
+                ShowAWhile(requirements, () => ((CheckBox)requirements.Controls.Find("PickPrintedChk", true).Single()).CheckState = CheckState.Checked);
+            }
+            Assert.True(prefs.OrdersToPick.Pick_printed);
+
+            prefs.UIPreferences.OrderListCurrentFilter = prefs.OrdersToPick.Name;
+            using (var list = new OrderListDialog())
+            {
+                string shown = null;
+                string[] numbers = null;
+                ShowAWhile(list, () =>
+                {
+                    shown = list.Controls.Find("SelectionCombo", true).Single().Text;
+                    var grid = (DataGridView)list.Controls.Find("Orderslist", true).Single();
+                    numbers = grid.Rows.Cast<DataGridViewRow>().Select(w => w.Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "Document_number").FormattedValue.ToString()).ToArray();
+                });
+                Assert.Equal(prefs.OrdersToPick.Name, shown);
+                Assert.Equal(new[] { printedNo.ToString() }, numbers);
+            }
+        }
+
+        /// <summary>
+        /// Shows the window for half a second, runs the action on it and closes it.
+        /// </summary>
+        private static void ShowAWhile(Form form, Action action)
+        {
+            WithoutErrorMessages(() =>
+            {
+                form.Show();
+                var watch = Stopwatch.StartNew();
+                while (watch.ElapsedMilliseconds < 500)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(10);
+                }
+                action();
+                Application.DoEvents();
+                form.Close();
+                Application.DoEvents();
+            });
+        }
     }
 }

@@ -102,6 +102,8 @@ namespace StockKeeper.Views
             SelectionCombo.ValueMember = "Text";
             // Tovabind till viewmodeln
             SelectionCombo.DataBindings.Add("SelectedValue", VMBS, "CurrentOrderSelection", true, DataSourceUpdateMode.OnPropertyChanged);
+            // Before the filter is set, so that under Mono the combo follows it.
+            MonoBinding.Apply(this);
 
             // Och ta senaste anvandna filter
             ViewModel.CurrentOrderSelection = UIPreferences.Me.OrderListCurrentFilter;

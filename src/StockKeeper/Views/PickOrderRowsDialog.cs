@@ -185,6 +185,7 @@ namespace StockKeeper.Views {
          HandlersCombo.ValueMember = "Sign";
          HandlersCombo.DisplayMember = "Name";
          HandlersCombo.DataBindings.Add("SelectedValue", DocumentBS, "HandledBy", false, DataSourceUpdateMode.OnPropertyChanged);
+         MonoBinding.Apply(this);
       }
 
       /// <summary>

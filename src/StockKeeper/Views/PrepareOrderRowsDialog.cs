@@ -162,6 +162,7 @@ namespace StockKeeper.Views
             HandlersCombo.DisplayMember = "Name";
             // SelectedValue is matched against each handler's Sign, so HandledBy holds a sign.
             HandlersCombo.DataBindings.Add("SelectedValue", DocumentBS, "HandledBy", false, DataSourceUpdateMode.OnPropertyChanged);
+            MonoBinding.Apply(this);
         }
 
         private void SetDefaultValues()

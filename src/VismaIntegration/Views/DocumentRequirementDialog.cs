@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using LORRORO.Helpers;
+using LORRORO.WinForms;
 
 namespace VismaIntegration.Views
 {
@@ -50,6 +51,7 @@ namespace VismaIntegration.Views
             DispatcherTB.DataBindings.Add("Text", RequirementBS, "Dispatcher", false, DataSourceUpdateMode.OnPropertyChanged);
             ProjectTB.DataBindings.Add("Text", RequirementBS, "Project", false, DataSourceUpdateMode.OnPropertyChanged);
             ProfitCentreTB.DataBindings.Add("Text", RequirementBS, "Profit_centre", false, DataSourceUpdateMode.OnPropertyChanged);
+            MonoBinding.Apply(this);
         }
         
         private void InitUI()

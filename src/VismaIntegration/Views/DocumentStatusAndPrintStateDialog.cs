@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using LORRORO.Helpers;
+using LORRORO.WinForms;
 
 namespace VismaIntegration.Views
 {
@@ -44,6 +45,7 @@ namespace VismaIntegration.Views
             Panel.Controls.Add(cancel);
             AcceptButton = ok;
             CancelButton = cancel;
+            MonoBinding.Apply(this);
         }
 
         private void AddCheckBox(string text, string property)
