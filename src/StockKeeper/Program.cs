@@ -38,7 +38,7 @@ namespace StockKeeper
 
                 var mainForm = new MainForm();
                 // The splash runs its own message loop on a second thread; under Mono it is left out.
-                if ( Type.GetType( "Mono.Runtime" ) == null )
+                if ( !MonoBinding.IsMono )
                     SplashWindow.InitSplash( mainForm, Properties.Resources.Stock_Keeper_App_Image_2_128x128 );
                 Application.Run( mainForm );
             }

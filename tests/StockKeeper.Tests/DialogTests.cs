@@ -72,18 +72,7 @@ namespace StockKeeper.Tests
 
             using (var form = Create(name, orderNo, bookingNo, noteNo))
             {
-                WithoutErrorMessages(() =>
-                {
-                    form.Show();
-                    var watch = Stopwatch.StartNew();
-                    while (watch.ElapsedMilliseconds < 500)
-                    {
-                        Application.DoEvents();
-                        System.Threading.Thread.Sleep(10);
-                    }
-                    form.Close();
-                    Application.DoEvents();
-                });
+                ShowAWhile(form, () => { });
             }
         }
 
@@ -241,12 +230,7 @@ namespace StockKeeper.Tests
                 {
                     dialog.Show();
                     dialog.Controls.Find("SearchTB", true).Single().Text = "mut";
-                    var watch = Stopwatch.StartNew();
-                    while (watch.ElapsedMilliseconds < 1000)
-                    {
-                        Application.DoEvents();
-                        System.Threading.Thread.Sleep(10);
-                    }
+                    Pump(1000);
                 });
                 Assert.Equal(new object[] { "A2" }, grid.Rows.Cast<DataGridViewRow>().Select(w => w.Cells[0].FormattedValue));
                 dialog.Close();
@@ -296,17 +280,25 @@ namespace StockKeeper.Tests
             WithoutErrorMessages(() =>
             {
                 form.Show();
-                var watch = Stopwatch.StartNew();
-                while (watch.ElapsedMilliseconds < 500)
-                {
-                    Application.DoEvents();
-                    System.Threading.Thread.Sleep(10);
-                }
+                Pump(500);
                 action();
                 Application.DoEvents();
                 form.Close();
                 Application.DoEvents();
             });
+        }
+
+        /// <summary>
+        /// Lets the windows handle their messages and timers for the given time.
+        /// </summary>
+        private static void Pump(int milliseconds)
+        {
+            var watch = Stopwatch.StartNew();
+            while (watch.ElapsedMilliseconds < milliseconds)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
         }
     }
 }

@@ -14,7 +14,7 @@ namespace LORRORO.WinForms
     /// </summary>
     public static class MonoBinding
     {
-        static readonly bool isMono = Type.GetType("Mono.Runtime") != null;
+        public static readonly bool IsMono = Type.GetType("Mono.Runtime") != null;
 
         /// <summary>The binding whose control is writing its value to the source, which is not read back.</summary>
         static Binding writing;
@@ -27,7 +27,7 @@ namespace LORRORO.WinForms
         /// </summary>
         public static void Apply(Control root)
         {
-            if (!isMono)
+            if (!IsMono)
             {
                 return;
             }

@@ -294,7 +294,7 @@ namespace StockKeeper.Views
                 {
                     // Mono's grid takes the first row of an empty list for one begun on its new-row
                     // line (it adds a blank row and throws), so there the line is off meanwhile.
-                    RowsDGV.AllowUserToAddRows = Type.GetType("Mono.Runtime") == null;
+                    RowsDGV.AllowUserToAddRows = !MonoBinding.IsMono;
                     ViewModel.PickedRows.Add(the_row);
                     RowsDGV.AllowUserToAddRows = true;
                 }

@@ -237,7 +237,7 @@ namespace StockKeeper.Views
                 _item_update_blocker = true;
                 // Mono's grid takes the first item of an empty list for a row begun on its new-row
                 // line (it adds a blank item and throws), so there the line is off while items come in.
-                IncommingItemsDGV.AllowUserToAddRows = Type.GetType("Mono.Runtime") == null;
+                IncommingItemsDGV.AllowUserToAddRows = !MonoBinding.IsMono;
 
                 // vi bryr oss bara om rader där det finns angivet antal
                 var rows = ViewModel.CurrentBookingRows
