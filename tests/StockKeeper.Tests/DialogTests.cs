@@ -159,6 +159,59 @@ namespace StockKeeper.Tests
             }
         }
 
+        /// <summary>
+        /// Split rows typed on the split row dialog's line for new rows, as for an article without
+        /// a barcode: each row begun there and given a quantity is one picked row holding it.
+        /// </summary>
+        [Fact]
+        public void Split_rows_typed_on_the_new_row_line_are_picked_once_each()
+        {
+            AddArticle("A1", "Skruv");
+            using (var supplier = new VismaIntegration.Supplier { Number = "100", Name = "Järnhandeln AB" })
+            {
+                supplier.Add();
+            }
+            using (var booking = new VismaIntegration.Booking_head { Supplier_number = "100" })
+            {
+                booking.AddNewRows(1);
+                booking.Rows[0].Article_number = "A1";
+                booking.Rows[0].Quantity_expected = 5;
+                booking.Add();
+            }
+            AdminManager.Me.refreshCommonData();
+            var pick = new PickDeliveryNoteViewModel { SupplierNumber = "100" };
+            pick.CurrentBookingNumber = pick.Bookings.Single().Document_number;
+
+            Exception error = null;
+            SC.Booking_row[] picked;
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var dialog = Application.OpenForms.OfType<DeliveryNoteSplitRowDialog>().FirstOrDefault(w => w.Visible);
+                    if (dialog == null) return;
+                    timer.Stop();
+                    var grid = (DataGridView)dialog.Controls.Find("RowsDGV", true).Single();
+                    try
+                    {
+                        foreach (var quantity in new[] { "3", "2" })
+                        {
+                            grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells[0];
+                            grid.BeginEdit(true);
+                            grid.EditingControl.Text = quantity;
+                            grid.EndEdit();
+                        }
+                    }
+                    catch (Exception ex) { error = ex; }
+                    ((Button)dialog.Controls.Find("DoneBtn", true)[0]).PerformClick();
+                };
+                timer.Start();
+                picked = DeliveryNoteSplitRowDialog.PickMultipleRows(pick.CurrentBookingRows.Single());
+            }
+            Assert.Null(error);
+            Assert.Equal(new decimal?[] { 3, 2 }, picked.Select(w => w.QuantityPicked));
+        }
+
         private static Form Create(string name, long orderNo, long bookingNo, long noteNo)
         {
             var license = ApplicationManager.Me.License;

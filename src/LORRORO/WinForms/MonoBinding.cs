@@ -10,7 +10,8 @@ namespace LORRORO.WinForms
     /// Mono's WinForms leaves a grid's cells blank when its BindingSource gets a new list after the
     /// window's handle exists, doesn't refresh a bound control when its object raises
     /// PropertyChanged, raises no CurrentItemChanged when a grid's cell of the current row is
-    /// edited, and converts neither way between CheckState and bool?.
+    /// edited, converts neither way between CheckState and bool?, and adds two items to the list
+    /// for a row begun on a grid's new-row line, then throws.
     /// </summary>
     public static class MonoBinding
     {
@@ -39,6 +40,20 @@ namespace LORRORO.WinForms
                     if (e.RowIndex == rows.Position)
                     {
                         onCurrentItemChanged.Invoke(rows, new object[] { EventArgs.Empty });
+                    }
+                };
+                // For a row begun on the new-row line Mono's grid takes that line away with the
+                // current cell on it, which cancels its add under way, so it adds a second item.
+                // Here the item is added with the line off, so that the grid adds none; not when an
+                // item put in the list has no row yet, as then the list's change entered the line.
+                grid.CellEnter += (s, e) =>
+                {
+                    if (e.RowIndex == grid.NewRowIndex && e.RowIndex == rows.Count)
+                    {
+                        grid.AllowUserToAddRows = false;
+                        var item = rows.AddNew();
+                        grid.AllowUserToAddRows = true;
+                        grid.CurrentCell = grid.Rows[rows.IndexOf(item)].Cells[e.ColumnIndex];
                     }
                 };
                 Rebind(grid, rows);
