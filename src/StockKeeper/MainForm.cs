@@ -205,6 +205,11 @@ namespace StockKeeper
         private void InitUI()
         {
             FormHelper.ApplyWindowPos( this, UIPreferences.Me.MainWindowPos, true, true, true );
+            // Mono keeps the menu as high as the designer made it and stretches its items to that
+            // height, which puts their texts under the title label. Given an item's own height, Mono
+            // sizes the items to it and the menu to them and its padding.
+            if ( MonoBinding.IsMono )
+                MainMnu.Height = MainMnu.Items[0].GetPreferredSize( System.Drawing.Size.Empty ).Height;
             // Everything starts locked. Load unlocks it through RefreshUI only after command-line
             // handling has finished.
             RefreshUI( totalLockDown: true );

@@ -61,6 +61,8 @@ namespace StockKeeper.Tests
                 Assert.False(AdminManager.Me.AdkDb.IsConnected);
                 Assert.False(form.Controls.Find("PickOrderButton", true)[0].Enabled);
                 Assert.False(form.Controls.Find("TraceBtn", true)[0].Enabled);
+                // The menu's texts show above the title, not under it.
+                Assert.True(form.MainMenuStrip.Bottom <= form.Controls.Find("StockKeeperLabel", true)[0].Top);
             }
         }
 
