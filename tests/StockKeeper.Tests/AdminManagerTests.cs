@@ -120,6 +120,10 @@ namespace StockKeeper.Tests
                 new ArticleRelocationInfo { Number = "A-1", Quantity = 1, Current_warehouse = Wh, Current_location = "B-01", New_warehouse = Wh, New_location = "A-02" },
                 new ArticleRelocationInfo { Number = "A-1", Quantity = 8, Current_warehouse = Wh, Current_location = "A-01", New_warehouse = Wh, New_location = "A-02" } }));
             Assert.StartsWith("Det finns endast 6", ex.Message);
+            ex = Assert.ThrowsAny<Exception>(() => am.RelocateArticles(new[] {
+                new ArticleRelocationInfo { Number = "A-1", Quantity = 4, Current_warehouse = Wh, Current_location = "A-01", New_warehouse = Wh, New_location = "A-02" },
+                new ArticleRelocationInfo { Number = "A-1", Quantity = 3, Current_warehouse = Wh, Current_location = "A-01", New_warehouse = Wh, New_location = "A-03" } }));
+            Assert.StartsWith("Det finns endast 6", ex.Message);
             Assert.Equal(new[] { $"{Wh}/A-01/:6", $"{Wh}/B-01/:4" }, Stock("A-1"));
         }
 

@@ -617,7 +617,7 @@ namespace StockKeeper.Managers
         /// Needs a connection. Each relocation is a manual delivery out at the current place and
         /// a manual delivery in at the new one, with the same Tag. When it comes from a row of an
         /// incoming delivery note, what is left to relocate on that row (Quantity2) is lowered.
-        /// Every row is checked (also that its lot is in stock at the current place) before any is written.
+        /// Every row is checked (also that the rows of a lot at one place together are in stock there) before any is written.
         /// </summary>
         public void RelocateArticles(ArticleRelocationInfo[] r)
         {
@@ -625,7 +625,10 @@ namespace StockKeeper.Managers
             {
                 if (string.IsNullOrWhiteSpace(item.Number)) { throw new Exception("Ingen artikel har angetts för lagerflytten."); }
                 if (item.Quantity <= 0) { throw new Exception($"Antalet att flytta av {item.Number} måste vara större än noll."); }
-                CheckInStock(item.Number, item.Serial_number, item.Batch_number, item.Best_before, item.Current_warehouse, item.Current_location, item.Quantity);
+            }
+            foreach (var lot in r.GroupBy(w => new { w.Number, S = w.Serial_number ?? "", B = w.Batch_number ?? "", D = w.Best_before?.Date, W = w.Current_warehouse ?? "", L = w.Current_location ?? "" }))
+            {
+                CheckInStock(lot.Key.Number, lot.Key.S, lot.Key.B, lot.Key.D, lot.Key.W, lot.Key.L, lot.Sum(w => w.Quantity));
             }
 
             string stamp = "F" + DateTime.Now.ToString("yyMMddHHmmss");
