@@ -273,6 +273,43 @@ namespace StockKeeper.Tests
         }
 
         /// <summary>
+        /// Spreading to many locations: what is left follows a row's quantity changed in the grid,
+        /// and "only free locations" stays on through the question before a row is deleted.
+        /// </summary>
+        [Fact]
+        public void Spread_dialog_shows_what_is_left_after_a_grid_edit_and_keeps_only_free_locations_through_a_question()
+        {
+            AddArticle("A1", "Skruv");
+            DeliverIn("A1", 10, warehouse: "Huvudlager", location: "A-01");
+            AdminManager.Me.refreshCommonData();
+
+            using (var dialog = new SpreadtoManyLocationsDialog(AdminManager.Me.GetArticleStockInfo("A1").Single(), null))
+            {
+                WithoutErrorMessages(() =>
+                {
+                    dialog.Show();
+                    Pump(300);
+                    ((CheckBox)dialog.Controls.Find("ShowOnlyFreeWarehouseLocationsChk", true).Single()).Checked = true;
+                    dialog.ViewModel.EditRelocationInfo.Quantity = 4;
+                    dialog.ViewModel.EditRelocationInfo.New_location = "B-01";
+                    ((Button)dialog.Controls.Find("AddRelocationBtn", true).Single()).PerformClick();
+                    ((DataGridView)dialog.Controls.Find("SpreadToDGV", true).Single()).Rows[0].Cells[0].Value = 9m;
+                    Application.DoEvents();
+                });
+                Assert.Equal("1", dialog.Controls.Find("LeftToSpreadTB", true).Single().Text);
+
+                using (var timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(w => w.Modal).ToList().ForEach(w => w.Close());
+                    timer.Start();
+                    ((Button)dialog.Controls.Find("DeleteSelectedRelocationBtn", true).Single()).PerformClick();
+                }
+                Assert.True(dialog.ViewModel.OnlyFreeLocations);
+                dialog.Close();
+            }
+        }
+
+        /// <summary>
         /// Shows the window for half a second, runs the action on it and closes it.
         /// </summary>
         private static void ShowAWhile(Form form, Action action)

@@ -115,6 +115,8 @@ namespace StockKeeper.ViewModels
                 }
             };
             FillLocations();
+            // A row's quantity can be changed in the grid, so what is left follows every change of the rows.
+            SpreadToThese.ListChanged += (s, e) => RefreshInfo();
         }
 
         /// <summary>

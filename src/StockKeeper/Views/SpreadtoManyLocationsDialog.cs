@@ -119,8 +119,9 @@ namespace StockKeeper.Views
             ToWarehouseLocationCombo.DataBindings.Add("Text", EditItemBS, "New_location", true, DataSourceUpdateMode.OnPropertyChanged);
             ShowOnlyFreeWarehouseLocationsChk.DataBindings.Add("Checked", VMBS, "OnlyFreeLocations", false, DataSourceUpdateMode.OnPropertyChanged);
             ChooseFreeLocationAutomaticallyChk.DataBindings.Add("Checked", VMBS, "ChooseFreeLocationAutomatically", false, DataSourceUpdateMode.OnPropertyChanged);
-            // The auto-choose box is enabled only while "only free locations" is checked.
-            ChooseFreeLocationAutomaticallyChk.DataBindings.Add("Enabled", VMBS, "OnlyFreeLocations", false, DataSourceUpdateMode.OnPropertyChanged);
+            // The auto-choose box is enabled only while "only free locations" is checked. Never written
+            // back: Mono disables the window's controls while a message box is up.
+            ChooseFreeLocationAutomaticallyChk.DataBindings.Add("Enabled", VMBS, "OnlyFreeLocations", false, DataSourceUpdateMode.Never);
 
             // Pushes the view model's current values into the controls bound above.
             VMBS.ResetBindings(false);
