@@ -309,6 +309,33 @@ namespace StockKeeper.Tests
             }
         }
 
+        [Fact]
+        public void Stock_info_filters_its_lines_by_what_is_typed_over_a_column()
+        {
+            AddArticle("A1", "Skruv");
+            AddArticle("A2", "Mutter");
+            DeliverIn("A1", 3, warehouse: "Huvudlager", location: "A-01");
+            DeliverIn("A1", 7, warehouse: "Huvudlager", location: "B-01");
+            DeliverIn("A2", 8, warehouse: "Huvudlager", location: "A-01");
+            AdminManager.Me.refreshCommonData();
+
+            using (var dialog = new ViewStockInfoDialog())
+            {
+                string[] shown = null;
+                ShowAWhile(dialog, () =>
+                {
+                    ((Button)dialog.Controls.Find("ViewBtn", true).Single()).PerformClick();
+                    var boxes = dialog.Controls.Find("StockInfoFilterPanel", true).Single().Controls.OfType<TextBox>().ToList();
+                    boxes.Single(w => (string)w.Tag == "Number").Text = "a1";
+                    boxes.Single(w => (string)w.Tag == "Quantity").Text = ">5";
+                    Pump(800);
+                    var grid = (DataGridView)dialog.Controls.Find("StockInfoDGV", true).Single();
+                    shown = grid.Rows.Cast<DataGridViewRow>().Select(w => w.Cells[0].FormattedValue + " " + w.Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "Quantity").FormattedValue).ToArray();
+                });
+                Assert.Equal(new[] { "A1 7" }, shown);
+            }
+        }
+
         /// <summary>
         /// Shows the window for half a second, runs the action on it and closes it.
         /// </summary>

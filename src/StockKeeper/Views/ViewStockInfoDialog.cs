@@ -96,6 +96,10 @@ namespace StockKeeper.Views
 
             LORRORO.WinForms.FormHelper.ApplyWindowPos(this, Models.Preferences.UIPreferences.Me.ViewStockInfoWindowPos, true, false, true);
             LORRORO.Grids.GridColWidthHelper.ApplyColumnWidths(this.StockInfoDGV, Models.Preferences.UIPreferences.Me.ViewStockInfo_StockInfoColWidths);
+            // The filter panel builds its filter by the columns' ValueType, which Mono leaves unset on bound columns.
+            if (MonoBinding.IsMono)
+                foreach (DataGridViewColumn col in this.StockInfoDGV.Columns)
+                    col.ValueType = typeof(ArticleStockInfo).GetProperty(col.DataPropertyName)?.PropertyType;
             this.StockInfoFilterPanel.Init();
         }
 
