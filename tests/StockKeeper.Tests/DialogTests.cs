@@ -326,6 +326,70 @@ namespace StockKeeper.Tests
         }
 
         /// <summary>
+        /// Spreading to many locations: what is left follows a row's quantity changed in the grid,
+        /// and "only free locations" stays on through the question before a row is deleted.
+        /// </summary>
+        [Fact]
+        public void Spread_dialog_shows_what_is_left_after_a_grid_edit_and_keeps_only_free_locations_through_a_question()
+        {
+            AddArticle("A1", "Skruv");
+            DeliverIn("A1", 10, warehouse: "Huvudlager", location: "A-01");
+            AdminManager.Me.refreshCommonData();
+
+            using (var dialog = new SpreadtoManyLocationsDialog(AdminManager.Me.GetArticleStockInfo("A1").Single(), null))
+            {
+                WithoutErrorMessages(() =>
+                {
+                    dialog.Show();
+                    Pump(300);
+                    ((CheckBox)dialog.Controls.Find("ShowOnlyFreeWarehouseLocationsChk", true).Single()).Checked = true;
+                    dialog.ViewModel.EditRelocationInfo.Quantity = 4;
+                    dialog.ViewModel.EditRelocationInfo.New_location = "B-01";
+                    ((Button)dialog.Controls.Find("AddRelocationBtn", true).Single()).PerformClick();
+                    ((DataGridView)dialog.Controls.Find("SpreadToDGV", true).Single()).Rows[0].Cells[0].Value = 9m;
+                    Application.DoEvents();
+                });
+                Assert.Equal("1", dialog.Controls.Find("LeftToSpreadTB", true).Single().Text);
+
+                using (var timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(w => w.Modal).ToList().ForEach(w => w.Close());
+                    timer.Start();
+                    ((Button)dialog.Controls.Find("DeleteSelectedRelocationBtn", true).Single()).PerformClick();
+                }
+                Assert.True(dialog.ViewModel.OnlyFreeLocations);
+                dialog.Close();
+            }
+        }
+
+        [Fact]
+        public void Stock_info_filters_its_lines_by_what_is_typed_over_a_column()
+        {
+            AddArticle("A1", "Skruv");
+            AddArticle("A2", "Mutter");
+            DeliverIn("A1", 3, warehouse: "Huvudlager", location: "A-01");
+            DeliverIn("A1", 7, warehouse: "Huvudlager", location: "B-01");
+            DeliverIn("A2", 8, warehouse: "Huvudlager", location: "A-01");
+            AdminManager.Me.refreshCommonData();
+
+            using (var dialog = new ViewStockInfoDialog())
+            {
+                string[] shown = null;
+                ShowAWhile(dialog, () =>
+                {
+                    ((Button)dialog.Controls.Find("ViewBtn", true).Single()).PerformClick();
+                    var boxes = dialog.Controls.Find("StockInfoFilterPanel", true).Single().Controls.OfType<TextBox>().ToList();
+                    boxes.Single(w => (string)w.Tag == "Number").Text = "a1";
+                    boxes.Single(w => (string)w.Tag == "Quantity").Text = ">5";
+                    Pump(800);
+                    var grid = (DataGridView)dialog.Controls.Find("StockInfoDGV", true).Single();
+                    shown = grid.Rows.Cast<DataGridViewRow>().Select(w => w.Cells[0].FormattedValue + " " + w.Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "Quantity").FormattedValue).ToArray();
+                });
+                Assert.Equal(new[] { "A1 7" }, shown);
+            }
+        }
+
+        /// <summary>
         /// Shows the window for half a second, runs the action on it and closes it.
         /// </summary>
         private static void ShowAWhile(Form form, Action action)
