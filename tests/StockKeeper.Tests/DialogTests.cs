@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using LORRORO.Licensing;
@@ -269,6 +272,67 @@ namespace StockKeeper.Tests
                 });
                 Assert.Equal(prefs.OrdersToPick.Name, shown);
                 Assert.Equal(new[] { printedNo.ToString() }, numbers);
+            }
+        }
+
+        /// <summary>
+        /// Preparing and picking an order: after a picked quantity is typed into its cell, the
+        /// original rows show on the screen what is left of them, as a repaint would.
+        /// </summary>
+        [Fact]
+        public void Typing_a_picked_quantity_shows_what_is_left_on_the_original_row()
+        {
+            AddArticle("A1", "Skruv");
+            DeliverIn("A1", 10);
+            var orderNo = AddOrder("K1", false, ("A1", 5, null));
+            AdminManager.Me.refreshCommonData();
+
+            foreach (var dialog in new Form[]
+            {
+                new PrepareOrderRowsDialog { Order = new SC.Order_head { Document_number = orderNo }, Document = AdminManager.Me.GetDocument(orderNo) },
+                new PickOrderRowsDialog { Order = new SC.Order_head { Document_number = orderNo }, Document = AdminManager.Me.GetDocument(orderNo) }
+            })
+            {
+                using (dialog)
+                {
+                    ((DocumentHead)dialog.GetType().GetProperty("Document").GetValue(dialog)).PickedRows.Add(new DocumentRow { OriginalRowNumber = 1, Number = "A1", Quantity1 = 5, Quantity2 = 5 });
+                    string left = null;
+                    byte[] shown = null, repainted = null;
+                    ShowAWhile(dialog, () =>
+                    {
+                        var picked = (DataGridView)dialog.Controls.Find("PickedRowsDGV", true).Single();
+                        picked.Focus();
+                        picked.CurrentCell = picked.Rows[0].Cells.Cast<DataGridViewCell>().Single(w => w.OwningColumn.DataPropertyName == "Quantity1");
+                        picked.BeginEdit(true);
+                        picked.EditingControl.Text = "3";
+                        picked.EndEdit();
+                        Pump(300);
+                        var original = (DataGridView)dialog.Controls.Find("OriginalRowsDGV", true).Single();
+                        left = original.Rows[0].Cells.Cast<DataGridViewCell>().Single(w => w.OwningColumn.DataPropertyName == "Quantity_Left").FormattedValue.ToString();
+                        shown = Shown(original);
+                        original.Refresh();
+                        repainted = Shown(original);
+                    });
+                    Assert.Equal("2", left);
+                    Assert.True(shown.SequenceEqual(repainted), dialog.GetType().Name + " shows a stale quantity left");
+                }
+            }
+        }
+
+        /// <summary>
+        /// What the screen shows of a control.
+        /// </summary>
+        private static byte[] Shown(Control control)
+        {
+            using (var shot = new Bitmap(control.Width, control.Height))
+            using (var stream = new MemoryStream())
+            {
+                using (var graphics = Graphics.FromImage(shot))
+                {
+                    graphics.CopyFromScreen(control.PointToScreen(Point.Empty), Point.Empty, control.Size);
+                }
+                shot.Save(stream, ImageFormat.Bmp);
+                return stream.ToArray();
             }
         }
 

@@ -72,6 +72,7 @@ namespace StockKeeper.Views {
             newrow.Quantity1 = newrow.InStockOfThisConfiguration.Value;
          }
          Document.RefreshRowInfo();
+         OriginalRowsBS.ResetBindings(false);
       }
 
       /// <summary>

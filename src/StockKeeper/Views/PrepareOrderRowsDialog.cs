@@ -65,6 +65,7 @@ namespace StockKeeper.Views
             // Runs after every selection or edit so the remaining quantities on the original rows
             // stay current.
             Document.RefreshRowInfo();
+            OriginalRowsBS.ResetBindings(false);
         }
 
         private void PickRowButton_Click(Object sender, EventArgs e)
