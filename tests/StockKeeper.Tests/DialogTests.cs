@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using LORRORO.Licensing;
 using LORRORO.Licensing.DTO;
@@ -210,6 +211,50 @@ namespace StockKeeper.Tests
             }
             Assert.Null(error);
             Assert.Equal(new decimal?[] { 3, 2 }, picked.Select(w => w.QuantityPicked));
+        }
+
+        /// <summary>
+        /// Under Mono a location picked again after a blank one reaches the relocation, picked
+        /// from the list (its click as Mono's list takes it) or with the arrow keys.
+        /// </summary>
+        [Fact]
+        public void Article_relocation_gets_a_location_picked_again_after_a_blank_one()
+        {
+            AddArticle("A1", "Skruv");
+            AddArticle("A2", "Mutter");
+            DeliverIn("A1", 10, warehouse: "Huvudlager", location: "C-01");
+            DeliverIn("A2", 1, warehouse: "Huvudlager", location: "A-01");
+            AdminManager.Me.refreshCommonData();
+
+            var picked = new List<string>();
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var dialog = Application.OpenForms.OfType<ArticleRelocationDialog>().FirstOrDefault(w => w.Visible);
+                    if (dialog == null) return;
+                    timer.Stop();
+                    var combo = (ComboBox)dialog.Controls.Find("ToWarehouseLocationCombo", true).Single();
+                    var list = typeof(ComboBox).GetField("listbox_ctrl", BindingFlags.NonPublic | BindingFlags.Instance);
+                    var mouseUp = typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance);
+                    var keyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
+                    foreach (var index in new[] { 2, 0, 2 })
+                    {
+                        combo.DroppedDown = true;
+                        mouseUp.Invoke(list.GetValue(combo), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, combo.ItemHeight * index + 2, 0) });
+                    }
+                    picked.Add(dialog.RelocationInfo.New_location);
+                    foreach (var key in new[] { Keys.Up, Keys.Up, Keys.Down })
+                    {
+                        keyDown.Invoke(combo, new object[] { new KeyEventArgs(key) });
+                    }
+                    picked.Add(dialog.RelocationInfo.New_location);
+                    dialog.Close();
+                };
+                timer.Start();
+                ArticleRelocationDialog.RelocateArticle(AdminManager.Me.GetArticleStockInfo("A1").Single());
+            }
+            Assert.Equal(new[] { "C-01", "A-01" }, picked);
         }
 
         private static Form Create(string name, long orderNo, long bookingNo, long noteNo)

@@ -10,8 +10,9 @@ namespace LORRORO.WinForms
     /// Mono's WinForms leaves a grid's cells blank when its BindingSource gets a new list after the
     /// window's handle exists, doesn't refresh a bound control when its object raises
     /// PropertyChanged, raises no CurrentItemChanged when a grid's cell of the current row is
-    /// edited, converts neither way between CheckState and bool?, and adds two items to the list
-    /// for a row begun on a grid's new-row line, then throws.
+    /// edited, converts neither way between CheckState and bool?, adds two items to the list
+    /// for a row begun on a grid's new-row line, then throws, and raises no TextChanged for a
+    /// combo box's pick of the item it showed before it was blank or held text matching none.
     /// </summary>
     public static class MonoBinding
     {
@@ -65,6 +66,12 @@ namespace LORRORO.WinForms
                     binding.Format += (s, e) => e.Value = e.Value is bool b ? (b ? CheckState.Checked : CheckState.Unchecked) : CheckState.Indeterminate;
                     binding.Parse += (s, e) => e.Value = e.Value is CheckState c && c != CheckState.Indeterminate ? c == CheckState.Checked : (bool?)null;
                     binding.ReadValue();
+                }
+                // An item picked from the list or by the arrow keys changes the index, also when
+                // Mono raises no TextChanged for it.
+                if (root is ComboBox combo && binding.PropertyName == nameof(ComboBox.Text))
+                {
+                    combo.SelectedIndexChanged += (s, e) => { binding.WriteValue(); writing = null; };
                 }
                 // Mono writes the control's value after the Parse handlers and before the control's
                 // own change handlers that come after its binding's.

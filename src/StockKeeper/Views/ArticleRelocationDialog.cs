@@ -54,6 +54,7 @@ namespace StockKeeper.Views
 			ToWarehouseLocationCombo.DataBindings.Add("Text", RelocationBS, "New_location", false, DataSourceUpdateMode.OnPropertyChanged);
 
 			RelocationBS.ResetBindings(false);
+			MonoBinding.Apply(this);
 		}
 
 		private void LockFromInfo()
