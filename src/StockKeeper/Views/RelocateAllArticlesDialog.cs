@@ -1,5 +1,6 @@
 using LORRORO.Helpers;
 using LORRORO.Logging;
+using LORRORO.WinForms;
 using StockKeeper.Managers;
 using StockKeeper.ViewModels;
 using System;
@@ -85,6 +86,7 @@ namespace StockKeeper.Views
 			// OnPropertyChanged pushes every edit into the view model at once, so the check in
 			// MoveBtn_Click sees current text and the location list follows the warehouse.
 			WarehouseLocationCombo.DataBindings.Add("Text", VMBS, "WarehouseLocation", false, DataSourceUpdateMode.OnPropertyChanged);
+			MonoBinding.Apply(this);
 		}
 
 
