@@ -113,6 +113,58 @@ namespace StockKeeper.Tests
         }
 
         /// <summary>
+        /// Under Mono the place of the article picked in delivery in, and a profit centre picked
+        /// again after its box was blank, reach the saved record.
+        /// </summary>
+        [Fact]
+        public void Delivery_in_saves_the_picked_article_place_and_a_profit_centre_picked_again()
+        {
+            AddArticle("A1", "Skruv");
+            using (var art = new VismaIntegration.Article { Number = "A1" })
+            {
+                art.Find();
+                art.Warehouse = "Huvudlager";
+                art.Warehouse_location = "C-01";
+                art.Update();
+            }
+            DeliverIn("A1", 1, warehouse: "Huvudlager", location: "A-01");
+            using (var centre = new VismaIntegration.Profit_centre { Code = "SALJ", Name = "Sälj" }) centre.Add();
+            AdminManager.Me.refreshCommonData();
+
+            Exception error = null;
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var select = Application.OpenForms.OfType<SelectArticleDialog>().FirstOrDefault(w => w.Visible);
+                    if (select != null)
+                    {
+                        ((Button)select.Controls.Find("SelectButton", true)[0]).PerformClick();
+                        return;
+                    }
+                    var dialog = Application.OpenForms.OfType<DeliveryInDialog>().FirstOrDefault(w => w.Visible && !string.IsNullOrEmpty(w.DeliveryIn.Number));
+                    if (dialog == null) return;
+                    timer.Stop();
+                    var centre = (ComboBox)dialog.Controls.Find("ProfitCentreCombo", true)[0];
+                    foreach (var index in new[] { 0, -1, 0 })
+                    {
+                        centre.SelectedIndex = index;
+                    }
+                    dialog.Controls.Find("QuantityTB", true)[0].Text = "5";
+                    try { WithoutErrorMessages(() => ((Button)dialog.Controls.Find("SaveButton", true)[0]).PerformClick()); }
+                    catch (Exception ex) { error = ex; dialog.Close(); }
+                };
+                timer.Start();
+                Assert.True(DeliveryInDialog.MakeDeliveryIn(), error?.Message);
+            }
+            using (var rec = new VismaIntegration.Manual_delivery_in())
+            {
+                Assert.True(rec.First() && rec.Next());
+                Assert.Equal("A1 5 Huvudlager C-01 SALJ", $"{rec.Article_number} {rec.Quantity:0.##} {rec.Warehouse} {rec.Warehouse_location} {rec.Profit_centre}");
+            }
+        }
+
+        /// <summary>
         /// The first row into each empty grid of a new incoming delivery note, which shows a line
         /// for new rows: the booking row confirmed into the incoming items, and the first scan in
         /// the split row dialog. Each comes in once, without an error, and shows in its cells.

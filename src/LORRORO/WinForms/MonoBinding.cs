@@ -21,6 +21,12 @@ namespace LORRORO.WinForms
         /// <summary>The binding whose control is writing its value to the source, which is not read back.</summary>
         static Binding writing;
 
+        /// <summary>
+        /// Set while Refresh reads the bindings: Mono's TextBox raises TextChanged when a blank box
+        /// is given null, so a binding read writes back, and the source's change comes back here.
+        /// </summary>
+        static bool refreshing;
+
         static readonly MethodInfo onCurrentItemChanged = typeof(BindingSource).GetMethod("OnCurrentItemChanged", BindingFlags.NonPublic | BindingFlags.Instance);
 
         /// <summary>
@@ -98,16 +104,26 @@ namespace LORRORO.WinForms
         /// <summary>Reads the source's simple bindings again when its current object has changed.</summary>
         static void Refresh(object sender, ListChangedEventArgs e)
         {
-            if (e.ListChangedType != ListChangedType.ItemChanged)
+            if (e.ListChangedType != ListChangedType.ItemChanged || refreshing)
             {
                 return;
             }
-            foreach (Binding binding in ((BindingSource)sender).CurrencyManager.Bindings)
+            refreshing = true;
+            // Taken first, as a binding that writes back while it is read changes it.
+            var typed = writing;
+            try
             {
-                if (binding != writing)
+                foreach (Binding binding in ((BindingSource)sender).CurrencyManager.Bindings)
                 {
-                    binding.ReadValue();
+                    if (binding != typed)
+                    {
+                        binding.ReadValue();
+                    }
                 }
+            }
+            finally
+            {
+                refreshing = false;
             }
         }
     }

@@ -105,6 +105,7 @@ namespace StockKeeper.Views
 
             // Pushes the fresh DeliveryIn into the controls once all bindings exist.
             DeliveryOutBS.ResetBindings(false);
+            MonoBinding.Apply(this);
         }
 
         private void DeliveryIn_PropertyChanged(object sender, PropertyChangedEventArgs e)
@@ -165,8 +166,8 @@ namespace StockKeeper.Views
             DeliveryIn.Batch_number = asi.Batch_number;
             DeliveryIn.Serial_number = asi.Serial_number;
             DeliveryIn.Best_before = asi.Best_before;
-            DeliveryIn.WarehouseLocation = asi.Warehouse_location;
             DeliveryIn.Warehouse = asi.Warehouse;
+            DeliveryIn.WarehouseLocation = asi.Warehouse_location;
             // Re-reads every bound value, so the quantity is formatted again using the unit of the
             // newly chosen article.
             DeliveryOutBS.ResetBindings(false);

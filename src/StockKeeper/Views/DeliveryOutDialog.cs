@@ -157,6 +157,7 @@ namespace StockKeeper.Views
             // Binds after any BaseOn in MakeDeliveryOut, because Load runs after construction, so
             // preset values reach the controls.
             DeliveryOutBS.ResetBindings(false);
+            MonoBinding.Apply(this);
         }
 
         private void LockDetails()
@@ -186,8 +187,8 @@ namespace StockKeeper.Views
             DeliveryOut.Batch_number = asi.Batch_number;
             DeliveryOut.Serial_number = asi.Serial_number;
             DeliveryOut.Best_before = asi.Best_before;
-            DeliveryOut.WarehouseLocation = asi.Warehouse_location;
             DeliveryOut.Warehouse = asi.Warehouse;
+            DeliveryOut.WarehouseLocation = asi.Warehouse_location;
             DeliveryOut.Quantity = asi.Quantity;
 
             // The properties were set directly on DeliveryOut, so the controls must re-read their
