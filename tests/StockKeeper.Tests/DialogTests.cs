@@ -49,19 +49,7 @@ namespace StockKeeper.Tests
             AddArticle("A1", "Skruv", "7350000010017");
             DeliverIn("A1", 10, "L1", warehouse: "Huvudlager", location: "A-01");
             var orderNo = AddOrder("K1", false, ("A1", 2, null));
-            using (var supplier = new VismaIntegration.Supplier { Number = "100", Name = "Järnhandeln AB" })
-            {
-                supplier.Add();
-            }
-            long bookingNo;
-            using (var booking = new VismaIntegration.Booking_head { Supplier_number = "100" })
-            {
-                booking.AddNewRows(1);
-                booking.Rows[0].Article_number = "A1";
-                booking.Rows[0].Quantity_expected = 5;
-                booking.Add();
-                bookingNo = booking.Document_number;
-            }
+            var bookingNo = AddBooking("A1", 5);
             long noteNo;
             using (var note = new VismaIntegration.Delivery_note_head { Supplier_number = "100" })
             {
@@ -173,7 +161,8 @@ namespace StockKeeper.Tests
         public void First_rows_of_a_new_delivery_note_come_in_once_and_show()
         {
             AddArticle("A1", "Skruv", "7350000010017");
-            AddBookingOfA1();
+            AddBooking("A1", 5);
+            AdminManager.Me.refreshCommonData();
 
             using (var dialog = new PickDeliveryNoteDialog { ViewModel = { SupplierNumber = "100" } })
             {
@@ -212,7 +201,8 @@ namespace StockKeeper.Tests
         public void Split_rows_typed_on_the_new_row_line_are_picked_once_each()
         {
             AddArticle("A1", "Skruv");
-            AddBookingOfA1();
+            AddBooking("A1", 5);
+            AdminManager.Me.refreshCommonData();
             var pick = new PickDeliveryNoteViewModel { SupplierNumber = "100" };
             pick.CurrentBookingNumber = pick.Bookings.Single().Document_number;
 
@@ -526,25 +516,6 @@ namespace StockKeeper.Tests
                 shot.Save(stream, ImageFormat.Bmp);
                 return stream.ToArray();
             }
-        }
-
-        /// <summary>
-        /// Supplier 100 and a booking from it of 5 of A1.
-        /// </summary>
-        private static void AddBookingOfA1()
-        {
-            using (var supplier = new VismaIntegration.Supplier { Number = "100", Name = "Järnhandeln AB" })
-            {
-                supplier.Add();
-            }
-            using (var booking = new VismaIntegration.Booking_head { Supplier_number = "100" })
-            {
-                booking.AddNewRows(1);
-                booking.Rows[0].Article_number = "A1";
-                booking.Rows[0].Quantity_expected = 5;
-                booking.Add();
-            }
-            AdminManager.Me.refreshCommonData();
         }
 
         /// <summary>

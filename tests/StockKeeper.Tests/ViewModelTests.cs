@@ -101,6 +101,25 @@ namespace StockKeeper.Tests
         }
 
         /// <summary>
+        /// Supplier 100 and a booking from it of the article; gives the booking's number.
+        /// </summary>
+        protected static long AddBooking(string artNo, decimal expected)
+        {
+            using (var supplier = new VismaIntegration.Supplier { Number = "100", Name = "Järnhandeln AB" })
+            {
+                supplier.Add();
+            }
+            using (var booking = new VismaIntegration.Booking_head { Supplier_number = "100" })
+            {
+                booking.AddNewRows(1);
+                booking.Rows[0].Article_number = artNo;
+                booking.Rows[0].Quantity_expected = expected;
+                booking.Add();
+                return booking.Document_number;
+            }
+        }
+
+        /// <summary>
         /// Runs a dialog's own method.
         /// </summary>
         protected static void CallPrivate(Form dialog, string method, params object[] args)
@@ -213,19 +232,7 @@ namespace StockKeeper.Tests
         public void Incoming_delivery_note_from_a_booking_is_saved_with_its_split_rows()
         {
             AddArticle("A1", "Skruv");
-            using (var supplier = new VismaIntegration.Supplier { Number = "100", Name = "Järnhandeln AB" })
-            {
-                supplier.Add();
-            }
-            long bookingNo;
-            using (var booking = new VismaIntegration.Booking_head { Supplier_number = "100" })
-            {
-                booking.AddNewRows(1);
-                booking.Rows[0].Article_number = "A1";
-                booking.Rows[0].Quantity_expected = 10;
-                booking.Add();
-                bookingNo = booking.Document_number;
-            }
+            var bookingNo = AddBooking("A1", 10);
             AdminManager.Me.refreshCommonData();
 
             var vm = new PickDeliveryNoteViewModel();
