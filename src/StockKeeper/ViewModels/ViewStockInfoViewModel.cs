@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using LORRORO.Helpers;
 using OfficeOpenXml;
 using StockKeeper.Helpers;
@@ -13,16 +12,11 @@ namespace StockKeeper.ViewModels
 {
     /// <summary>
     /// Stock lines of an article (all articles when blank) in a warehouse and location (all when
-    /// blank). CurrentWarehouseLocations is bound once, so it is refilled in place when Warehouse
-    /// changes. Searching needs an open connection.
+    /// blank). Searching needs an open connection.
     /// </summary>
-    internal class ViewStockInfoViewModel : INotifyPropertyChanged
+    internal class ViewStockInfoViewModel : WarehouseAndLocationViewModel
     {
-        public event PropertyChangedEventHandler PropertyChanged;
-
         private string _articleNumber;
-        private string _warehouse;
-        private string _warehouseLocation;
         private bool _showOutOfStockArticles;
 
         public string ArticleNumber
@@ -33,33 +27,6 @@ namespace StockKeeper.ViewModels
                 if (value != _articleNumber)
                 {
                     _articleNumber = value;
-                    FirePropertyChanged();
-                }
-            }
-        }
-
-        public string Warehouse
-        {
-            get => _warehouse;
-            set
-            {
-                if (value != _warehouse)
-                {
-                    _warehouse = value;
-                    FillLocations();
-                    FirePropertyChanged();
-                }
-            }
-        }
-
-        public string WarehouseLocation
-        {
-            get => _warehouseLocation;
-            set
-            {
-                if (value != _warehouseLocation)
-                {
-                    _warehouseLocation = value;
                     FirePropertyChanged();
                 }
             }
@@ -85,7 +52,6 @@ namespace StockKeeper.ViewModels
 
         public string[] AllArticleNumbers { get; private set; } = new string[0];
         public string[] AllWarehouses { get; private set; } = new string[0];
-        public BindingList<string> CurrentWarehouseLocations { get; } = new BindingList<string>();
 
         /// <summary>
         /// Fills the combo lists (from the cached articles and warehouses), each with a blank
@@ -131,21 +97,6 @@ namespace StockKeeper.ViewModels
                 package.AddSheet("Lagerinformation", StockInfo);
                 package.SaveAs(new FileInfo(fileName));
             }
-        }
-
-        private void FillLocations()
-        {
-            CurrentWarehouseLocations.Clear();
-            CurrentWarehouseLocations.Add(string.Empty);
-            foreach (var location in AdminManager.Me.GetAllWarehouseLocations(_warehouse))
-            {
-                CurrentWarehouseLocations.Add(location);
-            }
-        }
-
-        protected void FirePropertyChanged([CallerMemberName] string propertyName = "")
-        {
-            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
     }
 }

@@ -58,7 +58,7 @@ namespace StockKeeper.ViewModels
             FillLocations();
         }
 
-        private void FillLocations()
+        protected void FillLocations()
         {
             WarehouseLocations.Clear();
             WarehouseLocations.Add(string.Empty);
