@@ -147,7 +147,6 @@ namespace StockKeeper.ViewModels
             relocation.Origin = _origin;
             SpreadToThese.Add(relocation);
 
-            RefreshInfo();
             edit.Quantity = LeftToSpread;
 
             if (OnlyFreeLocations)
