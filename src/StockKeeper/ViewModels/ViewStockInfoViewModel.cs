@@ -52,6 +52,7 @@ namespace StockKeeper.ViewModels
 
         public string[] AllArticleNumbers { get; private set; } = new string[0];
         public string[] AllWarehouses { get; private set; } = new string[0];
+        public BindingList<string> CurrentWarehouseLocations => WarehouseLocations;
 
         /// <summary>
         /// Fills the combo lists (from the cached articles and warehouses), each with a blank

@@ -307,7 +307,7 @@ namespace StockKeeper.Views
             // undoes this.
             this.ArticlesCombo.DataSource = this.ViewModel.AllArticleNumbers;
             this.WarehouseCombo.DataSource = this.ViewModel.AllWarehouses;
-            this.WarehouseLocationCombo.DataSource = this.ViewModel.WarehouseLocations;
+            this.WarehouseLocationCombo.DataSource = this.ViewModel.CurrentWarehouseLocations;
 
             //...and reapply so the UI doesn't change
             this.ViewModel.ArticleNumber = selArticle;
