@@ -442,7 +442,7 @@ namespace StockKeeper.Tests
 
             using (var dialog = new ViewStockInfoDialog())
             {
-                string[] shown = null;
+                string[] shown = null, inRange = null;
                 ShowAWhile(dialog, () =>
                 {
                     ((Button)dialog.Controls.Find("ViewBtn", true).Single()).PerformClick();
@@ -452,8 +452,13 @@ namespace StockKeeper.Tests
                     Pump(800);
                     var grid = (DataGridView)dialog.Controls.Find("StockInfoDGV", true).Single();
                     shown = grid.Rows.Cast<DataGridViewRow>().Select(w => w.Cells[0].FormattedValue + " " + w.Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "Quantity").FormattedValue).ToArray();
+                    // A range with decimal bounds.
+                    boxes.Single(w => (string)w.Tag == "Quantity").Text = "2.5..7.5";
+                    Pump(800);
+                    inRange = grid.Rows.Cast<DataGridViewRow>().Select(w => w.Cells[0].FormattedValue + " " + w.Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "Quantity").FormattedValue).ToArray();
                 });
                 Assert.Equal(new[] { "A1 7" }, shown);
+                Assert.Equal(new[] { "A1 3", "A1 7" }, inRange);
             }
         }
 

@@ -158,8 +158,8 @@ namespace LORRORO.Grids
                     tb.AccessibleName = col.HeaderText;
                     tb.Cue = tb.AccessibleName;
                     tb.Visible = col.Visible;
-                    // TabIndex holds the display position; the Escape and F3 handlers use it as a
-                    // column index into the grid.
+                    // TabIndex holds the display position; the Escape and F3 handlers match it
+                    // with the grid column's display index.
                     tb.TabIndex = ii; // makes things easier when filtering ...
                     tb.TextChanged += Tb_TextChanged;
                     tb.KeyDown += Tb_KeyDown;
@@ -221,7 +221,7 @@ namespace LORRORO.Grids
                     e.Handled = e.SuppressKeyPress = true;
                     Grid.Focus();
                     var tb = sender as CueTextBox;
-                    var tbCol = tb.TabIndex;
+                    var tbCol = DataGridViewHelper.ColFromDisplayIndex(Grid, tb.TabIndex).Index;
                     var currRow = Grid.CurrentCell?.RowIndex ?? -1;
                     // Nothing is selected when the grid has no current row (-1); only focus moves.
                     if (currRow >= 0)
@@ -279,15 +279,15 @@ namespace LORRORO.Grids
             {
                 SuspendLayout();
 
-                // Starts at 0, ignoring the row header width that InitTextboxes adds.
-                var x = 0;
+                // Starts right of the row headers, as InitTextboxes does.
+                var x = Grid.RowHeadersVisible ? Grid.RowHeadersWidth : 0;
                 var highestHeight = 23;
 
-                // Goes through columns by collection index while InitTextboxes ordered boxes by
-                // display index; the two match only while display order equals collection order.
+                // Goes through columns by display index, the same order InitTextboxes used for
+                // the boxes.
                 for (int ii = 0; ii < Grid.Columns.Count; ii++)
                 {
-                    var col = Grid.Columns[ii];
+                    var col = DataGridViewHelper.ColFromDisplayIndex(Grid, ii);
                     // Guard against the list being shorter than the column list.
                     if (textboxes.Count <= ii) break;
                     var tb = textboxes[ii];
@@ -375,7 +375,7 @@ namespace LORRORO.Grids
                 }
                 else
                 {
-                    var curr_col = Grid.CurrentCell?.ColumnIndex ?? -1;
+                    var curr_col = Grid.CurrentCell?.OwningColumn.DisplayIndex ?? -1;
                     var tb = textboxes.FirstOrDefault(w => w.TabIndex == curr_col) ?? textboxes.FirstOrDefault();
                     tb?.Focus();
                 }
@@ -513,10 +513,11 @@ namespace LORRORO.Grids
             string currPart, strValue, cmpCh, toCh="";
             ComparisonType cmpType;
 
-            // Box ii is paired with Grid.Columns[ii] for the type test below, by list position.
+            // Box ii is paired with the ii-th column in display order for the type test below.
             for (int ii = 0; ii < FilterTextBoxes.Length; ii++)
             {
                 var tb = textboxes[ii];
+                var colType = DataGridViewHelper.ColFromDisplayIndex(Grid, ii).ValueType;
 
                 if (!string.IsNullOrWhiteSpace(tb.Text))
                 {
@@ -577,13 +578,13 @@ namespace LORRORO.Grids
                         {
                             cmpType = ComparisonType.Between;
 
-                            strValue = parts2[0];
-                            toCh = parts2[2];
+                            toCh = strValue.Substring(strValue.IndexOf("..") + 2);
+                            strValue = strValue.Substring(0, strValue.IndexOf(".."));
                         }
                     }
 
                     // string values
-                    if (Grid.Columns[ii].ValueType == typeof(string))
+                    if (colType == typeof(string))
                     {
                         switch (cmpType)
                         {
@@ -604,14 +605,14 @@ namespace LORRORO.Grids
                             case ComparisonType.NotEquals:
                                 {
                                     // string comparisson
-                                    currPart = $"({tb.Tag}.ToLower() {cmpCh} \"{strValue.ToLower()}\")";
+                                    currPart = $"(({tb.Tag} ?? \"\").ToLower() {cmpCh} \"{strValue.ToLower()}\")";
                                     break;
                                 }
 
                             case ComparisonType.Between:
                                 {
                                     // string comparisson
-                                    currPart = $"({tb.Tag}.ToLower() >= \"{strValue.ToLower()}\" and {tb.Tag}.ToLower() <= \"{toCh.ToLower()}\")";
+                                    currPart = $"(({tb.Tag} ?? \"\").ToLower() >= \"{strValue.ToLower()}\" and ({tb.Tag} ?? \"\").ToLower() <= \"{toCh.ToLower()}\")";
                                     break;
                                 }
                         }
@@ -619,7 +620,7 @@ namespace LORRORO.Grids
                     }
 
                     // date globally
-                    else if (Grid.Columns[ii].ValueType == typeof(DateTime) || Grid.Columns[ii].ValueType == typeof(DateTime?))
+                    else if (colType == typeof(DateTime) || colType == typeof(DateTime?))
                     {
                         switch (cmpType)
                         {
@@ -637,8 +638,9 @@ namespace LORRORO.Grids
                             case ComparisonType.Equals:
                                 {
                                     // Date comparisson
-                                    var dt = DateTime.Parse(strValue);
-                                    currPart = $"({tb.Tag} {cmpCh} DateTime({dt.Year}, {dt.Month}, {dt.Day}) )";
+                                    DateTime dt;
+                                    if (DateTime.TryParse(strValue, out dt))
+                                        currPart = $"({tb.Tag} {cmpCh} DateTime({dt.Year}, {dt.Month}, {dt.Day}) )";
                                     break;
                                 }
 
@@ -657,7 +659,7 @@ namespace LORRORO.Grids
                     }
 
                     // boolean globally
-                    else if (Grid.Columns[ii].ValueType == typeof(bool))
+                    else if (colType == typeof(bool))
                     {
                         // Any text not in this list, including "no" or a typo, filters on false.
                         string[] positive = { "yes", "y", "ja", "j", "1" };
@@ -675,7 +677,7 @@ namespace LORRORO.Grids
                     }
 
                     // numbers globally
-                    else if (Grid.Columns[ii].ValueType == typeof(int) || Grid.Columns[ii].ValueType == typeof(Int64))
+                    else if (colType == typeof(int) || colType == typeof(Int64))
                     {
                         switch (cmpType)
                         {
@@ -705,7 +707,7 @@ namespace LORRORO.Grids
                     }
 
                     // nullable int or long globally
-                    else if (Grid.Columns[ii].ValueType == typeof(int?) || Grid.Columns[ii].ValueType == typeof(Int64?))
+                    else if (colType == typeof(int?) || colType == typeof(Int64?))
                     {
                         switch (cmpType)
                         {
@@ -745,7 +747,7 @@ namespace LORRORO.Grids
                     }
 
                     // double globally
-                    else if (Grid.Columns[ii].ValueType == typeof(double) || Grid.Columns[ii].ValueType == typeof(decimal))
+                    else if (colType == typeof(double) || colType == typeof(decimal))
                     {
                         // might have , and . both ... to avoid user trouble simply replace , with . from the get-go
                         strValue = strValue.Replace(",", ".");
@@ -778,7 +780,7 @@ namespace LORRORO.Grids
                     }
 
                     // nullable double globally
-                    else if (Grid.Columns[ii].ValueType == typeof(double?) || Grid.Columns[ii].ValueType == typeof(decimal?))
+                    else if (colType == typeof(double?) || colType == typeof(decimal?))
                     {
                         // might have , and . both ... to avoid user trouble simply replace , with . from the get-go
                         strValue = strValue.Replace(",", ".");
@@ -819,10 +821,10 @@ namespace LORRORO.Grids
                     }
 
                     else // everything else we simply convert to string and see if it contains ...
-                        currPart = $"{tb.Tag}.ToString() = {tb.Text}";
+                        currPart = $"{tb.Tag}.ToString().Contains(\"{tb.Text}\")";
 
                     // add only if not empty - remember contains test still might be empty ...
-                    if (cmpType != ComparisonType.Contains || !string.IsNullOrEmpty(strValue))
+                    if (!string.IsNullOrEmpty(currPart) && (cmpType != ComparisonType.Contains || !string.IsNullOrEmpty(strValue)))
                         parts.Add(currPart);
                 }
             }
@@ -853,11 +855,10 @@ namespace LORRORO.Grids
             {
                 if (Grid != null && Grid.Focused)
                 {
-                    // Uses the grid column index as the list index, which matches the box only
-                    // while display order equals collection order.
-                    if (Grid.CurrentCell != null && Grid.CurrentCell.ColumnIndex < textboxes.Count)
+                    // The boxes are in display order, so the column's display index picks its box.
+                    if (Grid.CurrentCell != null && Grid.CurrentCell.OwningColumn.DisplayIndex < textboxes.Count)
                     {
-                        textboxes[Grid.CurrentCell.ColumnIndex].Focus();
+                        textboxes[Grid.CurrentCell.OwningColumn.DisplayIndex].Focus();
                     }
                 }
                 else
@@ -869,7 +870,7 @@ namespace LORRORO.Grids
 
                         if (idxCol >= 0 && Grid != null && Grid.CurrentCell != null)
                         {
-                            Grid.CurrentCell = Grid[idxCol, Grid.CurrentCell.RowIndex];
+                            Grid.CurrentCell = Grid[DataGridViewHelper.ColFromDisplayIndex(Grid, idxCol).Index, Grid.CurrentCell.RowIndex];
                             Grid.Focus();
                         }
                     }
