@@ -51,7 +51,7 @@ namespace LORRORO.Grids
                 if (String.IsNullOrWhiteSpace(strDisplayIndexes)) return;
 
                 var parts = strDisplayIndexes.Split(',');
-                for (int ii = 0; ii < parts.Length; ii++)
+                for (int ii = 0; ii < parts.Length && ii < dgv.Columns.Count; ii++)
                 {
                     int idx;
                     if (Int32.TryParse(parts[ii], out idx))
