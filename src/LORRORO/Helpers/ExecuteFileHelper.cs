@@ -17,6 +17,8 @@ public class ExecuteFileHelper
                 ,
                 Verb = "open"
                 ,
+                UseShellExecute = true
+                ,
                 CreateNoWindow = false
             }
         };
