@@ -19,7 +19,7 @@ namespace LORRORO.Helpers
                 {
                     await Task.WhenAll(tasksToWaitFor);
                 }
-                catch (AggregateException) {}
+                catch (Exception) {}
             }
         }
         public static Task AwaitCompletion<T>(this ICollection<Task<T>> unfinishedTasks)
@@ -40,8 +40,8 @@ namespace LORRORO.Helpers
 
         public static T GetResultOrDefault<T>(this Task<T> self)
         {
-            // Never blocks: gives default while the task is running or if it faulted.
-            return self.IsCompleted && !self.IsFaulted ? self.Result : default(T);
+            // Never blocks: gives default while the task is running or if it faulted or was canceled.
+            return self.Status == TaskStatus.RanToCompletion ? self.Result : default(T);
         }
 
         /// <summary>
