@@ -18,7 +18,7 @@ namespace LORRORO.Sql
         private static SqlController me;
         /// <summary>
         /// The LIKE prefix match returns every database whose name starts with dbName, so "Stock"
-        /// also matches "Stock2"; a repeated logical name would make Add throw.
+        /// also matches "Stock2"; a repeated logical name keeps only its first row.
         /// </summary>
         private const string LIST_DB_FILES_SQL = "SELECT name 'Logical Name', physical_name 'File Location' FROM sys. master_files where name like '{0}%'";
         private const string LIST_DB_SQL = "select name from sys.databases where name not in ('master', 'model', 'msdb', 'tempdb') order by name";
@@ -256,7 +256,10 @@ namespace LORRORO.Sql
                     var result = new Dictionary<string, string>();
                     while (rdr.Read())
                     {
-                        result.Add(rdr[0].ToString(), rdr[1].ToString());
+                        if (!result.ContainsKey(rdr[0].ToString()))
+                        {
+                            result.Add(rdr[0].ToString(), rdr[1].ToString());
+                        }
                     }
                     return result;
                 }
@@ -494,14 +497,13 @@ namespace LORRORO.Sql
                 using (var conn = new SqlConnection(connParams.ConnectionString))
                 {
                     conn.Open();
-                    // With an empty folder from GetDefaultBackupFolder, Path.Combine gives just
-                    // the file name, which the server then resolves against its own default
-                    // location.
+                    // With an empty folder from GetDefaultBackupFolder, the backup is written
+                    // directly to fileName.
                     string tmpDir = !string.IsNullOrWhiteSpace(tempDir) ? tempDir : GetDefaultBackupFolder(conn);
                     // The server writes the backup, so tmp is a path on the server machine. The
                     // File.Exists/Move below only works when that path is also visible from this
                     // process.
-                    string tmp = Path.Combine(tmpDir, Path.GetFileName(fileName));
+                    string tmp = string.IsNullOrWhiteSpace(tmpDir) ? fileName : Path.Combine(tmpDir, Path.GetFileName(fileName));
                     using (var cmd = new SqlCommand(string.Format(BACKUP_DATABASE_SQL, EscapeIdentifier(connParams.Database), EscapeLiteral(tmp)), conn))
                     {
                         // 300 seconds instead of SqlCommand's default of 30, because backups of
@@ -552,65 +554,80 @@ namespace LORRORO.Sql
                     int actualRowsAffected = cmd.ExecuteNonQuery();
                     OnRowsAffected?.Invoke(this, actualRowsAffected);
                     // Single-user with immediate rollback ends other sessions, since RESTORE fails
-                    // while the target is in use. If a later step throws, the database stays in
-                    // single-user mode because no finally resets it.
+                    // while the target is in use. If a later step throws, the catch below returns
+                    // the database to multi-user mode.
                     cmd.CommandText = "ALTER DATABASE [" + EscapeIdentifier(dbName) + "] SET SINGLE_USER WITH ROLLBACK IMMEDIATE;";
                     actualRowsAffected = cmd.ExecuteNonQuery();
                     OnRowsAffected?.Invoke(this, actualRowsAffected);
-                    // Run once as a non-query here and again below through the reader; only the
-                    // reader pass gathers the logical names.
-                    cmd.CommandText = "RESTORE FILELISTONLY FROM DISK = '" + EscapeLiteral(fileName) + "';";
-                    actualRowsAffected = cmd.ExecuteNonQuery();
-                    OnRowsAffected?.Invoke(this, actualRowsAffected);
-
-                    Dictionary<string, string> names = new Dictionary<string, string>();
-                    using (var rdr = cmd.ExecuteReader())
+                    try
                     {
-                        while (rdr.Read())
+                        // Run once as a non-query here and again below through the reader; only the
+                        // reader pass gathers the logical names.
+                        cmd.CommandText = "RESTORE FILELISTONLY FROM DISK = '" + EscapeLiteral(fileName) + "';";
+                        actualRowsAffected = cmd.ExecuteNonQuery();
+                        OnRowsAffected?.Invoke(this, actualRowsAffected);
+
+                        Dictionary<string, string> names = new Dictionary<string, string>();
+                        using (var rdr = cmd.ExecuteReader())
                         {
-                            try
+                            while (rdr.Read())
                             {
-                                // Duplicate logical names would throw on Add; they are skipped so
-                                // only the first one is kept.
-                                names.Add(rdr[0].ToString(), rdr[1].ToString());
-                            }
-                            catch
-                            {
+                                try
+                                {
+                                    // Duplicate logical names would throw on Add; they are skipped so
+                                    // only the first one is kept.
+                                    names.Add(rdr[0].ToString(), rdr[1].ToString());
+                                }
+                                catch
+                                {
+                                }
                             }
                         }
+
+                        // First() throws InvalidOperationException if the backup lists no files.
+                        string bkName = names.First().Key; // assuming that the first mdf file is the main one
+
+                        // (from stackoverflow): if the backup is of database A, but now we want to restore to database B,
+                        // then we need to use the MOVE statement and move the file in the backup for A to the new set of files for B. 
+                        // We need to use RESTORE FILELISTONLY to find out the names of the files inside the backup.
+                        // Typically, the first is the mdf and the second is the ldf.
+                        if (bkName == dbName)
+                        {
+                            cmd.CommandText = "RESTORE DATABASE [" + EscapeIdentifier(dbName) + "] FROM DISK = '" + EscapeLiteral(fileName) + "';";
+                        }
+                        else
+                        {
+                            cmd.CommandText = "RESTORE DATABASE [" + EscapeIdentifier(dbName) + "] FROM DISK = '" + EscapeLiteral(fileName) + "' WITH REPLACE, MOVE '" + EscapeLiteral(bkName) + "' TO '" + EscapeLiteral(dbFileDataPath) + "', MOVE '" + EscapeLiteral(bkName) + "_log' TO '" + EscapeLiteral(dbFileLogPath) + "';";
+                        }
+
+                        actualRowsAffected = cmd.ExecuteNonQuery();
+                        OnRowsAffected?.Invoke(this, actualRowsAffected);
+                        cmd.CommandText = "use master";
+                        actualRowsAffected = cmd.ExecuteNonQuery();
+                        OnRowsAffected?.Invoke(this, actualRowsAffected);
+                        // Runs only on success, returning the database to normal access.
+                        cmd.CommandText = "ALTER DATABASE [" + EscapeIdentifier(dbName) + "] SET MULTI_USER;";
+                        actualRowsAffected = cmd.ExecuteNonQuery();
+                        OnRowsAffected?.Invoke(this, actualRowsAffected);
+
+                        // means things went as expected... we want to know which database we're connected to
+                        // and it's taxing to recalculate it from the other arguments.
+                        connParams.Database = dbName;
+
+                        return;
                     }
-
-                    // First() throws InvalidOperationException if the backup lists no files.
-                    string bkName = names.First().Key; // assuming that the first mdf file is the main one
-
-                    // (from stackoverflow): if the backup is of database A, but now we want to restore to database B,
-                    // then we need to use the MOVE statement and move the file in the backup for A to the new set of files for B. 
-                    // We need to use RESTORE FILELISTONLY to find out the names of the files inside the backup.
-                    // Typically, the first is the mdf and the second is the ldf.
-                    if (bkName == dbName)
+                    catch
                     {
-                        cmd.CommandText = "RESTORE DATABASE [" + EscapeIdentifier(dbName) + "] FROM DISK = '" + EscapeLiteral(fileName) + "';";
+                        try
+                        {
+                            cmd.CommandText = "ALTER DATABASE [" + EscapeIdentifier(dbName) + "] SET MULTI_USER;";
+                            cmd.ExecuteNonQuery();
+                        }
+                        catch
+                        {
+                        }
+                        throw;
                     }
-                    else
-                    {
-                        cmd.CommandText = "RESTORE DATABASE [" + EscapeIdentifier(dbName) + "] FROM DISK = '" + EscapeLiteral(fileName) + "' WITH REPLACE, MOVE '" + EscapeLiteral(bkName) + "' TO '" + EscapeLiteral(dbFileDataPath) + "', MOVE '" + EscapeLiteral(bkName) + "_log' TO '" + EscapeLiteral(dbFileLogPath) + "';";
-                    }
-
-                    actualRowsAffected = cmd.ExecuteNonQuery();
-                    OnRowsAffected?.Invoke(this, actualRowsAffected);
-                    cmd.CommandText = "use master";
-                    actualRowsAffected = cmd.ExecuteNonQuery();
-                    OnRowsAffected?.Invoke(this, actualRowsAffected);
-                    // Runs only on success, returning the database to normal access.
-                    cmd.CommandText = "ALTER DATABASE [" + EscapeIdentifier(dbName) + "] SET MULTI_USER;";
-                    actualRowsAffected = cmd.ExecuteNonQuery();
-                    OnRowsAffected?.Invoke(this, actualRowsAffected);
-
-                    // means things went as expected... we want to know which database we're connected to
-                    // and it's taxing to recalculate it from the other arguments.
-                    connParams.Database = dbName;
-
-                    return;
                 }
             }
         }
@@ -733,8 +750,8 @@ namespace LORRORO.Sql
                 args.UseWinAuth = true;
                 args.Database = "master";
 
-                // Returns the parameters for the first server without opening a connection, so
-                // nothing here proves that server is reachable. An empty array returns null.
+                // Returns the parameters for the first server that accepts a connection. An
+                // empty array, or no reachable server, returns null.
                 foreach (var server in servers)
                 {
                     args.Server = server;
@@ -743,7 +760,14 @@ namespace LORRORO.Sql
                     args.UseWinAuth = true;
                     using (var connection = new SqlConnection(args.ConnectionString))
                     {
-                        return args;
+                        try
+                        {
+                            connection.Open();
+                            return args;
+                        }
+                        catch (SqlException)
+                        {
+                        }
                     }
                 }
 
