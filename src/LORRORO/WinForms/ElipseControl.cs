@@ -29,6 +29,9 @@ namespace LORRORO.WinForms
               int nHeightEllipse// height of ellipse
         );
 
+        [System.Runtime.InteropServices.DllImport("Gdi32.dll", EntryPoint = "DeleteObject")]
+        private static extern bool DeleteObject(System.IntPtr hObject);
+
         public ElipseControl()
         {
         }
@@ -45,7 +48,9 @@ namespace LORRORO.WinForms
                 {
                     // Coordinates are relative to the control, so its width and height serve as
                     // the right and bottom edges.
-                    _cntrl.Region = Region.FromHrgn(CreateRoundRectRgn(0, 0, _cntrl.Width, _cntrl.Height, _CornerRadius, _CornerRadius));
+                    System.IntPtr hRgn = CreateRoundRectRgn(0, 0, _cntrl.Width, _cntrl.Height, _CornerRadius, _CornerRadius);
+                    _cntrl.Region = Region.FromHrgn(hRgn);
+                    DeleteObject(hRgn);
                 };
             }
         }
@@ -62,7 +67,9 @@ namespace LORRORO.WinForms
                 if (_cntrl != null)
                 {
                     // Reapplied at once, so a new radius shows without waiting for a resize.
-                    _cntrl.Region = Region.FromHrgn(CreateRoundRectRgn(0, 0, _cntrl.Width, _cntrl.Height, _CornerRadius, _CornerRadius));
+                    System.IntPtr hRgn = CreateRoundRectRgn(0, 0, _cntrl.Width, _cntrl.Height, _CornerRadius, _CornerRadius);
+                    _cntrl.Region = Region.FromHrgn(hRgn);
+                    DeleteObject(hRgn);
                 }
             }
         }
