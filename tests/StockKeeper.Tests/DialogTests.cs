@@ -236,6 +236,31 @@ namespace StockKeeper.Tests
             Assert.Equal(new decimal?[] { 3, 2 }, picked.Select(w => w.QuantityPicked));
         }
 
+        [Fact]
+        public void Split_row_dialog_closes_on_its_cancel_button_and_picks_nothing()
+        {
+            AddArticle("A1", "Skruv");
+            AddBooking("A1", 5);
+            AdminManager.Me.refreshCommonData();
+            var pick = new PickDeliveryNoteViewModel { SupplierNumber = "100" };
+            pick.CurrentBookingNumber = pick.Bookings.Single().Document_number;
+
+            var clicks = 0;
+            using (var timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var dialog = Application.OpenForms.OfType<DeliveryNoteSplitRowDialog>().FirstOrDefault(w => w.Visible);
+                    if (dialog == null) return;
+                    if (clicks++ > 0) { timer.Stop(); dialog.Close(); return; }
+                    ((Button)dialog.Controls.Find("CancelBtn", true)[0]).PerformClick();
+                };
+                timer.Start();
+                Assert.Null(DeliveryNoteSplitRowDialog.PickMultipleRows(pick.CurrentBookingRows.Single()));
+            }
+            Assert.Equal(1, clicks);
+        }
+
         /// <summary>
         /// Under Mono a location picked again after a blank one reaches the relocation, picked
         /// from the list (its click as Mono's list takes it) or with the arrow keys.

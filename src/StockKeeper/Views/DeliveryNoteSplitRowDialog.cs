@@ -501,6 +501,7 @@ namespace StockKeeper.Views
             // 
             this.CancelBtn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.CancelBtn.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(210)))), ((int)(((byte)(103)))), ((int)(((byte)(55)))));
+            this.CancelBtn.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.CancelBtn.ForeColor = System.Drawing.Color.Black;
             this.CancelBtn.Location = new System.Drawing.Point(684, 420);
             this.CancelBtn.Name = "CancelBtn";
