@@ -209,6 +209,34 @@ namespace StockKeeper.Tests
         }
 
         [Fact]
+        public void Suggesting_a_clean_batch_or_date_for_a_picked_row_adds_no_empty_row()
+        {
+            AddArticle("A1", "Mjölk");
+            DeliverIn("A1", 10, "L-JAN", new DateTime(2030, 1, 1));
+            var orderNo = AddOrder("K1", false, ("A1", 5, null));
+            AdminManager.Me.refreshCommonData();
+
+            foreach (var dialog in new Form[]
+            {
+                new PrepareOrderRowsDialog { Order = new SC.Order_head { Document_number = orderNo }, Document = AdminManager.Me.GetDocument(orderNo) },
+                new PickOrderRowsDialog { Order = new SC.Order_head { Document_number = orderNo }, Document = AdminManager.Me.GetDocument(orderNo) }
+            })
+            {
+                using (dialog)
+                {
+                    dialog.Show();
+                    foreach (var priority in new[] { DistributionPriority.BestBefore_Oldest, DistributionPriority.Batch_Clean, DistributionPriority.BestBefore_Clean })
+                    {
+                        CallPrivate(dialog, "SuggestDistribution", priority);
+                    }
+                    var document = (DocumentHead)dialog.GetType().GetProperty("Document").GetValue(dialog);
+                    Assert.Equal(new[] { 5m }, document.PickedRows.Select(w => w.Quantity1));
+                    dialog.Close();
+                }
+            }
+        }
+
+        [Fact]
         public void Scanning_an_articles_barcode_picks_one_of_it_on_its_order_row()
         {
             AddArticle("A1", "Skruv", "7350000010017");

@@ -544,7 +544,7 @@ namespace StockKeeper.Views {
                         .Where(w => !string.IsNullOrWhiteSpace(w.Batch_number) && w.Quantity >= org_row.Quantity_Left)
                         .OrderBy(w => w.Batch_number)
                         .ToList();
-                     if (foo.Any()) {
+                     if (org_row.Quantity_Left > 0.0001M && foo.Any()) {
                         var first = foo.First();
                         amount = org_row.Quantity_Left;
                         DocumentRow pickedrow = new DocumentRow() {
@@ -642,7 +642,7 @@ namespace StockKeeper.Views {
                         .Where(w => w.Quantity >= org_row.Quantity_Left)
                         .OrderBy(w => w.Best_before)
                         .ToList();
-                     if (foo2.Any()) {
+                     if (org_row.Quantity_Left > 0.0001M && foo2.Any()) {
                         var first = foo2.First();
                         amount = org_row.Quantity_Left;
                         DocumentRow pickedrow = new DocumentRow() {

@@ -596,7 +596,7 @@ namespace StockKeeper.Views
                                                                     .OrderBy(w => w.Batch_number)
                                                                     .ToList();
 
-                            if (non_mixed.Any())
+                            if (org_row.Quantity_Left > 0.0001m && non_mixed.Any())
                             {
                                 ArticleStockInfo i_quantity = non_mixed.First();
                                 quantity = org_row.Quantity_Left;
@@ -711,7 +711,7 @@ namespace StockKeeper.Views
                                                                             .OrderBy(w => w.Best_before)
                                                                             .ToList();
 
-                            if (valid_dates.Any())
+                            if (org_row.Quantity_Left > 0.0001m && valid_dates.Any())
                             {
                                 ArticleStockInfo i_quantity = valid_dates.First();
                                 quantity = org_row.Quantity_Left;
