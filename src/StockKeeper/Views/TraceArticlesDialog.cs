@@ -365,6 +365,10 @@ namespace StockKeeper.Views
                 await Task.Run(()=> ViewModel.InitArticles());
                 this.ArticlesCombo.DataSource = this.ViewModel.AllArticleNumbers;
             }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Fel", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             finally
             {
                 Application.UseWaitCursor = false;
@@ -379,6 +383,10 @@ namespace StockKeeper.Views
                 await Task.Run(()=> ViewModel.InitBatchNumbers());
                 this.BatchesCombo.DataSource = this.ViewModel.AllBatchNumbers;
             }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Fel", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             finally
             {
                 Application.UseWaitCursor = false;
@@ -392,6 +400,10 @@ namespace StockKeeper.Views
                 Application.DoEvents();
                 await Task.Run(()=> ViewModel.InitSerialNumbers());
                 this.SerialsCombo.DataSource = this.ViewModel.AllSerialNumbers;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Fel", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {

@@ -350,6 +350,11 @@ namespace StockKeeper.Views
 
                 await this.RefreshFilterData();
             }
+            catch (Exception ex)
+            {
+                LORRORO.Logging.LogCenter.Logger.Error(ex, ex.Message);
+                MessageBox.Show(ex.Message, "Fel", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             finally
             {
                 Application.UseWaitCursor = false;
