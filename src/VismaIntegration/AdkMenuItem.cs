@@ -48,8 +48,9 @@ namespace VismaIntegration
             item.IsSeparator = xitem.Name == "Separator";
             if (item.IsSeparator)
             {
-                // Separators carry no other data; this title is only for display.
+                // Separators carry no data beyond their submenu; this title is only for display.
                 item.Title = "---";
+                item.SubMenu = xitem.Parent?.Attribute("Name")?.Value;
                 return item;
             }
          

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Xml.Linq;
 using Microsoft.Win32;
 using StockKeeper.Managers;
 using VismaIntegration;
@@ -210,6 +211,20 @@ namespace StockKeeper.Tests
 
             menu.InstallMenuItems(AdminManager.Me.MenuItems, removeItem: true);
             Assert.Equal(others, Items(common));
+        }
+
+        [Fact]
+        public void A_separator_in_another_programs_submenu_stays_there_when_items_are_added_and_removed()
+        {
+            var file = Path.Combine(common, AdkMenu.IntegrationMenuFileName);
+            XDocument.Parse("<DynamicMenuSetup><Menu Name=\"Verktyg\"><MenuItem App=\"Verktyg-1\" Path=\"v.exe\" Parameters=\"\">Ett</MenuItem><Separator /><MenuItem App=\"Verktyg-2\" Path=\"v.exe\" Parameters=\"\">Två</MenuItem></Menu></DynamicMenuSetup>").Save(file);
+            var before = File.ReadAllText(file);
+            var menu = new AdkMenu(AdminVariant.Admin2000);
+
+            menu.InstallMenuItems(AdminManager.Me.MenuItems);
+            menu.InstallMenuItems(AdminManager.Me.MenuItems, removeItem: true);
+
+            Assert.Equal(before, File.ReadAllText(file));
         }
     }
 
