@@ -101,7 +101,7 @@ namespace VismaIntegration
             if (!File.Exists(backupFile))
                 throw new ArgumentException($"Filen \"{backupFile}\" finns inte.");
 
-            using (var input = new FileStream(backupFile, FileMode.Open))
+            using (var input = new FileStream(backupFile, FileMode.Open, FileAccess.Read))
             using (var archive = new ZipArchive(input, ZipArchiveMode.Read))
             {
                 var backupInfoEntry = archive.GetEntry("Info.config");
@@ -128,7 +128,7 @@ namespace VismaIntegration
 
             Directory.CreateDirectory(sqlExtractPath);
             var backupInfo = GetBackupInfo(backupFile);
-            using (var input = new FileStream(backupFile, FileMode.Open))
+            using (var input = new FileStream(backupFile, FileMode.Open, FileAccess.Read))
             using (var archive = new ZipArchive(input, ZipArchiveMode.Read))
             {
                 // The company dump is required; the common dump is optional and skipped when
