@@ -50,7 +50,7 @@ namespace VismaIntegration
         }
 
         /// <summary>
-        /// Expects a drive root such as the one ExpandServerInstance passes in. A null path throws
+        /// Expects a drive such as the "Z:" that ExpandServerInstance passes in. A null path throws
         /// at StartsWith before the try block, so that exception is not wrapped.
         /// </summary>
         public static string GetUNCPath(string path)
@@ -99,7 +99,7 @@ namespace VismaIntegration
                 if (IsMappedDrive(folder))
                 {
                     //expand local drive to unc path
-                    uncserver = GetUNCPath(Path.GetPathRoot(folder));
+                    uncserver = GetUNCPath(Path.GetPathRoot(folder).TrimEnd('\\'));
                 }
                 else if (IsUNC(folder))
                 {
