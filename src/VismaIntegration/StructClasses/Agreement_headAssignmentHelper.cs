@@ -557,10 +557,8 @@ namespace VismaIntegration.StructClasses
 			{ dst.Oss = src.Oss; res = true; }
 			if (LORRORO.Helpers.DiffHelper.Differs(dst.Vat_country, src.Vat_country))
 			{ dst.Vat_country = src.Vat_country; res = true; }
-		  // Row changes never set the returned flag. A call that replaces every row can still
-		  // return false when no header field differed, so callers cannot use the result to detect
-		  // row edits. Pass assignRows = false to compare and copy only the header and leave
-		  // dst.Rows untouched.
+		  // Replacing the rows sets the returned flag. Pass assignRows = false to compare and copy
+		  // only the header and leave dst.Rows untouched.
 		  if (assignRows)
 		  {
 			    // The rows are rebuilt from scratch as new Agreement_row objects and swapped into
@@ -586,6 +584,7 @@ namespace VismaIntegration.StructClasses
 			       row.DiscardFieldNotUsedInThisTableErrors = false;
 			    }
 			    dst.Rows = newList.ToArray();
+			    res = true;
 		  }
 		  return res;
 	   }

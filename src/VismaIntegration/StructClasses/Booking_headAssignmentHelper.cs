@@ -864,10 +864,10 @@ namespace VismaIntegration.StructClasses
 					srcItem.DiscardFieldNotUsedInThisTableErrors = false;
 				}
 
-				// Rows are not compared, so a change made only in the rows leaves the return value
-				// false. Callers that need to detect row edits cannot rely on this result. With an
-				// empty src.Rows, dst.Rows becomes an empty array, not null.
+				// Rows are not compared; replacing them sets the return value. With an empty
+				// src.Rows, dst.Rows becomes an empty array, not null.
 				dst.Rows = safeList.ToArray();
+				returnValue = true;
 			}
 
 

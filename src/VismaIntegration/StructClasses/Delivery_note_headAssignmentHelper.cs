@@ -144,8 +144,7 @@ namespace VismaIntegration.StructClasses
 		/// <returns>true if any destination value differs from it's corresponding source value, otherwise false</returns>
 		public static bool AssignPropertiesWithDiffCheck(this Delivery_note_head dst, VismaIntegration.Delivery_note_head src, bool assignRows = true)
 		{
-			// Header fields go through the diff check, but rows, when copied, never affect the
-			// returned flag.
+			// Header fields go through the diff check; rows, when copied, set the returned flag.
 			bool differs = false;
 			if (DiffHelper.Differs(dst.Document_number, src.Document_number))
 			{
@@ -279,6 +278,7 @@ namespace VismaIntegration.StructClasses
 				// Replaces the whole Rows array on every call with assignRows set, even when the
 				// rows are identical.
 				dst.Rows = x_l.ToArray();
+				differs = true;
 			}
 			return differs;
 		}

@@ -50,8 +50,8 @@ namespace VismaIntegration.StructClasses
         /// <returns x:Name="differed">A boolean value indicating whether or not the instance was changed</returns>
         public static bool AssignPropertiesWithDiffCheck(this Imp_package_head dst, VismaIntegration.Imp_package_head src, bool assignRows = true)
         {
-            // The flag reflects only the twelve head fields checked below. Rebuilding Rows never
-            // sets it, so a change that appears only in the rows returns false.
+            // The flag reflects the twelve head fields checked below. Rebuilding Rows also
+            // sets it, since dst.Rows is then replaced.
             var differed = false;
 
             if (DiffHelper.Differs(dst.Package_number, src.Package_number)) { dst.Package_number = src.Package_number; differed = true; };
@@ -89,6 +89,7 @@ namespace VismaIntegration.StructClasses
                 // dst.Rows keeps the same order as src.Rows. For example, if src has 3 rows, dst
                 // ends up with 3 new rows in that order.
                 dst.Rows = rows_src.ToArray();
+                differed = true;
             }
 
             return differed;

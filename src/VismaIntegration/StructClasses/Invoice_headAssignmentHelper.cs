@@ -794,8 +794,8 @@ namespace VismaIntegration.StructClasses
 		/// Inbound diff copy, from VismaIntegration.Invoice_head into the local struct. It covers
 		/// every field of the outbound set plus fields that only flow this way: connection numbers
 		/// 3 and 4, Order_* flags, totals, VAT bases and amounts, balances, Timestamp and others.
-		/// The returned flag reflects header fields only. When assignRows is true, Rows is rebuilt
-		/// even if no header field differed, and the rebuild never sets changesFound.
+		/// When assignRows is true, Rows is rebuilt even if no header field differed, and the
+		/// rebuild sets changesFound.
 		/// </summary>
 		public static bool AssignPropertiesWithDiffCheck(this Invoice_head dst, VismaIntegration.Invoice_head src, bool assignRows = true)
 		{
@@ -1747,6 +1747,7 @@ namespace VismaIntegration.StructClasses
 				// Only this assignment changes dst.Rows. Its length always equals src.Rows.Length,
 				// and row order follows the source array.
 				dst.Rows = ivrs.ToArray();
+				changesFound = true;
 			}
 
 			return changesFound;

@@ -522,9 +522,8 @@ namespace VismaIntegration.StructClasses
         /// <summary>
         /// Copies from the accounting record into the program's structure. This direction covers
         /// more fields than the reverse one, including totals, VAT bases and amounts, accounts,
-        /// connection numbers and Timestamp. The return value covers header fields only. When
-        /// assignRows is true, the rows are rebuilt whether or not any header field differed, and
-        /// row content never affects the result.
+        /// connection numbers and Timestamp. When assignRows is true, the rows are rebuilt whether
+        /// or not any header field differed, and the result is then true.
         /// </summary>
         public static Boolean AssignPropertiesWithDiffCheck(this VismaIntegration.StructClasses.Offer_head dst, VismaIntegration.Offer_head src, Boolean assignRows = true)
         {
@@ -1325,8 +1324,8 @@ namespace VismaIntegration.StructClasses
                 // The array keeps source order, so index i in dst.Rows matches index i in
                 // src.Rows.
                 dst.Rows = tgtListOfRows.ToArray();
+                anyDiffers = true;
             }
-            // Reflects header differences only, and row replacement above does not change it.
             return anyDiffers;
         }
 

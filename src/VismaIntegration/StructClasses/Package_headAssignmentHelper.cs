@@ -101,8 +101,8 @@ namespace VismaIntegration.StructClasses
 
         /// <summary>
         /// Reads header fields from the record object, assigning those that differ. When assignRows
-        /// is true, it also replaces dst.Rows with fresh copies of the record's rows. The return
-        /// value reflects header fields only, so a change confined to rows returns false.
+        /// is true, it also replaces dst.Rows with fresh copies of the record's rows and returns
+        /// true.
         /// </summary>
         public static bool AssignPropertiesWithDiffCheck(this VismaIntegration.StructClasses.Package_head dst, VismaIntegration.Package_head src, bool assignRows = true)
         {
@@ -180,6 +180,7 @@ namespace VismaIntegration.StructClasses
                 }
                 // When src.Rows yields no rows, dst.Rows becomes an empty array, not null.
                 dst.Rows = packageRowsToAssign.ToArray();
+                somethingHasChanged = true;
             }
 
 

@@ -511,8 +511,7 @@ namespace VismaIntegration.StructClasses
 			if (assignRows)
 			{
 				// Rows are always rebuilt from the source when assignRows is true, even if nothing
-				// changed, and the row copy never sets changed. A caller that only checks the
-				// return value will miss row edits; the returned flag covers head fields only.
+				// changed, and replacing them sets changed.
 				List<StructClasses.Supplier_invoice_row> new_rows = new List<Supplier_invoice_row>();
 				for (int i = 0; i < src.Rows.Length; i++)
 				{
@@ -531,6 +530,7 @@ namespace VismaIntegration.StructClasses
 				// rather than merged. If the source has no rows, the result is an empty array, not
 				// null.
 				dst.Rows = new_rows.ToArray();
+				changed = true;
 			}
 
 			return changed;

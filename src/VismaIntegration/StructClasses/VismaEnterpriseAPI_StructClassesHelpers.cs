@@ -781,8 +781,7 @@ namespace VismaIntegration.StructClasses
         
             
                 // Rows are rebuilt from scratch whenever assignRows is true, even when every head
-                // field matched. A row difference never sets 'changed', so a true result reflects
-                // head fields only.
+                // field matched, and replacing them sets 'changed'.
                 if ( assignRows )
                 {
                     var _dstRows = new List<Verification_row>();
@@ -817,6 +816,7 @@ namespace VismaIntegration.StructClasses
                     // The destination receives a new array, so any Verification_row objects
                     // previously held in dst.Rows are dropped, not updated in place.
                     dst.Rows = _dstRows.ToArray();
+                    changed = true;
                 }
             return changed;   }
         public static void      AssignProperties                (this StructClasses.Verification_head dst, VismaIntegration.Verification_head src,  bool assignRows = true)

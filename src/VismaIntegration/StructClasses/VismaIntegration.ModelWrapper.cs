@@ -653,9 +653,8 @@ namespace VismaIntegration.StructClasses
 		}
 		/// <summary>
 		/// Copies from the accounting record into the program's struct. It covers the wider field
-		/// set, including computed totals, balances, VAT amounts and Timestamp. The return value
-		/// reflects header fields only. Row contents never affect it, even when the rows are
-		/// rebuilt.
+		/// set, including computed totals, balances, VAT amounts and Timestamp. Rebuilding the
+		/// rows also makes the return value true.
 		/// </summary>
 		public static bool AssignPropertiesWithDiffCheck(this Order_head dst, VismaIntegration.Order_head src, bool assignRows = true)
 		{
@@ -1446,6 +1445,7 @@ namespace VismaIntegration.StructClasses
 				// Replaces the whole array, discarding any previous rows on dst. An empty source
 				// yields an empty array, not null.
 				dst.Rows = rows.ToArray();
+				hadDiffs = true;
 			}
 			return hadDiffs;
 		}
