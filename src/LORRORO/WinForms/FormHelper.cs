@@ -34,7 +34,7 @@ namespace LORRORO.WinForms
                 }
 
                 string[] strs = strWindowPos.Split(new char[] { ',' });
-                if ((int)strs.Length == 0)
+                if (strs.Length == 0)
                 {
                     return;
                 }
@@ -43,7 +43,7 @@ namespace LORRORO.WinForms
                 {
                     form.Left = left;
                 }
-                if ((int)strs.Length < 2)
+                if (strs.Length < 2)
                 {
                     return;
                 }
@@ -56,7 +56,7 @@ namespace LORRORO.WinForms
                 // from index 4.
                 if (!discardSize)
                 {
-                    if ((int)strs.Length < 3)
+                    if (strs.Length < 3)
                     {
                         return;
                     }
@@ -64,7 +64,7 @@ namespace LORRORO.WinForms
                     {
                         form.Width = width;
                     }
-                    if ((int)strs.Length < 4)
+                    if (strs.Length < 4)
                     {
                         return;
                     }
@@ -75,7 +75,7 @@ namespace LORRORO.WinForms
                 }
                 if (!discardVisible)
                 {
-                    if ((int)strs.Length < 5)
+                    if (strs.Length < 5)
                     {
                         return;
                     }
@@ -146,11 +146,11 @@ namespace LORRORO.WinForms
                 }
 
                 string[] strs = strWindowPos.Split(new char[] { ',' });
-                if ((int)strs.Length == 0)
+                if (strs.Length == 0)
                 {
                     return false;
                 }
-                if ((int)strs.Length < 5)
+                if (strs.Length < 5)
                 {
                     return false;
                 }
