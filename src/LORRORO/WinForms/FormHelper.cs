@@ -39,7 +39,7 @@ namespace LORRORO.WinForms
                     return;
                 }
 
-                if (int.TryParse(strs[0], out int left))
+                if (int.TryParse(strs[Part_Left], out int left))
                 {
                     form.Left = left;
                 }
@@ -48,7 +48,7 @@ namespace LORRORO.WinForms
                     return;
                 }
 
-                if (int.TryParse(strs[1], out int top))
+                if (int.TryParse(strs[Part_Top], out int top))
                 {
                     form.Top = top;
                 }
@@ -60,7 +60,7 @@ namespace LORRORO.WinForms
                     {
                         return;
                     }
-                    if (int.TryParse(strs[2], out int width))
+                    if (int.TryParse(strs[Part_Width], out int width))
                     {
                         form.Width = width;
                     }
@@ -68,7 +68,7 @@ namespace LORRORO.WinForms
                     {
                         return;
                     }
-                    if (int.TryParse(strs[3], out int height))
+                    if (int.TryParse(strs[Part_Height], out int height))
                     {
                         form.Height = height;
                     }
@@ -79,7 +79,7 @@ namespace LORRORO.WinForms
                     {
                         return;
                     }
-                    if (int.TryParse(strs[4], out int visible))
+                    if (int.TryParse(strs[Part_Visible], out int visible))
                     {
                         // Only 1 shows the form. Any other number hides it.
                         form.Visible = visible == 1;
@@ -154,7 +154,7 @@ namespace LORRORO.WinForms
                 {
                     return false;
                 }
-                int.TryParse(strs[4], out int visible);
+                int.TryParse(strs[Part_Visible], out int visible);
                 return visible == 1;
             }
             catch (Exception ex)
