@@ -168,9 +168,9 @@ namespace LORRORO.Printing
 			{
 				//register data sources
 				job.DataCollections.ToList().ForEach(x => 
-					frx.RegisterData((System.Collections.IEnumerable)x.Value, x.Key));
+					frx.RegisterData(x.Value, x.Key));
 				job.DataTables.ToList().ForEach(x => 
-					frx.RegisterData((System.Data.DataTable)x.Value, x.Key));
+					frx.RegisterData(x.Value, x.Key));
 			}
             catch (Exception ex)
 			{
