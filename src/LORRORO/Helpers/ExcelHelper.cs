@@ -130,10 +130,9 @@ namespace LORRORO.Helpers
         {
             System.Collections.Generic.List<string> names = new System.Collections.Generic.List<string>();
             {
-                ExcelWorksheet sg = s;
-                for (int i = sg.Dimension.Start.Column; i <= sg.Dimension.End.Column; i++)
+                for (int i = s.Dimension.Start.Column; i <= s.Dimension.End.Column; i++)
                 {
-                    string col = sg.Cells[1, i].Text;
+                    string col = s.Cells[1, i].Text;
                     if (!string.IsNullOrEmpty(col))
                     {
                         names.Add(col);
@@ -345,10 +344,9 @@ namespace LORRORO.Helpers
             try
             {
                 int col1 = sheet.Dimension.Start.Column; ;
-                int row1 = startRow;
                 int col2 = sheet.Dimension.End.Column;
                 int row2 = sheet.Dimension.End.Row;
-                sheet.Cells[row1, col1, row2, col2].AutoFitColumns();
+                sheet.Cells[startRow, col1, row2, col2].AutoFitColumns();
             }
             catch (Exception ex)
             {
