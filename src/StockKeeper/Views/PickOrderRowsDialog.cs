@@ -540,12 +540,12 @@ namespace StockKeeper.Views {
                   // quantity on its own. Example: left 10 with lots A=6 and B=12 picks 10 from B.
                   // If no lot covers it, nothing is picked for the row.
                   case DistributionPriority.Batch_Clean:
-                     var foo = stockinfos
+                     var non_mixed = stockinfos
                         .Where(w => !string.IsNullOrWhiteSpace(w.Batch_number) && w.Quantity >= org_row.Quantity_Left)
                         .OrderBy(w => w.Batch_number)
                         .ToList();
-                     if (org_row.Quantity_Left > 0.0001M && foo.Any()) {
-                        var first = foo.First();
+                     if (org_row.Quantity_Left > 0.0001M && non_mixed.Any()) {
+                        var first = non_mixed.First();
                         amount = org_row.Quantity_Left;
                         DocumentRow pickedrow = new DocumentRow() {
                            OriginalRowNumber = org_row.OriginalRowNumber,
@@ -637,13 +637,13 @@ namespace StockKeeper.Views {
                   // Same single-lot rule as clean batches, using the oldest-dated lot that covers
                   // the whole remaining quantity.
                   case DistributionPriority.BestBefore_Clean:
-                     var foo2 = stockinfos
+                     var valid_dates = stockinfos
                         .Where(w => w.Best_before != null)
                         .Where(w => w.Quantity >= org_row.Quantity_Left)
                         .OrderBy(w => w.Best_before)
                         .ToList();
-                     if (org_row.Quantity_Left > 0.0001M && foo2.Any()) {
-                        var first = foo2.First();
+                     if (org_row.Quantity_Left > 0.0001M && valid_dates.Any()) {
+                        var first = valid_dates.First();
                         amount = org_row.Quantity_Left;
                         DocumentRow pickedrow = new DocumentRow() {
                            OriginalRowNumber = org_row.OriginalRowNumber,
