@@ -104,7 +104,7 @@ namespace StockKeeper.Views
 			this.Name = "SelectWarehouseAndLocationDialog";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 			this.Text = "Välj lager och lagerplats";
-			this.Load += new System.EventHandler(this.RelocateAllArticlesDialog_Load);
+			this.Load += new System.EventHandler(this.SelectWarehouseAndLocationDialog_Load);
 			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SelectWarehouseAndLocationDialog_KeyDown);
 			this.ResumeLayout(false);
 			this.PerformLayout();

@@ -60,7 +60,7 @@ namespace StockKeeper.Views
 			}
 		}
 
-		private void RelocateAllArticlesDialog_Load(object sender, EventArgs e)
+		private void SelectWarehouseAndLocationDialog_Load(object sender, EventArgs e)
 		{
 			InitBindings();
 			InitUI();
