@@ -78,13 +78,13 @@ namespace StockKeeper.Views {
         }
 
         private void PrepareData(string docNo) {
-            if (!long.TryParse(docNo, out long tmp)) {
+            if (!long.TryParse(docNo, out long noteNumber)) {
                 throw new Exception("Värdet \"" + docNo + "\" som angetts som följesedelsnummer är inget giltigt heltal.");
             }
 
-            this.ViewModel.Delivery_note = AdminManager.Me.GetDeliveryNotes(new long[] { tmp }, true).FirstOrDefault();
+            this.ViewModel.Delivery_note = AdminManager.Me.GetDeliveryNotes(new long[] { noteNumber }, true).FirstOrDefault();
             if (this.ViewModel.Delivery_note == null) {
-                throw new Exception($"Det gick inte att hämta inkommande följesedel med nummer {tmp}.");
+                throw new Exception($"Det gick inte att hämta inkommande följesedel med nummer {noteNumber}.");
             }
         }
 
