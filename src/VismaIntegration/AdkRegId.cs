@@ -47,7 +47,7 @@ namespace VismaIntegration
         }
 
         /// <summary>
-        /// Hämtar namnet på den i adkreg.cs i Adrian.NET definierade konstanten
+        /// Hämtar namnet på den i adkreg.cs i AdkNetWrapper definierade konstanten
         /// </summary>
         /// <param name="id"></param>
         /// <returns></returns>

@@ -44,7 +44,7 @@ namespace VismaIntegration
 				AdkNetWrapperAssemblyFileName = AdkNetWrapperAssemblyFileName_x64;
 			}
 
-			// AdrianWrapper.dll is located in Common Files, so we have to find it...
+			// AdkNet4Wrapper.dll is located in Common Files, so we have to find it...
 			var regInfo = new AdkRegistryInfo(variant);
 
 			path_registry = regInfo.AdkDll;
