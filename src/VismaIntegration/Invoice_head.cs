@@ -71,7 +71,7 @@ namespace VismaIntegration
                 // The long is widened to decimal and wrapped as a non-null nullable, so this
                 // setter never writes a null. Every long setter in this class follows the same
                 // pattern.
-                this.SetAsNullableDecimal(0, new decimal?((decimal)value));
+                this.SetAsNullableDecimal(0, value);
                 // The notice is raised after the write, so listeners that read the property see
                 // the new value.
                 FirePropertyChanged("Document_number");
@@ -90,7 +90,7 @@ namespace VismaIntegration
             }
             set
             {
-                this.SetAsNullableDecimal(1, new decimal?((decimal)value));
+                this.SetAsNullableDecimal(1, value);
                 FirePropertyChanged("Document_connection_number1");
             }
         }
@@ -107,7 +107,7 @@ namespace VismaIntegration
             }
             set
             {
-                this.SetAsNullableDecimal(2, new decimal?((decimal)value));
+                this.SetAsNullableDecimal(2, value);
                 FirePropertyChanged("Document_connection_number2");
             }
         }
@@ -1625,7 +1625,7 @@ namespace VismaIntegration
             {
                 // Written through the decimal path like the long fields. A change here is separate
                 // from the actual contents of Rows.
-                this.SetAsNullableDecimal(104, new decimal?((decimal)value));
+                this.SetAsNullableDecimal(104, value);
                 FirePropertyChanged("Nrows");
             }
         }
@@ -1660,7 +1660,7 @@ namespace VismaIntegration
             }
             set
             {
-                this.SetAsNullableDecimal(106, new decimal?((decimal)value));
+                this.SetAsNullableDecimal(106, value);
                 FirePropertyChanged("Credit_invoice_copy_number");
             }
         }
@@ -1678,7 +1678,7 @@ namespace VismaIntegration
             {
                 // The decimal is stored as it is, with no rounding, unlike the other decimal
                 // setters.
-                this.SetAsNullableDecimal(107, new decimal?(value));
+                this.SetAsNullableDecimal(107, value);
                 FirePropertyChanged("Credit_invoice_copy_what");
             }
         }
@@ -1815,7 +1815,7 @@ namespace VismaIntegration
             }
             set
             {
-                this.SetAsNullableDecimal(115, new decimal?((decimal)value));
+                this.SetAsNullableDecimal(115, value);
                 FirePropertyChanged("Invoice_base");
             }
         }
@@ -2090,7 +2090,7 @@ namespace VismaIntegration
             }
             set
             {
-                this.SetAsNullableDecimal(139, new decimal?((decimal)value));
+                this.SetAsNullableDecimal(139, value);
                 FirePropertyChanged("Delivery_id");
             }
         }
@@ -2142,7 +2142,7 @@ namespace VismaIntegration
             {
                 // A short is widened to decimal. The same applies to the other print options and
                 // to Tax_reduction_proc.
-                this.SetAsNullableDecimal(143, new decimal?((decimal)value));
+                this.SetAsNullableDecimal(143, value);
                 FirePropertyChanged("Printoption");
             }
         }
@@ -2159,7 +2159,7 @@ namespace VismaIntegration
             }
             set
             {
-                this.SetAsNullableDecimal(144, new decimal?((decimal)value));
+                this.SetAsNullableDecimal(144, value);
                 FirePropertyChanged("Printoption_delivery_note");
             }
         }
@@ -2176,7 +2176,7 @@ namespace VismaIntegration
             }
             set
             {
-                this.SetAsNullableDecimal(145, new decimal?((decimal)value));
+                this.SetAsNullableDecimal(145, value);
                 FirePropertyChanged("Printoption_extra_document");
             }
         }
@@ -2215,7 +2215,7 @@ namespace VismaIntegration
             }
             set
             {
-                this.SetAsNullableDecimal(148, new decimal?((decimal)value));
+                this.SetAsNullableDecimal(148, value);
                 FirePropertyChanged("Tax_reduction_proc");
             }
         }
@@ -2234,7 +2234,7 @@ namespace VismaIntegration
             {
                 // An int is written through the nullable decimal path, so this setter never stores
                 // a null.
-                this.SetAsNullableDecimal(149, new decimal?((decimal)value));
+                this.SetAsNullableDecimal(149, value);
                 FirePropertyChanged("Tax_reduction_maxamount");
             }
         }

@@ -120,9 +120,9 @@ namespace VismaIntegration
         {
             // The value is read as a long and returned as Int64.
             get { return Convert.ToInt64(GetAsLong(0)); }
-            // Written through a nullable decimal. The cast from the non-nullable value never
+            // Written through a nullable decimal. The conversion from the non-nullable value never
             // produces null.
-            set { SetAsNullableDecimal(0, (decimal?)(value)); FirePropertyChanged("Document_number"); }
+            set { SetAsNullableDecimal(0, value); FirePropertyChanged("Document_number"); }
         }
 
         /// <summary>
@@ -136,7 +136,7 @@ namespace VismaIntegration
             get { return Convert.ToInt64(GetAsLong(1)); }
             // Written as a nullable decimal. The event name is the one Offer_document_number's
             // setter also raises.
-            set { SetAsNullableDecimal(1, (decimal?)(value)); FirePropertyChanged("Document_connection_number1"); }
+            set { SetAsNullableDecimal(1, value); FirePropertyChanged("Document_connection_number1"); }
         }
 
         /// <summary>
@@ -1195,7 +1195,7 @@ namespace VismaIntegration
             get { return Convert.ToInt32(GetAsInt(104)); }
             // The count is written as a nullable decimal even though the property is an int, the
             // same path the other numeric setters use.
-            set { SetAsNullableDecimal(104, (decimal?)(value)); FirePropertyChanged("Nrows"); }
+            set { SetAsNullableDecimal(104, value); FirePropertyChanged("Nrows"); }
         }
 
         /// <summary>
@@ -1313,7 +1313,7 @@ namespace VismaIntegration
         {
             get { return Convert.ToInt64(GetAsLong(115)); }
             // Written through a nullable decimal like the other Int64 setters.
-            set { SetAsNullableDecimal(115, (decimal?)(value)); FirePropertyChanged("Invoice_base"); }
+            set { SetAsNullableDecimal(115, value); FirePropertyChanged("Invoice_base"); }
         }
 
         [AdkFieldIndex(116)]
@@ -1511,7 +1511,7 @@ namespace VismaIntegration
         {
             get { return Convert.ToInt32(GetAsInt(139)); }
             // The int value is written through a nullable decimal.
-            set { SetAsNullableDecimal(139, (decimal?)(value)); FirePropertyChanged("Delivery_id"); }
+            set { SetAsNullableDecimal(139, value); FirePropertyChanged("Delivery_id"); }
         }
 
         /// <summary>
@@ -1550,7 +1550,7 @@ namespace VismaIntegration
             get { return Convert.ToInt16(GetAsShort(143)); }
             // The short value is written through a nullable decimal. The same applies to the other
             // print options and the tax-reduction percentage.
-            set { SetAsNullableDecimal(143, (decimal?)(value)); FirePropertyChanged("Printoption"); }
+            set { SetAsNullableDecimal(143, value); FirePropertyChanged("Printoption"); }
         }
 
         [AdkFieldIndex(144)]
@@ -1558,7 +1558,7 @@ namespace VismaIntegration
         public short Printoption_delivery_note
         {
             get { return Convert.ToInt16(GetAsShort(144)); }
-            set { SetAsNullableDecimal(144, (decimal?)(value)); FirePropertyChanged("Printoption_delivery_note"); }
+            set { SetAsNullableDecimal(144, value); FirePropertyChanged("Printoption_delivery_note"); }
         }
 
         [AdkFieldIndex(145)]
@@ -1566,7 +1566,7 @@ namespace VismaIntegration
         public short Printoption_extra_document
         {
             get { return Convert.ToInt16(GetAsShort(145)); }
-            set { SetAsNullableDecimal(145, (decimal?)(value)); FirePropertyChanged("Printoption_extra_document"); }
+            set { SetAsNullableDecimal(145, value); FirePropertyChanged("Printoption_extra_document"); }
         }
 
         [AdkFieldIndex(146)]
@@ -1588,7 +1588,7 @@ namespace VismaIntegration
         public short Tax_reduction_proc
         {
             get { return Convert.ToInt16(GetAsShort(148)); }
-            set { SetAsNullableDecimal(148, (decimal?)(value)); FirePropertyChanged("Tax_reduction_proc"); }
+            set { SetAsNullableDecimal(148, value); FirePropertyChanged("Tax_reduction_proc"); }
         }
 
         [AdkFieldIndex(149)]
@@ -1597,7 +1597,7 @@ namespace VismaIntegration
         {
             get { return Convert.ToInt32(GetAsInt(149)); }
             // The int maximum is written through a nullable decimal.
-            set { SetAsNullableDecimal(149, (decimal?)(value)); FirePropertyChanged("Tax_reduction_maxamount"); }
+            set { SetAsNullableDecimal(149, value); FirePropertyChanged("Tax_reduction_maxamount"); }
         }
 
         /// <summary>

@@ -438,9 +438,9 @@ namespace VismaIntegration
         public Int16 Code_of_charge_on_payment_abroad
         {
             get => GetAsShort(32);
-            // The short is cast to decimal to go through the nullable decimal setter, the same
+            // The short is widened to decimal to go through the nullable decimal setter, the same
             // path used for the other numeric fields without decimals.
-            set { SetAsNullableDecimal(32, (decimal)value); this.FirePropertyChanged("Code_of_charge_on_payment_abroad"); }
+            set { SetAsNullableDecimal(32, value); this.FirePropertyChanged("Code_of_charge_on_payment_abroad"); }
         }
 
         /// <summary>
@@ -494,7 +494,7 @@ namespace VismaIntegration
             get { return GetAsInt(37); }
             // Nrows is writable separately from Rows, so nothing here keeps it equal to the length
             // of Rows.
-            set { SetAsNullableDecimal(37, (decimal)value); this.FirePropertyChanged("Nrows"); }
+            set { SetAsNullableDecimal(37, value); this.FirePropertyChanged("Nrows"); }
         }
 
         [AdkFieldIndex(38)]
@@ -503,9 +503,9 @@ namespace VismaIntegration
         public Int64 Credit_invoice_copy_number
         {
             get => GetAsLong(38);
-            // The long is cast explicitly to decimal before it is stored in the nullable decimal
+            // The long is widened to decimal before it is stored in the nullable decimal
             // field.
-            set { SetAsNullableDecimal(38, (decimal)value); this.FirePropertyChanged("Credit_invoice_copy_number"); }
+            set { SetAsNullableDecimal(38, value); this.FirePropertyChanged("Credit_invoice_copy_number"); }
         }
 
         [AdkFieldIndex(39)]

@@ -911,7 +911,7 @@ namespace VismaIntegration
             {
                 // The long is widened to decimal and stored through the nullable-decimal setter. A
                 // value of 0 is stored as 0, not as null.
-                this.SetAsNullableDecimal(29, (decimal)value);
+                this.SetAsNullableDecimal(29, value);
                 this.FirePropertyChanged("From_document");
             }
         }
@@ -937,7 +937,7 @@ namespace VismaIntegration
             set
             {
                 // The int is widened to decimal, the same as From_document.
-                this.SetAsNullableDecimal(30, (decimal)value);
+                this.SetAsNullableDecimal(30, value);
                 this.FirePropertyChanged("From_docrow");
             }
         }

@@ -25,9 +25,9 @@ namespace VismaIntegration
         public Int64 Document_connection_number
         {
             get { return GetAsLong(0); }
-            // The long is cast to decimal and stored in the nullable decimal field, the same way
+            // The long is widened to decimal and stored in the nullable decimal field, the same way
             // as the invoice head's numeric fields.
-            set { SetAsNullableDecimal(0, (decimal)value); this.FirePropertyChanged("Document_connection_number"); }
+            set { SetAsNullableDecimal(0, value); this.FirePropertyChanged("Document_connection_number"); }
         }
 
         [AdkFieldIndex(1)]
