@@ -65,7 +65,7 @@ namespace VismaIntegration
 						CommonApp = Convert.ToString(localRegKey.GetValue("CommonApp"));
 						CommonFiles = Convert.ToString(localRegKey.GetValue("CommonFiles"));
 						DefaultCompanyPath = Convert.ToString(localRegKey.GetValue("DefaultCompanyPath"));
-						InstalledTypeForSql = Convert.ToString(Convert.ToString(localRegKey.GetValue("InstalledTypeForSql")));
+						InstalledTypeForSql = Convert.ToString(localRegKey.GetValue("InstalledTypeForSql"));
 						InstallType = Convert.ToString(localRegKey.GetValue("InstallType"));
 						Path = Convert.ToString(localRegKey.GetValue("Path"));
 						Share = (Convert.ToString(localRegKey.GetValue("Share")) == "1");

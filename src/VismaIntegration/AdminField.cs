@@ -40,13 +40,13 @@ namespace VismaIntegration
             var lenAttr = node.Attribute("len");
             if (lenAttr != null)
             {
-                result.Length = Int32.Parse(lenAttr.Value.ToString());
+                result.Length = Int32.Parse(lenAttr.Value);
             }
 
             var decAttr = node.Attribute("dec");
             if (decAttr != null)
             {
-                result.Decimals = Int32.Parse(decAttr.Value.ToString());
+                result.Decimals = Int32.Parse(decAttr.Value);
             }
 
             result.Default = node.Attribute("default")?.Value;
@@ -54,13 +54,13 @@ namespace VismaIntegration
             var nullAttr = node.Attribute("null");
             if (nullAttr != null)
             {
-                result.Nullable = Boolean.Parse(nullAttr.Value.ToString());
+                result.Nullable = Boolean.Parse(nullAttr.Value);
             }
 
             var autoTsAttr = node.Attribute("autots");
             if (autoTsAttr != null)
             {
-                result.AutoTimeStamp = Boolean.Parse(autoTsAttr.Value.ToString());
+                result.AutoTimeStamp = Boolean.Parse(autoTsAttr.Value);
             }
 
             // The two-character sequence backslash-v separates text variants and is stored as "|".
@@ -75,31 +75,31 @@ namespace VismaIntegration
             var widAttr = node.Attribute("wid");
             if (widAttr != null)
             {
-                result.WindowId = Int32.Parse(widAttr.Value.ToString());
+                result.WindowId = Int32.Parse(widAttr.Value);
             }
 
             var searchAttr = node.Attribute("search");
             if (searchAttr != null)
             {
-                result.Searchable = Boolean.Parse(searchAttr.Value.ToString());
+                result.Searchable = Boolean.Parse(searchAttr.Value);
             }
 
             var noSepAttr = node.Attribute("noseparator");
             if (noSepAttr !=null)
             {
-                result.NoSeparator = Boolean.Parse(noSepAttr.Value.ToString());
+                result.NoSeparator = Boolean.Parse(noSepAttr.Value);
             }
 
             var noZeroAttr = node.Attribute("nozero");
             if (noZeroAttr !=null)
             {
-                result.NoZero = Boolean.Parse(noZeroAttr.Value.ToString());
+                result.NoZero = Boolean.Parse(noZeroAttr.Value);
             }            
 
             var extAttr = node.Attribute("extendable");
             if (extAttr != null)
             {
-                result.Extendable = Boolean.Parse(extAttr.Value.ToString());
+                result.Extendable = Boolean.Parse(extAttr.Value);
             }
             
             return result;
