@@ -134,8 +134,6 @@ namespace VismaIntegration
 				throw new Exception("Kan inte hitta Gemensamma filer: " + folder);
 			}
 
-			string menuFile = Path.Combine(folder, IntegrationMenuFileName);
-
 			var useMenuItems = LoadMenuItems(folder).ToList();
 
 			foreach (var item in itemsToInstall)
