@@ -119,7 +119,7 @@ namespace VismaIntegration
         public Int64 Document_number
         {
             // The value is read as a long and returned as Int64.
-            get { return Convert.ToInt64(GetAsLong(0)); }
+            get { return GetAsLong(0); }
             // Written through a nullable decimal. The conversion from the non-nullable value never
             // produces null.
             set { SetAsNullableDecimal(0, value); FirePropertyChanged("Document_number"); }
@@ -133,7 +133,7 @@ namespace VismaIntegration
         public Int64 Document_connection_number1
         {
             // Read as a long into Int64, like the document number.
-            get { return Convert.ToInt64(GetAsLong(1)); }
+            get { return GetAsLong(1); }
             // Written as a nullable decimal. The event name is the one Offer_document_number's
             // setter also raises.
             set { SetAsNullableDecimal(1, value); FirePropertyChanged("Document_connection_number1"); }
@@ -146,7 +146,7 @@ namespace VismaIntegration
         [AdkFieldName("KOPPL_DOK2"), AdkTableName("Oof"), AdkFieldLength(15)]
         public Int64 Document_connection_number2
         {
-            get { return Convert.ToInt64(GetAsLong(2)); }
+            get { return GetAsLong(2); }
         }
 
         /// <summary>
@@ -156,7 +156,7 @@ namespace VismaIntegration
         [AdkFieldName("KOPPL_DOK3"), AdkTableName("Oof"), AdkFieldLength(15)]
         public Int64 Document_connection_number3
         {
-            get { return Convert.ToInt64(GetAsLong(3)); }
+            get { return GetAsLong(3); }
         }
 
         /// <summary>
@@ -167,7 +167,7 @@ namespace VismaIntegration
         public Int64 Document_connection_number4
         {
             // Read-only here. Origin_order_document_number returns this.
-            get { return Convert.ToInt64(GetAsLong(4)); }
+            get { return GetAsLong(4); }
         }
 
         /// <summary>
@@ -177,8 +177,8 @@ namespace VismaIntegration
         [AdkFieldName("EJ_KLAR"), AdkTableName("Oof"), AdkFieldLength(1), AdkAlias("EjKlar"), AdkLabelText("Ej klar")]
         public bool Document_not_done
         {
-            // Flag fields are read through GetAsBool and converted to bool.
-            get { return Convert.ToBoolean(GetAsBool(5)); }
+            // Flag fields are read through GetAsBool.
+            get { return GetAsBool(5); }
             set { SetAsBool(5, (value)); FirePropertyChanged("Document_not_done"); }
         }
 
@@ -189,7 +189,7 @@ namespace VismaIntegration
         [AdkFieldName("UTSK"), AdkTableName("Oof"), AdkFieldLength(1), AdkAlias("Utskriven"), AdkLabelText("Skickad|Skick")]
         public bool Document_printed
         {
-            get { return Convert.ToBoolean(GetAsBool(6)); }
+            get { return GetAsBool(6); }
             set { SetAsBool(6, (value)); FirePropertyChanged("Document_printed"); }
         }
 
@@ -200,7 +200,7 @@ namespace VismaIntegration
         [AdkFieldName("MAKUL"), AdkTableName("Oof"), AdkFieldLength(1), AdkLabelText("Makulerad|Mak")]
         public bool Document_cancelled
         {
-            get { return Convert.ToBoolean(GetAsBool(7)); }
+            get { return GetAsBool(7); }
             set { SetAsBool(7, (value)); FirePropertyChanged("Document_cancelled"); }
         }
 
@@ -228,7 +228,7 @@ namespace VismaIntegration
         [AdkFieldName("ORDERLEV"), AdkTableName("Oof"), AdkFieldLength(1)]
         public bool Order_delivered
         {
-            get { return Convert.ToBoolean(GetAsBool(10)); }
+            get { return GetAsBool(10); }
             set { SetAsBool(10, (value)); FirePropertyChanged("Order_delivered"); }
         }
 
@@ -236,7 +236,7 @@ namespace VismaIntegration
         [AdkFieldName("ORDERPLOCK"), AdkTableName("Oof"), AdkFieldLength(1)]
         public bool Order_pick_printed
         {
-            get { return Convert.ToBoolean(GetAsBool(11)); }
+            get { return GetAsBool(11); }
             set { SetAsBool(11, (value)); FirePropertyChanged("Order_pick_printed"); }
         }
 
@@ -244,7 +244,7 @@ namespace VismaIntegration
         [AdkFieldName("ORDERFOELJ"), AdkTableName("Oof"), AdkFieldLength(1)]
         public bool Order_delivery_note_printed
         {
-            get { return Convert.ToBoolean(GetAsBool(12)); }
+            get { return GetAsBool(12); }
             set { SetAsBool(12, (value)); FirePropertyChanged("Order_delivery_note_printed"); }
         }
 
@@ -255,7 +255,7 @@ namespace VismaIntegration
         [AdkFieldName("FKTTYP"), AdkTableName("Oof"), AdkFieldLength(1)]
         public string Type_of_invoice
         {
-            get { return Convert.ToString(GetAsString(13)); }
+            get { return GetAsString(13); }
         }
 
         /// <summary>
@@ -265,7 +265,7 @@ namespace VismaIntegration
         [AdkFieldName("KUNDNR"), AdkTableName("Oof"), AdkFieldLength(16), AdkAlias("KundNr"), AdkLabelText("Kundnr")]
         public string Customer_number
         {
-            get { return Convert.ToString(GetAsString(14)); }
+            get { return GetAsString(14); }
             // Every string setter passes the attribute length looked up by the property name in
             // quotes. Here that is 16, and the name string must match the property.
             set { SetAsString(14, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Customer_number")); FirePropertyChanged("Customer_number"); }
@@ -278,7 +278,7 @@ namespace VismaIntegration
         [AdkFieldName("NAMN"), AdkTableName("Oof"), AdkFieldLength(50), AdkAlias("KundNamn"), AdkLabelText("Namn")]
         public string Customer_name
         {
-            get { return Convert.ToString(GetAsString(15)); }
+            get { return GetAsString(15); }
             set { SetAsString(15, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Customer_name")); FirePropertyChanged("Customer_name"); }
         }
 
@@ -289,7 +289,7 @@ namespace VismaIntegration
         [AdkFieldName("POSTADR"), AdkTableName("Oof"), AdkFieldLength(35), AdkAlias("PostAdr"), AdkLabelText("Postadr")]
         public string Mailing_address1
         {
-            get { return Convert.ToString(GetAsString(16)); }
+            get { return GetAsString(16); }
             set { SetAsString(16, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Mailing_address1")); FirePropertyChanged("Mailing_address1"); }
         }
 
@@ -300,7 +300,7 @@ namespace VismaIntegration
         [AdkFieldName("POSTADR2"), AdkTableName("Oof"), AdkFieldLength(35), AdkAlias("PostAdr2"), AdkLabelText("Postadr2")]
         public string Mailing_address2
         {
-            get { return Convert.ToString(GetAsString(17)); }
+            get { return GetAsString(17); }
             set { SetAsString(17, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Mailing_address2")); FirePropertyChanged("Mailing_address2"); }
         }
 
@@ -311,7 +311,7 @@ namespace VismaIntegration
         [AdkFieldName("POSTNR"), AdkTableName("Oof"), AdkFieldLength(12), AdkAlias("PostNr"), AdkLabelText("Postnr")]
         public string Zipcode
         {
-            get { return Convert.ToString(GetAsString(18)); }
+            get { return GetAsString(18); }
             set { SetAsString(18, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Zipcode")); FirePropertyChanged("Zipcode"); }
         }
 
@@ -322,7 +322,7 @@ namespace VismaIntegration
         [AdkFieldName("ORT"), AdkTableName("Oof"), AdkFieldLength(24), AdkAlias("Ort"), AdkLabelText("Ort")]
         public string City
         {
-            get { return Convert.ToString(GetAsString(19)); }
+            get { return GetAsString(19); }
             set { SetAsString(19, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "City")); FirePropertyChanged("City"); }
         }
 
@@ -333,7 +333,7 @@ namespace VismaIntegration
         [AdkFieldName("LAND"), AdkTableName("Oof"), AdkFieldLength(50), AdkAlias("Land"), AdkLabelText("Land")]
         public string Country
         {
-            get { return Convert.ToString(GetAsString(20)); }
+            get { return GetAsString(20); }
             set { SetAsString(20, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Country")); FirePropertyChanged("Country"); }
         }
 
@@ -344,7 +344,7 @@ namespace VismaIntegration
         [AdkFieldName("LEVNAMN"), AdkTableName("Oof"), AdkFieldLength(50), AdkAlias("LevNamn"), AdkLabelText("Leveransnamn|Levnamn")]
         public string Delivery_name
         {
-            get { return Convert.ToString(GetAsString(21)); }
+            get { return GetAsString(21); }
             set { SetAsString(21, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Delivery_name")); FirePropertyChanged("Delivery_name"); }
         }
 
@@ -355,7 +355,7 @@ namespace VismaIntegration
         [AdkFieldName("LEVADR"), AdkTableName("Oof"), AdkFieldLength(35), AdkAlias("LevAdr"), AdkLabelText("Leveransadress|Levadr")]
         public string Delivery_mailing_address1
         {
-            get { return Convert.ToString(GetAsString(22)); }
+            get { return GetAsString(22); }
             set { SetAsString(22, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Delivery_mailing_address1")); FirePropertyChanged("Delivery_mailing_address1"); }
         }
 
@@ -366,7 +366,7 @@ namespace VismaIntegration
         [AdkFieldName("LEVADR2"), AdkTableName("Oof"), AdkFieldLength(35), AdkAlias("LevAdr2"), AdkLabelText("Leveransadress2|Levadr2")]
         public string Delivery_mailing_address2
         {
-            get { return Convert.ToString(GetAsString(23)); }
+            get { return GetAsString(23); }
             set { SetAsString(23, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Delivery_mailing_address2")); FirePropertyChanged("Delivery_mailing_address2"); }
         }
 
@@ -377,7 +377,7 @@ namespace VismaIntegration
         [AdkFieldName("LEVPOSTNR"), AdkTableName("Oof"), AdkFieldLength(12), AdkAlias("LevPostNr"), AdkLabelText("Leveranspostnr|Levpostnr")]
         public string Delivery_zipcode
         {
-            get { return Convert.ToString(GetAsString(24)); }
+            get { return GetAsString(24); }
             set { SetAsString(24, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Delivery_zipcode")); FirePropertyChanged("Delivery_zipcode"); }
         }
 
@@ -388,7 +388,7 @@ namespace VismaIntegration
         [AdkFieldName("LEVORT"), AdkTableName("Oof"), AdkFieldLength(24), AdkAlias("LevOrt"), AdkLabelText("Leveransort|Levort")]
         public string Delivery_city
         {
-            get { return Convert.ToString(GetAsString(25)); }
+            get { return GetAsString(25); }
             set { SetAsString(25, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Delivery_city")); FirePropertyChanged("Delivery_city"); }
         }
 
@@ -399,7 +399,7 @@ namespace VismaIntegration
         [AdkFieldName("LEVLAND"), AdkTableName("Oof"), AdkFieldLength(50), AdkAlias("LevLand"), AdkLabelText("Leveransland|Levland")]
         public string Delivery_country
         {
-            get { return Convert.ToString(GetAsString(26)); }
+            get { return GetAsString(26); }
             set { SetAsString(26, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Delivery_country")); FirePropertyChanged("Delivery_country"); }
         }
 
@@ -410,7 +410,7 @@ namespace VismaIntegration
         [AdkFieldName("ERREF"), AdkTableName("Oof"), AdkFieldLength(50), AdkAlias("ErRef"), AdkLabelText("Er referens|Er ref")]
         public string Customer_reference_name
         {
-            get { return Convert.ToString(GetAsString(27)); }
+            get { return GetAsString(27); }
             set { SetAsString(27, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Customer_reference_name")); FirePropertyChanged("Customer_reference_name"); }
         }
 
@@ -421,7 +421,7 @@ namespace VismaIntegration
         [AdkFieldName("ERORDER"), AdkTableName("Oof"), AdkFieldLength(25), AdkAlias("ErtOrderNr"), AdkLabelText("Ert ordernr")]
         public string Customer_order_number
         {
-            get { return Convert.ToString(GetAsString(28)); }
+            get { return GetAsString(28); }
             set { SetAsString(28, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Customer_order_number")); FirePropertyChanged("Customer_order_number"); }
         }
 
@@ -432,7 +432,7 @@ namespace VismaIntegration
         [AdkFieldName("EROFFREF"), AdkTableName("Oof"), AdkFieldLength(16)]
         public string Customer_reference_number
         {
-            get { return Convert.ToString(GetAsString(29)); }
+            get { return GetAsString(29); }
         }
 
         /// <summary>
@@ -442,7 +442,7 @@ namespace VismaIntegration
         [AdkFieldName("VAARREF"), AdkTableName("Oof"), AdkFieldLength(25), AdkAlias("VårRef"), AdkLabelText("Vår referens|Vår ref")]
         public string Our_reference_name
         {
-            get { return Convert.ToString(GetAsString(30)); }
+            get { return GetAsString(30); }
             set { SetAsString(30, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Our_reference_name")); FirePropertyChanged("Our_reference_name"); }
         }
 
@@ -453,7 +453,7 @@ namespace VismaIntegration
         [AdkFieldName("DISTRIKT"), AdkTableName("Oof"), AdkFieldLength(8), AdkAlias("Distrikt"), AdkLabelText("Distrikt")]
         public string District_code
         {
-            get { return Convert.ToString(GetAsString(31)); }
+            get { return GetAsString(31); }
             set { SetAsString(31, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "District_code")); FirePropertyChanged("District_code"); }
         }
 
@@ -464,7 +464,7 @@ namespace VismaIntegration
         [AdkFieldName("SAELJARE"), AdkTableName("Oof"), AdkFieldLength(10), AdkAlias("Säljare"), AdkLabelText("Säljare")]
         public string Seller_code
         {
-            get { return Convert.ToString(GetAsString(32)); }
+            get { return GetAsString(32); }
             set { SetAsString(32, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Seller_code")); FirePropertyChanged("Seller_code"); }
         }
 
@@ -475,7 +475,7 @@ namespace VismaIntegration
         [AdkFieldName("VALUTAKOD"), AdkTableName("Oof"), AdkFieldLength(4), AdkAlias("Valuta"), AdkLabelText("Valuta")]
         public string Currency_code
         {
-            get { return Convert.ToString(GetAsString(33)); }
+            get { return GetAsString(33); }
             set { SetAsString(33, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Currency_code")); FirePropertyChanged("Currency_code"); }
         }
 
@@ -486,7 +486,7 @@ namespace VismaIntegration
         [AdkFieldName("SPRAAKKOD"), AdkTableName("Oof"), AdkFieldLength(4), AdkAlias("Språk"), AdkLabelText("Språk")]
         public string Language_code
         {
-            get { return Convert.ToString(GetAsString(34)); }
+            get { return GetAsString(34); }
             set { SetAsString(34, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Language_code")); FirePropertyChanged("Language_code"); }
         }
 
@@ -497,7 +497,7 @@ namespace VismaIntegration
         [AdkFieldName("VALUTAKURS"), AdkTableName("Oof"), AdkFieldLength(12), AdkFieldDecimals(6), AdkAlias("ValutaKurs"), AdkLabelText("Valutakurs|Kurs")]
         public decimal Currency_rate
         {
-            get { return Convert.ToDecimal(GetAsDecimal(35)); }
+            get { return GetAsDecimal(35); }
             // Rounded to the AdkFieldDecimals count of 6 before storing, so any digits past the
             // 6th decimal are dropped by rounding.
             set { SetAsDecimal(35, NumericsHelper.RoundToNumDecimals(value, AdkBaseClassExtentions.GetAdkFieldDecimals<Order_head>(this, "Currency_rate"))); FirePropertyChanged("Currency_rate"); }
@@ -511,7 +511,7 @@ namespace VismaIntegration
         public int Currency_unit
         {
             // Read-only in this class.
-            get { return Convert.ToInt32(GetAsInt(36)); }
+            get { return GetAsInt(36); }
         }
 
         /// <summary>
@@ -521,7 +521,7 @@ namespace VismaIntegration
         [AdkFieldName("KRAVBREV"), AdkTableName("Oof"), AdkFieldLength(1), AdkAlias("KravBrev"), AdkLabelText("Påminnelse")]
         public bool Reminder
         {
-            get { return Convert.ToBoolean(GetAsBool(37)); }
+            get { return GetAsBool(37); }
             set { SetAsBool(37, (value)); FirePropertyChanged("Reminder"); }
         }
 
@@ -532,7 +532,7 @@ namespace VismaIntegration
         [AdkFieldName("KRAVAVG"), AdkTableName("Oof"), AdkFieldLength(1), AdkAlias("KravAvgift"), AdkLabelText("Påminnelseavgift|PåminnelseAvg")]
         public bool Demand_fee
         {
-            get { return Convert.ToBoolean(GetAsBool(38)); }
+            get { return GetAsBool(38); }
             set { SetAsBool(38, (value)); FirePropertyChanged("Demand_fee"); }
         }
 
@@ -543,7 +543,7 @@ namespace VismaIntegration
         [AdkFieldName("RAENTEFKT"), AdkTableName("Oof"), AdkFieldLength(1), AdkAlias("RänteFkt"), AdkLabelText("Räntefkt")]
         public bool Invoice_interest
         {
-            get { return Convert.ToBoolean(GetAsBool(39)); }
+            get { return GetAsBool(39); }
             set { SetAsBool(39, (value)); FirePropertyChanged("Invoice_interest"); }
         }
 
@@ -554,7 +554,7 @@ namespace VismaIntegration
         [AdkFieldName("EXPORT"), AdkTableName("Oof"), AdkFieldLength(1), AdkAlias("Export"), AdkLabelText("Export")]
         public bool Export
         {
-            get { return Convert.ToBoolean(GetAsBool(40)); }
+            get { return GetAsBool(40); }
             set { SetAsBool(40, (value)); FirePropertyChanged("Export"); }
         }
 
@@ -565,7 +565,7 @@ namespace VismaIntegration
         [AdkFieldName("INKLMOMS"), AdkTableName("Oof"), AdkFieldLength(1), AdkAlias("InklMoms"), AdkLabelText("Inkl moms")]
         public bool Including_vat
         {
-            get { return Convert.ToBoolean(GetAsBool(41)); }
+            get { return GetAsBool(41); }
             set { SetAsBool(41, (value)); FirePropertyChanged("Including_vat"); }
         }
 
@@ -576,7 +576,7 @@ namespace VismaIntegration
         [AdkFieldName("RESTN_EJ"), AdkTableName("Oof"), AdkFieldLength(1), AdkAlias("RestnoteraEj"), AdkLabelText("Restnotera ej|Restn ej")]
         public bool Do_not_create_backorder
         {
-            get { return Convert.ToBoolean(GetAsBool(42)); }
+            get { return GetAsBool(42); }
             set { SetAsBool(42, (value)); FirePropertyChanged("Do_not_create_backorder"); }
         }
 
@@ -587,7 +587,7 @@ namespace VismaIntegration
         [AdkFieldName("PRISL"), AdkTableName("Oof"), AdkFieldLength(8), AdkAlias("Prislista"), AdkLabelText("Prislista|Prisl")]
         public string List_of_price_code
         {
-            get { return Convert.ToString(GetAsString(43)); }
+            get { return GetAsString(43); }
             set { SetAsString(43, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "List_of_price_code")); FirePropertyChanged("List_of_price_code"); }
         }
 
@@ -598,7 +598,7 @@ namespace VismaIntegration
         [AdkFieldName("FKTRBT"), AdkTableName("Oof"), AdkFieldLength(5), AdkFieldDecimals(1), AdkAlias("FktRabatt"), AdkLabelText("Fktrab %")]
         public decimal Invoice_discount
         {
-            get { return Convert.ToDecimal(GetAsDecimal(44)); }
+            get { return GetAsDecimal(44); }
             // Rounded to 1 decimal from the attribute, so 12.34 is stored with one decimal only.
             set { SetAsDecimal(44, NumericsHelper.RoundToNumDecimals(value, AdkBaseClassExtentions.GetAdkFieldDecimals<Order_head>(this, "Invoice_discount"))); FirePropertyChanged("Invoice_discount"); }
         }
@@ -610,7 +610,7 @@ namespace VismaIntegration
         [AdkFieldName("KUNDRBTNR"), AdkTableName("Oof"), AdkFieldLength(16), AdkAlias("RbtAvtalsNr"), AdkLabelText("KundRbtnr|KundRbt")]
         public string Code_of_discount
         {
-            get { return Convert.ToString(GetAsString(45)); }
+            get { return GetAsString(45); }
             set { SetAsString(45, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Code_of_discount")); FirePropertyChanged("Code_of_discount"); }
         }
 
@@ -621,7 +621,7 @@ namespace VismaIntegration
         [AdkFieldName("BETVILLK"), AdkTableName("Oof"), AdkFieldLength(8), AdkAlias("BetVillk"), AdkLabelText("Betalvillk kod|BetVillk")]
         public string Code_of_terms_of_payment
         {
-            get { return Convert.ToString(GetAsString(46)); }
+            get { return GetAsString(46); }
             set { SetAsString(46, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Code_of_terms_of_payment")); FirePropertyChanged("Code_of_terms_of_payment"); }
         }
 
@@ -632,7 +632,7 @@ namespace VismaIntegration
         [AdkFieldName("LEVVILLK"), AdkTableName("Oof"), AdkFieldLength(8), AdkAlias("LevVillk"), AdkLabelText("Levvillk kod")]
         public string Code_of_terms_of_delivery
         {
-            get { return Convert.ToString(GetAsString(47)); }
+            get { return GetAsString(47); }
             set { SetAsString(47, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Code_of_terms_of_delivery")); FirePropertyChanged("Code_of_terms_of_delivery"); }
         }
 
@@ -643,7 +643,7 @@ namespace VismaIntegration
         [AdkFieldName("LEVSAETT"), AdkTableName("Oof"), AdkFieldLength(8), AdkAlias("LevSätt"), AdkLabelText("Levsätt kod")]
         public string Code_of_way_of_delivery
         {
-            get { return Convert.ToString(GetAsString(48)); }
+            get { return GetAsString(48); }
             set { SetAsString(48, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Code_of_way_of_delivery")); FirePropertyChanged("Code_of_way_of_delivery"); }
         }
 
@@ -654,7 +654,7 @@ namespace VismaIntegration
         [AdkFieldName("TXT1"), AdkTableName("Oof"), AdkFieldLength(60), AdkAlias("Txt1"), AdkLabelText("Txt1")]
         public string Text1
         {
-            get { return Convert.ToString(GetAsString(49)); }
+            get { return GetAsString(49); }
             set { SetAsString(49, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Text1")); FirePropertyChanged("Text1"); }
         }
 
@@ -665,7 +665,7 @@ namespace VismaIntegration
         [AdkFieldName("TXT2"), AdkTableName("Oof"), AdkFieldLength(60), AdkAlias("Txt2"), AdkLabelText("Txt2")]
         public string Text2
         {
-            get { return Convert.ToString(GetAsString(50)); }
+            get { return GetAsString(50); }
             set { SetAsString(50, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Text2")); FirePropertyChanged("Text2"); }
         }
 
@@ -676,7 +676,7 @@ namespace VismaIntegration
         [AdkFieldName("TXT3"), AdkTableName("Oof"), AdkFieldLength(60), AdkAlias("Txt3"), AdkLabelText("Txt3")]
         public string Text3
         {
-            get { return Convert.ToString(GetAsString(51)); }
+            get { return GetAsString(51); }
             set { SetAsString(51, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Text3")); FirePropertyChanged("Text3"); }
         }
 
@@ -687,7 +687,7 @@ namespace VismaIntegration
         [AdkFieldName("MOMS1"), AdkTableName("Oof"), AdkFieldLength(8), AdkFieldDecimals(5), AdkAlias("Moms1"), AdkLabelText("Moms1")]
         public decimal Set_of_vat1
         {
-            get { return Convert.ToDecimal(GetAsDecimal(52)); }
+            get { return GetAsDecimal(52); }
             // VAT rates keep 5 decimals. Input with more digits is rounded to 5.
             set { SetAsDecimal(52, NumericsHelper.RoundToNumDecimals(value, AdkBaseClassExtentions.GetAdkFieldDecimals<Order_head>(this, "Set_of_vat1"))); FirePropertyChanged("Set_of_vat1"); }
         }
@@ -699,7 +699,7 @@ namespace VismaIntegration
         [AdkFieldName("MOMS2"), AdkTableName("Oof"), AdkFieldLength(8), AdkFieldDecimals(5), AdkAlias("Moms2"), AdkLabelText("Moms2")]
         public decimal Set_of_vat2
         {
-            get { return Convert.ToDecimal(GetAsDecimal(53)); }
+            get { return GetAsDecimal(53); }
             set { SetAsDecimal(53, NumericsHelper.RoundToNumDecimals(value, AdkBaseClassExtentions.GetAdkFieldDecimals<Order_head>(this, "Set_of_vat2"))); FirePropertyChanged("Set_of_vat2"); }
         }
 
@@ -710,7 +710,7 @@ namespace VismaIntegration
         [AdkFieldName("MOMS3"), AdkTableName("Oof"), AdkFieldLength(8), AdkFieldDecimals(5), AdkAlias("Moms3"), AdkLabelText("Moms3")]
         public decimal Set_of_vat3
         {
-            get { return Convert.ToDecimal(GetAsDecimal(54)); }
+            get { return GetAsDecimal(54); }
             set { SetAsDecimal(54, NumericsHelper.RoundToNumDecimals(value, AdkBaseClassExtentions.GetAdkFieldDecimals<Order_head>(this, "Set_of_vat3"))); FirePropertyChanged("Set_of_vat3"); }
         }
 
@@ -721,7 +721,7 @@ namespace VismaIntegration
         [AdkFieldName("MOMS4"), AdkTableName("Oof"), AdkFieldLength(8), AdkFieldDecimals(5), AdkAlias("Moms4"), AdkLabelText("Moms4")]
         public decimal Set_of_vat4
         {
-            get { return Convert.ToDecimal(GetAsDecimal(55)); }
+            get { return GetAsDecimal(55); }
             set { SetAsDecimal(55, NumericsHelper.RoundToNumDecimals(value, AdkBaseClassExtentions.GetAdkFieldDecimals<Order_head>(this, "Set_of_vat4"))); FirePropertyChanged("Set_of_vat4"); }
         }
 
@@ -732,7 +732,7 @@ namespace VismaIntegration
         [AdkFieldName("FRAKT"), AdkTableName("Oof"), AdkFieldLength(10), AdkFieldDecimals(2), AdkLabelText("Frakt")]
         public decimal Cargo_amount
         {
-            get { return Convert.ToDecimal(GetAsDecimal(56)); }
+            get { return GetAsDecimal(56); }
             // Amounts with AdkFieldDecimals(2) are rounded to 2 decimals before storing, the same
             // for the dispatch fee and the weight.
             set { SetAsDecimal(56, NumericsHelper.RoundToNumDecimals(value, AdkBaseClassExtentions.GetAdkFieldDecimals<Order_head>(this, "Cargo_amount"))); FirePropertyChanged("Cargo_amount"); }
@@ -745,7 +745,7 @@ namespace VismaIntegration
         [AdkFieldName("FRAKTMK"), AdkTableName("Oof"), AdkFieldLength(1), AdkAlias("FraktMk"), AdkLabelText("Momskod frakt|Mk frakt")]
         public string Cargo_vat_code
         {
-            get { return Convert.ToString(GetAsString(57)); }
+            get { return GetAsString(57); }
             set { SetAsString(57, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Cargo_vat_code")); FirePropertyChanged("Cargo_vat_code"); }
         }
 
@@ -756,7 +756,7 @@ namespace VismaIntegration
         [AdkFieldName("EXPAVG"), AdkTableName("Oof"), AdkFieldLength(10), AdkFieldDecimals(2), AdkLabelText("Expavg")]
         public decimal Dispatch_fee
         {
-            get { return Convert.ToDecimal(GetAsDecimal(58)); }
+            get { return GetAsDecimal(58); }
             set { SetAsDecimal(58, NumericsHelper.RoundToNumDecimals(value, AdkBaseClassExtentions.GetAdkFieldDecimals<Order_head>(this, "Dispatch_fee"))); FirePropertyChanged("Dispatch_fee"); }
         }
 
@@ -767,7 +767,7 @@ namespace VismaIntegration
         [AdkFieldName("EXPAVGMK"), AdkTableName("Oof"), AdkFieldLength(1), AdkAlias("ExpAvgMk"), AdkLabelText("Momskod expavg|Mk expavg")]
         public string Vat_code_dispatch_fee
         {
-            get { return Convert.ToString(GetAsString(59)); }
+            get { return GetAsString(59); }
             set { SetAsString(59, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Vat_code_dispatch_fee")); FirePropertyChanged("Vat_code_dispatch_fee"); }
         }
 
@@ -780,7 +780,7 @@ namespace VismaIntegration
         {
             // The rounding, the total and the following VAT basis and amount fields are read-only
             // here.
-            get { return Convert.ToDecimal(GetAsDecimal(60)); }
+            get { return GetAsDecimal(60); }
         }
 
         /// <summary>
@@ -790,7 +790,7 @@ namespace VismaIntegration
         [AdkFieldName("TOTALT"), AdkTableName("Oof"), AdkFieldLength(14), AdkFieldDecimals(2), AdkAlias("~Totalt"), AdkLabelText("Totalt")]
         public decimal Total_amount
         {
-            get { return Convert.ToDecimal(GetAsDecimal(61)); }
+            get { return GetAsDecimal(61); }
         }
 
         /// <summary>
@@ -800,7 +800,7 @@ namespace VismaIntegration
         [AdkFieldName("SALDO"), AdkTableName("Oof"), AdkFieldLength(14), AdkFieldDecimals(2)]
         public decimal Balance
         {
-            get { return Convert.ToDecimal(GetAsDecimal(62)); }
+            get { return GetAsDecimal(62); }
         }
 
         /// <summary>
@@ -810,7 +810,7 @@ namespace VismaIntegration
         [AdkFieldName("PROJEKT"), AdkTableName("Oof"), AdkFieldLength(10), AdkAlias("Projekt"), AdkLabelText("Projekt|Proj")]
         public string Project_code
         {
-            get { return Convert.ToString(GetAsString(63)); }
+            get { return GetAsString(63); }
             set { SetAsString(63, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Project_code")); FirePropertyChanged("Project_code"); }
         }
 
@@ -821,7 +821,7 @@ namespace VismaIntegration
         [AdkFieldName("RESENH"), AdkTableName("Oof"), AdkFieldLength(6), AdkAlias("ResEnh"), AdkLabelText("Resultatenhet|ResEnh|Re")]
         public string Profit_centre
         {
-            get { return Convert.ToString(GetAsString(64)); }
+            get { return GetAsString(64); }
             set { SetAsString(64, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Profit_centre")); FirePropertyChanged("Profit_centre"); }
         }
 
@@ -832,7 +832,7 @@ namespace VismaIntegration
         [AdkFieldName("MOMSU0"), AdkTableName("Oof"), AdkFieldLength(14), AdkFieldDecimals(2), AdkAlias("MomsUnd0"), AdkLabelText("Momsfritt")]
         public decimal Basis_of_vat0
         {
-            get { return Convert.ToDecimal(GetAsDecimal(65)); }
+            get { return GetAsDecimal(65); }
         }
 
         /// <summary>
@@ -842,7 +842,7 @@ namespace VismaIntegration
         [AdkFieldName("MOMSU1"), AdkTableName("Oof"), AdkFieldLength(14), AdkFieldDecimals(2), AdkAlias("MomsUnd1"), AdkLabelText("Momsunderlag för momskod 1")]
         public decimal Basis_of_vat1
         {
-            get { return Convert.ToDecimal(GetAsDecimal(66)); }
+            get { return GetAsDecimal(66); }
         }
 
         /// <summary>
@@ -852,7 +852,7 @@ namespace VismaIntegration
         [AdkFieldName("MOMSU2"), AdkTableName("Oof"), AdkFieldLength(14), AdkFieldDecimals(2), AdkAlias("MomsUnd2"), AdkLabelText("Momsunderlag för momskod 2")]
         public decimal Basis_of_vat2
         {
-            get { return Convert.ToDecimal(GetAsDecimal(67)); }
+            get { return GetAsDecimal(67); }
         }
 
         /// <summary>
@@ -862,7 +862,7 @@ namespace VismaIntegration
         [AdkFieldName("MOMSU3"), AdkTableName("Oof"), AdkFieldLength(14), AdkFieldDecimals(2), AdkAlias("MomsUnd3"), AdkLabelText("Momsunderlag för momskod 3")]
         public decimal Basis_of_vat3
         {
-            get { return Convert.ToDecimal(GetAsDecimal(68)); }
+            get { return GetAsDecimal(68); }
         }
 
         /// <summary>
@@ -872,7 +872,7 @@ namespace VismaIntegration
         [AdkFieldName("MOMSU4"), AdkTableName("Oof"), AdkFieldLength(14), AdkFieldDecimals(2), AdkAlias("MomsUnd4"), AdkLabelText("Momsunderlag för momskod 4")]
         public decimal Basis_of_vat4
         {
-            get { return Convert.ToDecimal(GetAsDecimal(69)); }
+            get { return GetAsDecimal(69); }
         }
 
         /// <summary>
@@ -882,7 +882,7 @@ namespace VismaIntegration
         [AdkFieldName("MOMSBEL1"), AdkTableName("Oof"), AdkFieldLength(14), AdkFieldDecimals(2), AdkAlias("~Momsbel1"), AdkLabelText("Moms för momskod 1|Momsbel 1")]
         public decimal Amount_of_vat1
         {
-            get { return Convert.ToDecimal(GetAsDecimal(70)); }
+            get { return GetAsDecimal(70); }
         }
 
         /// <summary>
@@ -892,7 +892,7 @@ namespace VismaIntegration
         [AdkFieldName("MOMSBEL2"), AdkTableName("Oof"), AdkFieldLength(14), AdkFieldDecimals(2), AdkAlias("~Momsbel2"), AdkLabelText("Moms för momskod 2|Momsbel 2")]
         public decimal Amount_of_vat2
         {
-            get { return Convert.ToDecimal(GetAsDecimal(71)); }
+            get { return GetAsDecimal(71); }
         }
 
         /// <summary>
@@ -902,7 +902,7 @@ namespace VismaIntegration
         [AdkFieldName("MOMSBEL3"), AdkTableName("Oof"), AdkFieldLength(14), AdkFieldDecimals(2), AdkAlias("~Momsbel3"), AdkLabelText("Moms för momskod 3|Momsbel 3")]
         public decimal Amount_of_vat3
         {
-            get { return Convert.ToDecimal(GetAsDecimal(72)); }
+            get { return GetAsDecimal(72); }
         }
 
         /// <summary>
@@ -912,7 +912,7 @@ namespace VismaIntegration
         [AdkFieldName("MOMSBEL4"), AdkTableName("Oof"), AdkFieldLength(14), AdkFieldDecimals(2), AdkAlias("~Momsbel4"), AdkLabelText("Moms för momskod 4|Momsbel 4")]
         public decimal Amount_of_vat4
         {
-            get { return Convert.ToDecimal(GetAsDecimal(73)); }
+            get { return GetAsDecimal(73); }
         }
 
         /// <summary>
@@ -922,7 +922,7 @@ namespace VismaIntegration
         [AdkFieldName("RAENTA"), AdkTableName("Oof"), AdkFieldLength(7), AdkFieldDecimals(2), AdkAlias("RänteSats"), AdkLabelText("Räntesats")]
         public decimal Penalty_interest_rate
         {
-            get { return Convert.ToDecimal(GetAsDecimal(74)); }
+            get { return GetAsDecimal(74); }
             // Rounded to 2 decimals from the attribute before storing.
             set { SetAsDecimal(74, NumericsHelper.RoundToNumDecimals(value, AdkBaseClassExtentions.GetAdkFieldDecimals<Order_head>(this, "Penalty_interest_rate"))); FirePropertyChanged("Penalty_interest_rate"); }
         }
@@ -934,7 +934,7 @@ namespace VismaIntegration
         [AdkFieldName("KNTKUNDF"), AdkTableName("Oof"), AdkFieldLength(6), AdkAlias("KntKundf"), AdkLabelText("Kundfordranskonto|Knt kundf")]
         public string Customer_demand_account
         {
-            get { return Convert.ToString(GetAsString(75)); }
+            get { return GetAsString(75); }
             set { SetAsString(75, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Customer_demand_account")); FirePropertyChanged("Customer_demand_account"); }
         }
 
@@ -945,7 +945,7 @@ namespace VismaIntegration
         [AdkFieldName("KNTFRAKT"), AdkTableName("Oof"), AdkFieldLength(6), AdkAlias("KntFrakt"), AdkLabelText("Fraktkonto|Knt frakt")]
         public string Cargo_account
         {
-            get { return Convert.ToString(GetAsString(76)); }
+            get { return GetAsString(76); }
             set { SetAsString(76, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Cargo_account")); FirePropertyChanged("Cargo_account"); }
         }
 
@@ -956,7 +956,7 @@ namespace VismaIntegration
         [AdkFieldName("KNTEXPAVG"), AdkTableName("Oof"), AdkFieldLength(6), AdkAlias("KntExpavg"), AdkLabelText("Expavgkonto|Knt expavg")]
         public string Dispatch_fee_account
         {
-            get { return Convert.ToString(GetAsString(77)); }
+            get { return GetAsString(77); }
             set { SetAsString(77, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Dispatch_fee_account")); FirePropertyChanged("Dispatch_fee_account"); }
         }
 
@@ -967,7 +967,7 @@ namespace VismaIntegration
         [AdkFieldName("SALDO_KR"), AdkTableName("Oof"), AdkFieldLength(14), AdkFieldDecimals(2)]
         public decimal Balance2
         {
-            get { return Convert.ToDecimal(GetAsDecimal(78)); }
+            get { return GetAsDecimal(78); }
         }
 
         /// <summary>
@@ -977,7 +977,7 @@ namespace VismaIntegration
         [AdkFieldName("KVITTFKTNR"), AdkTableName("Oof"), AdkFieldLength(15)]
         public Int64 Number_of_original_invoice
         {
-            get { return Convert.ToInt64(GetAsLong(80)); }
+            get { return GetAsLong(80); }
         }
 
         /// <summary>
@@ -987,7 +987,7 @@ namespace VismaIntegration
         [AdkFieldName("KNTMOMS1"), AdkTableName("Oof"), AdkFieldLength(6), AdkAlias("KntMoms1"), AdkLabelText("Momskonto momskod 1|Knt moms1")]
         public string Vat1_account
         {
-            get { return Convert.ToString(GetAsString(81)); }
+            get { return GetAsString(81); }
             set { SetAsString(81, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Vat1_account")); FirePropertyChanged("Vat1_account"); }
         }
 
@@ -998,7 +998,7 @@ namespace VismaIntegration
         [AdkFieldName("KNTMOMS2"), AdkTableName("Oof"), AdkFieldLength(6), AdkAlias("KntMoms2"), AdkLabelText("Momskonto momskod 2|Knt moms2")]
         public string Vat2_account
         {
-            get { return Convert.ToString(GetAsString(82)); }
+            get { return GetAsString(82); }
             set { SetAsString(82, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Vat2_account")); FirePropertyChanged("Vat2_account"); }
         }
 
@@ -1009,7 +1009,7 @@ namespace VismaIntegration
         [AdkFieldName("KNTMOMS3"), AdkTableName("Oof"), AdkFieldLength(6), AdkAlias("KntMoms3"), AdkLabelText("Momskonto momskod 3|Knt moms3")]
         public string Vat3_account
         {
-            get { return Convert.ToString(GetAsString(83)); }
+            get { return GetAsString(83); }
             set { SetAsString(83, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Vat3_account")); FirePropertyChanged("Vat3_account"); }
         }
 
@@ -1020,7 +1020,7 @@ namespace VismaIntegration
         [AdkFieldName("KNTMOMS4"), AdkTableName("Oof"), AdkFieldLength(6), AdkAlias("KntMoms4"), AdkLabelText("Momskonto momskod 4|Knt moms4")]
         public string Vat4_account
         {
-            get { return Convert.ToString(GetAsString(84)); }
+            get { return GetAsString(84); }
             set { SetAsString(84, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Vat4_account")); FirePropertyChanged("Vat4_account"); }
         }
 
@@ -1031,7 +1031,7 @@ namespace VismaIntegration
         [AdkFieldName("KNTAVRUND"), AdkTableName("Oof"), AdkFieldLength(6), AdkAlias("KntAvrund"), AdkLabelText("Avrundningskonto|Knt avrund")]
         public string Round_off_account
         {
-            get { return Convert.ToString(GetAsString(85)); }
+            get { return GetAsString(85); }
             set { SetAsString(85, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Round_off_account")); FirePropertyChanged("Round_off_account"); }
         }
 
@@ -1042,7 +1042,7 @@ namespace VismaIntegration
         [AdkFieldName("KNTGIVRBT"), AdkTableName("Oof"), AdkFieldLength(6), AdkAlias("KntGivenRbt"), AdkLabelText("Konto för givna rabatter|Knt given rabatt")]
         public string Discount_account
         {
-            get { return Convert.ToString(GetAsString(86)); }
+            get { return GetAsString(86); }
             set { SetAsString(86, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Discount_account")); FirePropertyChanged("Discount_account"); }
         }
 
@@ -1053,7 +1053,7 @@ namespace VismaIntegration
         [AdkFieldName("MOMSREGNR"), AdkTableName("Oof"), AdkFieldLength(20), AdkAlias("VATnr"), AdkLabelText("VAT-nr")]
         public string Customer_invoice_vat_number
         {
-            get { return Convert.ToString(GetAsString(87)); }
+            get { return GetAsString(87); }
             set { SetAsString(87, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Customer_invoice_vat_number")); FirePropertyChanged("Customer_invoice_vat_number"); }
         }
 
@@ -1064,7 +1064,7 @@ namespace VismaIntegration
         [AdkFieldName("SAMLFAKT"), AdkTableName("Oof"), AdkFieldLength(1)]
         public bool Summary_invoice
         {
-            get { return Convert.ToBoolean(GetAsBool(88)); }
+            get { return GetAsBool(88); }
             set { SetAsBool(88, (value)); FirePropertyChanged("Summary_invoice"); }
         }
 
@@ -1075,7 +1075,7 @@ namespace VismaIntegration
         [AdkFieldName("EU_KVARTAL"), AdkTableName("Oof"), AdkFieldLength(1), AdkAlias("EUPersamm"), AdkLabelText("EU periodisk sammanställning|EU per samm")]
         public bool Eu_account_for_quarterly
         {
-            get { return Convert.ToBoolean(GetAsBool(89)); }
+            get { return GetAsBool(89); }
             set { SetAsBool(89, (value)); FirePropertyChanged("Eu_account_for_quarterly"); }
         }
 
@@ -1086,7 +1086,7 @@ namespace VismaIntegration
         [AdkFieldName("EU_TREPART"), AdkTableName("Oof"), AdkFieldLength(1), AdkAlias("EUTrepart"), AdkLabelText("Trepartshandel EU|EU trepart")]
         public bool Eu_third_part_trade
         {
-            get { return Convert.ToBoolean(GetAsBool(90)); }
+            get { return GetAsBool(90); }
             set { SetAsBool(90, (value)); FirePropertyChanged("Eu_third_part_trade"); }
         }
 
@@ -1097,7 +1097,7 @@ namespace VismaIntegration
         [AdkFieldName("SPARATEXT"), AdkTableName("Oof"), AdkFieldLength(1), AdkAlias("SparaText"), AdkLabelText("Spara text")]
         public bool Save_text
         {
-            get { return Convert.ToBoolean(GetAsBool(93)); }
+            get { return GetAsBool(93); }
             set { SetAsBool(93, (value)); FirePropertyChanged("Save_text"); }
         }
 
@@ -1105,7 +1105,7 @@ namespace VismaIntegration
         [AdkFieldName("UTSKEXTRA"), AdkTableName("Oof"), AdkFieldLength(1)]
         public bool Extra_document_printed
         {
-            get { return Convert.ToBoolean(GetAsBool(94)); }
+            get { return GetAsBool(94); }
             set { SetAsBool(94, (value)); FirePropertyChanged("Extra_document_printed"); }
         }
 
@@ -1116,7 +1116,7 @@ namespace VismaIntegration
         [AdkFieldName("BESTORDER"), AdkTableName("Oof"), AdkFieldLength(1)]
         public bool Book_order
         {
-            get { return Convert.ToBoolean(GetAsBool(95)); }
+            get { return GetAsBool(95); }
         }
 
         /// <summary>
@@ -1127,49 +1127,49 @@ namespace VismaIntegration
         [AdkTableName("Oof"), AdkFieldLength(14), AdkFieldDecimals(2)]
         public decimal Gross
         {
-            get { return Convert.ToDecimal(GetAsDecimal(96)); }
+            get { return GetAsDecimal(96); }
         }
 
         [AdkFieldIndex(97)]
         [AdkTableName("Oof"), AdkFieldLength(14), AdkFieldDecimals(2)]
         public decimal Net
         {
-            get { return Convert.ToDecimal(GetAsDecimal(97)); }
+            get { return GetAsDecimal(97); }
         }
 
         [AdkFieldIndex(98)]
         [AdkTableName("Oof"), AdkFieldLength(14), AdkFieldDecimals(2)]
         public decimal Excluding_of_vat
         {
-            get { return Convert.ToDecimal(GetAsDecimal(98)); }
+            get { return GetAsDecimal(98); }
         }
 
         [AdkFieldIndex(99)]
         [AdkTableName("Oof"), AdkFieldLength(14), AdkFieldDecimals(2)]
         public decimal Vat_amount
         {
-            get { return Convert.ToDecimal(GetAsDecimal(99)); }
+            get { return GetAsDecimal(99); }
         }
 
         [AdkFieldIndex(100)]
         [AdkTableName("Oof"), AdkFieldLength(14), AdkFieldDecimals(2)]
         public decimal Contribution_margin
         {
-            get { return Convert.ToDecimal(GetAsDecimal(100)); }
+            get { return GetAsDecimal(100); }
         }
 
         [AdkFieldIndex(101)]
         [AdkTableName("Oof"), AdkFieldLength(14), AdkFieldDecimals(2)]
         public decimal Value
         {
-            get { return Convert.ToDecimal(GetAsDecimal(101)); }
+            get { return GetAsDecimal(101); }
         }
 
         [AdkFieldIndex(102)]
         [AdkTableName("Oof"), AdkFieldLength(12)]
         public string Type_in_text
         {
-            get { return Convert.ToString(GetAsString(102)); }
+            get { return GetAsString(102); }
         }
 
         /// <summary>
@@ -1192,7 +1192,7 @@ namespace VismaIntegration
         [AdkTableName("Oof"), AdkFieldLength(9)]
         public int Nrows
         {
-            get { return Convert.ToInt32(GetAsInt(104)); }
+            get { return GetAsInt(104); }
             // The count is written as a nullable decimal even though the property is an int, the
             // same path the other numeric setters use.
             set { SetAsNullableDecimal(104, value); FirePropertyChanged("Nrows"); }
@@ -1205,7 +1205,7 @@ namespace VismaIntegration
         [AdkFieldName("LOKALANM"), AdkTableName("Oof"), AdkFieldLength(120), AdkAlias("LokalAnm"), AdkLabelText("Kommentar")]
         public string Local_remark
         {
-            get { return Convert.ToString(GetAsString(105)); }
+            get { return GetAsString(105); }
             set { SetAsString(105, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Local_remark")); FirePropertyChanged("Local_remark"); }
         }
 
@@ -1216,7 +1216,7 @@ namespace VismaIntegration
         [AdkTableName("Oof"), AdkFieldLength(15)]
         public Int64 Credit_invoice_copy_number
         {
-            get { return Convert.ToInt64(GetAsLong(106)); }
+            get { return GetAsLong(106); }
         }
 
         /// <summary>
@@ -1226,7 +1226,7 @@ namespace VismaIntegration
         [AdkTableName("Oof"), AdkFieldLength(1)]
         public decimal Credit_invoice_copy_what
         {
-            get { return Convert.ToDecimal(GetAsDecimal(107)); }
+            get { return GetAsDecimal(107); }
         }
 
         /// <summary>
@@ -1236,7 +1236,7 @@ namespace VismaIntegration
         [AdkFieldName("EANLOC"), AdkTableName("Oof"), AdkFieldLength(20), AdkAlias("EANLok"), AdkLabelText("GLN")]
         public string Eanloc
         {
-            get { return Convert.ToString(GetAsString(108)); }
+            get { return GetAsString(108); }
             set { SetAsString(108, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Eanloc")); FirePropertyChanged("Eanloc"); }
         }
 
@@ -1247,7 +1247,7 @@ namespace VismaIntegration
         [AdkFieldName("LEVEANLOC"), AdkTableName("Oof"), AdkFieldLength(20), AdkAlias("LevEANLok"), AdkLabelText("LeveransGLN")]
         public string Delivery_eanloc
         {
-            get { return Convert.ToString(GetAsString(109)); }
+            get { return GetAsString(109); }
             set { SetAsString(109, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Delivery_eanloc")); FirePropertyChanged("Delivery_eanloc"); }
         }
 
@@ -1258,7 +1258,7 @@ namespace VismaIntegration
         [AdkFieldName("SPEDITOR"), AdkTableName("Oof"), AdkFieldLength(7), AdkAlias("Speditör"), AdkLabelText("Speditör kod")]
         public string Dispatcher
         {
-            get { return Convert.ToString(GetAsString(110)); }
+            get { return GetAsString(110); }
             set { SetAsString(110, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Dispatcher")); FirePropertyChanged("Dispatcher"); }
         }
 
@@ -1269,7 +1269,7 @@ namespace VismaIntegration
         [AdkFieldName("KRFKTLAGER"), AdkTableName("Oof"), AdkFieldLength(1)]
         public bool Credit_note_storage_affect
         {
-            get { return Convert.ToBoolean(GetAsBool(111)); }
+            get { return GetAsBool(111); }
         }
 
         /// <summary>
@@ -1279,7 +1279,7 @@ namespace VismaIntegration
         [AdkFieldName("OCRNR"), AdkTableName("Oof"), AdkFieldLength(25)]
         public string Ocr_number
         {
-            get { return Convert.ToString(GetAsString(112)); }
+            get { return GetAsString(112); }
         }
 
         /// <summary>
@@ -1289,7 +1289,7 @@ namespace VismaIntegration
         [AdkFieldName("LANDKOD"), AdkTableName("Oof"), AdkFieldLength(4), AdkAlias("Landskod"), AdkLabelText("Landskod")]
         public string Code_of_country
         {
-            get { return Convert.ToString(GetAsString(113)); }
+            get { return GetAsString(113); }
             set { SetAsString(113, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Code_of_country")); FirePropertyChanged("Code_of_country"); }
         }
 
@@ -1300,7 +1300,7 @@ namespace VismaIntegration
         [AdkFieldName("LEVLANDKOD"), AdkTableName("Oof"), AdkFieldLength(4), AdkAlias("LevLandskod"), AdkLabelText("Leveranslandskod")]
         public string Delivery_code_of_country
         {
-            get { return Convert.ToString(GetAsString(114)); }
+            get { return GetAsString(114); }
             set { SetAsString(114, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Delivery_code_of_country")); FirePropertyChanged("Delivery_code_of_country"); }
         }
 
@@ -1311,7 +1311,7 @@ namespace VismaIntegration
         [AdkFieldName("FUNR"), AdkTableName("Oof"), AdkFieldLength(15), AdkAlias("OUnr"), AdkLabelText("Orderunderlagsnummer|Orderunderlagsnr|OrdUndNr|OUnr")]
         public Int64 Invoice_base
         {
-            get { return Convert.ToInt64(GetAsLong(115)); }
+            get { return GetAsLong(115); }
             // Written through a nullable decimal like the other Int64 setters.
             set { SetAsNullableDecimal(115, value); FirePropertyChanged("Invoice_base"); }
         }
@@ -1320,7 +1320,7 @@ namespace VismaIntegration
         [AdkFieldName("KONTRAKTNR"), AdkTableName("Oof"), AdkFieldLength(25)]
         public string Contractnr
         {
-            get { return Convert.ToString(GetAsString(116)); }
+            get { return GetAsString(116); }
             set { SetAsString(116, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Contractnr")); FirePropertyChanged("Contractnr"); }
         }
 
@@ -1328,7 +1328,7 @@ namespace VismaIntegration
         [AdkFieldName("SANDVIKT"), AdkTableName("Oof"), AdkFieldLength(14), AdkFieldDecimals(2)]
         public decimal Tot_shipwt
         {
-            get { return Convert.ToDecimal(GetAsDecimal(117)); }
+            get { return GetAsDecimal(117); }
             // Total weight, rounded to 2 decimals before storing.
             set { SetAsDecimal(117, NumericsHelper.RoundToNumDecimals(value, AdkBaseClassExtentions.GetAdkFieldDecimals<Order_head>(this, "Tot_shipwt"))); FirePropertyChanged("Tot_shipwt"); }
         }
@@ -1348,7 +1348,7 @@ namespace VismaIntegration
         [AdkFieldName("BYGGTJANST"), AdkTableName("Oof"), AdkFieldLength(1), AdkAlias("Byggtjänst"), AdkLabelText("Omvänd skattskyldighet|Omv skatt")]
         public bool Buildservice
         {
-            get { return Convert.ToBoolean(GetAsBool(119)); }
+            get { return GetAsBool(119); }
             set { SetAsBool(119, (value)); FirePropertyChanged("Buildservice"); }
         }
 
@@ -1364,7 +1364,7 @@ namespace VismaIntegration
         [AdkFieldName("KKVITTO"), AdkTableName("Oof"), AdkFieldLength(1)]
         public bool Cash_receipt
         {
-            get { return Convert.ToBoolean(GetAsBool(121)); }
+            get { return GetAsBool(121); }
             set { SetAsBool(121, (value)); FirePropertyChanged("Cash_receipt"); }
         }
 
@@ -1386,7 +1386,7 @@ namespace VismaIntegration
         [AdkFieldName("FKTKOMM"), AdkTableName("Oof"), AdkFieldLength(1)]
         public bool Created_invcom
         {
-            get { return Convert.ToBoolean(GetAsBool(124)); }
+            get { return GetAsBool(124); }
         }
 
         /// <summary>
@@ -1396,21 +1396,21 @@ namespace VismaIntegration
         [AdkFieldName("FKTKOMSKI"), AdkTableName("Oof"), AdkFieldLength(1), AdkAlias("ByråstödSkickad"), AdkLabelText("Skickad - Visma Kundfaktura")]
         public bool Created_send
         {
-            get { return Convert.ToBoolean(GetAsBool(125)); }
+            get { return GetAsBool(125); }
         }
 
         [AdkFieldIndex(126)]
         [AdkFieldName("FKTKOMHAM"), AdkTableName("Oof"), AdkFieldLength(1)]
         public bool Created_received
         {
-            get { return Convert.ToBoolean(GetAsBool(126)); }
+            get { return GetAsBool(126); }
         }
 
         [AdkFieldIndex(127)]
         [AdkFieldName("H_SKVHUS"), AdkTableName("Oof"), AdkFieldLength(1)]
         public bool Tax_reduction_included
         {
-            get { return Convert.ToBoolean(GetAsBool(127)); }
+            get { return GetAsBool(127); }
             set { SetAsBool(127, (value)); FirePropertyChanged("Tax_reduction_included"); }
         }
 
@@ -1418,7 +1418,7 @@ namespace VismaIntegration
         [AdkFieldName("H_MANUELL"), AdkTableName("Oof"), AdkFieldLength(1)]
         public bool Tax_reduction_manually
         {
-            get { return Convert.ToBoolean(GetAsBool(128)); }
+            get { return GetAsBool(128); }
             set { SetAsBool(128, (value)); FirePropertyChanged("Tax_reduction_manually"); }
         }
 
@@ -1429,31 +1429,31 @@ namespace VismaIntegration
         [AdkTableName("Oof"), AdkFieldLength(14), AdkFieldDecimals(2)]
         public decimal Tax_reduction_tax_basis
         {
-            get { return Convert.ToDecimal(GetAsDecimal(129)); }
+            get { return GetAsDecimal(129); }
         }
 
         [AdkFieldIndex(130)]
         [AdkTableName("Oof"), AdkFieldLength(14), AdkFieldDecimals(2)]
         public decimal Tax_reduction
         {
-            get { return Convert.ToDecimal(GetAsDecimal(130)); }
+            get { return GetAsDecimal(130); }
         }
 
         /// <summary>
-        /// Read as a short and converted with Convert.ToInt16.
+        /// Read as a short.
         /// </summary>
         [AdkFieldIndex(131)]
         [AdkTableName("Oof"), AdkFieldLength(4)]
         public short Tax_reduction_number_of_persons
         {
-            get { return Convert.ToInt16(GetAsShort(131)); }
+            get { return GetAsShort(131); }
         }
 
         [AdkFieldIndex(132)]
         [AdkFieldName("H_ROTARB"), AdkTableName("Oof"), AdkFieldLength(1)]
         public bool Tax_reduction_building_work
         {
-            get { return Convert.ToBoolean(GetAsBool(132)); }
+            get { return GetAsBool(132); }
             set { SetAsBool(132, (value)); FirePropertyChanged("Tax_reduction_building_work"); }
         }
 
@@ -1461,7 +1461,7 @@ namespace VismaIntegration
         [AdkFieldName("H_ORGNR"), AdkTableName("Oof"), AdkFieldLength(14)]
         public string Tax_reduction_housing_cooperative_identity_number
         {
-            get { return Convert.ToString(GetAsString(133)); }
+            get { return GetAsString(133); }
             set { SetAsString(133, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Tax_reduction_housing_cooperative_identity_number")); FirePropertyChanged("Tax_reduction_housing_cooperative_identity_number"); }
         }
 
@@ -1469,7 +1469,7 @@ namespace VismaIntegration
         [AdkFieldName("H_FASTBET"), AdkTableName("Oof"), AdkFieldLength(100)]
         public string Tax_reduction_description_of_property
         {
-            get { return Convert.ToString(GetAsString(134)); }
+            get { return GetAsString(134); }
             set { SetAsString(134, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Tax_reduction_description_of_property")); FirePropertyChanged("Tax_reduction_description_of_property"); }
         }
 
@@ -1477,14 +1477,14 @@ namespace VismaIntegration
         [AdkTableName("Oof"), AdkFieldLength(14), AdkFieldDecimals(2)]
         public decimal Tax_reduction_amount_to_pay
         {
-            get { return Convert.ToDecimal(GetAsDecimal(135)); }
+            get { return GetAsDecimal(135); }
         }
 
         [AdkFieldIndex(136)]
         [AdkTableName("Oof"), AdkFieldLength(1)]
         public string Agreement_date_type
         {
-            get { return Convert.ToString(GetAsString(136)); }
+            get { return GetAsString(136); }
         }
 
         /// <summary>
@@ -1501,7 +1501,7 @@ namespace VismaIntegration
         [AdkFieldName("REF_SIGN"), AdkTableName("Oof"), AdkFieldLength(8)]
         public string Customer_reference_sign
         {
-            get { return Convert.ToString(GetAsString(138)); }
+            get { return GetAsString(138); }
             set { SetAsString(138, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Customer_reference_sign")); FirePropertyChanged("Customer_reference_sign"); }
         }
 
@@ -1509,7 +1509,7 @@ namespace VismaIntegration
         [AdkFieldName("LEVADRID"), AdkTableName("Oof"), AdkFieldLength(9)]
         public int Delivery_id
         {
-            get { return Convert.ToInt32(GetAsInt(139)); }
+            get { return GetAsInt(139); }
             // The int value is written through a nullable decimal.
             set { SetAsNullableDecimal(139, value); FirePropertyChanged("Delivery_id"); }
         }
@@ -1522,7 +1522,7 @@ namespace VismaIntegration
         public Int64 Order_base
         {
             // Read-only, together with the base type that follows.
-            get { return Convert.ToInt64(GetAsLong(140)); }
+            get { return GetAsLong(140); }
         }
 
         /// <summary>
@@ -1532,14 +1532,14 @@ namespace VismaIntegration
         [AdkFieldName("UNRTYP"), AdkTableName("Oof"), AdkFieldLength(1), AdkAlias("Underlagstyp"), AdkLabelText("Underlagstyp")]
         public string Order_base_type
         {
-            get { return Convert.ToString(GetAsString(141)); }
+            get { return GetAsString(141); }
         }
 
         [AdkFieldIndex(142)]
         [AdkFieldName("EREDIREF"), AdkTableName("Oof"), AdkFieldLength(35)]
         public string Electronic_reference
         {
-            get { return Convert.ToString(GetAsString(142)); }
+            get { return GetAsString(142); }
             set { SetAsString(142, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Electronic_reference")); FirePropertyChanged("Electronic_reference"); }
         }
 
@@ -1547,7 +1547,7 @@ namespace VismaIntegration
         [AdkFieldName("UTSKVAL"), AdkTableName("Oof"), AdkFieldLength(4)]
         public short Printoption
         {
-            get { return Convert.ToInt16(GetAsShort(143)); }
+            get { return GetAsShort(143); }
             // The short value is written through a nullable decimal. The same applies to the other
             // print options and the tax-reduction percentage.
             set { SetAsNullableDecimal(143, value); FirePropertyChanged("Printoption"); }
@@ -1557,7 +1557,7 @@ namespace VismaIntegration
         [AdkFieldName("UTSKVAL2"), AdkTableName("Oof"), AdkFieldLength(4)]
         public short Printoption_delivery_note
         {
-            get { return Convert.ToInt16(GetAsShort(144)); }
+            get { return GetAsShort(144); }
             set { SetAsNullableDecimal(144, value); FirePropertyChanged("Printoption_delivery_note"); }
         }
 
@@ -1565,7 +1565,7 @@ namespace VismaIntegration
         [AdkFieldName("UTSKVAL3"), AdkTableName("Oof"), AdkFieldLength(4)]
         public short Printoption_extra_document
         {
-            get { return Convert.ToInt16(GetAsShort(145)); }
+            get { return GetAsShort(145); }
             set { SetAsNullableDecimal(145, value); FirePropertyChanged("Printoption_extra_document"); }
         }
 
@@ -1573,21 +1573,21 @@ namespace VismaIntegration
         [AdkTableName("Oof"), AdkFieldLength(260)]
         public string Electronic_invoice_attachment
         {
-            get { return Convert.ToString(GetAsString(146)); }
+            get { return GetAsString(146); }
         }
 
         [AdkFieldIndex(147)]
         [AdkFieldName("KOPPL_EDI"), AdkTableName("Oof"), AdkFieldLength(60)]
         public string Ai_imported_xml_name
         {
-            get { return Convert.ToString(GetAsString(147)); }
+            get { return GetAsString(147); }
         }
 
         [AdkFieldIndex(148)]
         [AdkFieldName("H_PROCENT"), AdkTableName("Oof"), AdkFieldLength(4)]
         public short Tax_reduction_proc
         {
-            get { return Convert.ToInt16(GetAsShort(148)); }
+            get { return GetAsShort(148); }
             set { SetAsNullableDecimal(148, value); FirePropertyChanged("Tax_reduction_proc"); }
         }
 
@@ -1595,7 +1595,7 @@ namespace VismaIntegration
         [AdkFieldName("H_MAXRED"), AdkTableName("Oof"), AdkFieldLength(9)]
         public int Tax_reduction_maxamount
         {
-            get { return Convert.ToInt32(GetAsInt(149)); }
+            get { return GetAsInt(149); }
             // The int maximum is written through a nullable decimal.
             set { SetAsNullableDecimal(149, value); FirePropertyChanged("Tax_reduction_maxamount"); }
         }
@@ -1607,7 +1607,7 @@ namespace VismaIntegration
         [AdkFieldName("H_GRONTEKNIK"), AdkTableName("Oof"), AdkFieldLength(1), AdkAlias("GronTeknik"), AdkLabelText("GrönTeknik")]
         public bool Tax_reduction_green_technology
         {
-            get { return Convert.ToBoolean(GetAsBool(150)); }
+            get { return GetAsBool(150); }
             set { SetAsBool(150, (value)); FirePropertyChanged("Tax_reduction_green_technology"); }
         }
 
@@ -1618,7 +1618,7 @@ namespace VismaIntegration
         [AdkTableName("Oof"), AdkFieldLength(1)]
         public bool Tax_reduction_all_types
         {
-            get { return Convert.ToBoolean(GetAsBool(151)); }
+            get { return GetAsBool(151); }
         }
 
         /// <summary>
@@ -1628,7 +1628,7 @@ namespace VismaIntegration
         [AdkFieldName("INTRASTAT"), AdkTableName("Oof"), AdkFieldLength(1), AdkAlias("Intrastat"), AdkLabelText("Intrastat")]
         public bool Intrastat
         {
-            get { return Convert.ToBoolean(GetAsBool(152)); }
+            get { return GetAsBool(152); }
             set { SetAsBool(152, (value)); FirePropertyChanged("Intrastat"); }
         }
 
@@ -1639,7 +1639,7 @@ namespace VismaIntegration
         [AdkFieldName("OSS"), AdkTableName("Oof"), AdkFieldLength(1), AdkAlias("Oss"), AdkLabelText("One Stop Shop|OSS")]
         public bool Oss
         {
-            get { return Convert.ToBoolean(GetAsBool(153)); }
+            get { return GetAsBool(153); }
             set { SetAsBool(153, (value)); FirePropertyChanged("Oss"); }
         }
 
@@ -1650,7 +1650,7 @@ namespace VismaIntegration
         [AdkTableName("Oof"), AdkFieldLength(4)]
         public string Vat_country
         {
-            get { return Convert.ToString(GetAsString(154)); }
+            get { return GetAsString(154); }
         }
 
         /// <summary>
@@ -1660,7 +1660,7 @@ namespace VismaIntegration
         [AdkFieldName("EXTRAREF"), AdkTableName("Oof"), AdkFieldLength(25), AdkAlias("ExtraRef"), AdkLabelText("Extra referens")]
         public string Extraref
         {
-            get { return Convert.ToString(GetAsString(155)); }
+            get { return GetAsString(155); }
             set { SetAsString(155, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Extraref")); FirePropertyChanged("Extraref"); }
         }
 
@@ -1671,7 +1671,7 @@ namespace VismaIntegration
         [AdkFieldName("LEVVATNR"), AdkTableName("Oof"), AdkFieldLength(20), AdkAlias("LevVATnr"), AdkLabelText("LeveransVAT-nr")]
         public string Delivery_vatno
         {
-            get { return Convert.ToString(GetAsString(156)); }
+            get { return GetAsString(156); }
             set { SetAsString(156, value, AdkBaseClassExtentions.GetAdkFieldLength<Order_head>(this, "Delivery_vatno")); FirePropertyChanged("Delivery_vatno"); }
         }
 
