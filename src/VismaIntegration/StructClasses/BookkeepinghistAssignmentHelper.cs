@@ -12,8 +12,7 @@ namespace VismaIntegration.StructClasses
     /// </summary>
     public static bool AssignPropertiesWithDiffCheck(this VismaIntegration.Bookkeepinghist dst, VismaIntegration.StructClasses.Bookkeepinghist src)
     {
-      bool rvBool = false;
-      return rvBool;
+      return false;
     }
 
     /// <summary>

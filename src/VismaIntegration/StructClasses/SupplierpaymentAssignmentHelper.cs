@@ -11,8 +11,7 @@ namespace VismaIntegration.StructClasses
     {
         public static bool AssignPropertiesWithDiffCheck(this VismaIntegration.Supplierpayment dst, Supplierpayment src)
         {
-            bool hasDiff = false;
-            return hasDiff;
+            return false;
         }
 		
         public static void AssignProperties(this VismaIntegration.Supplierpayment dst, Supplierpayment src)

@@ -19,7 +19,7 @@ namespace VismaIntegration.StructClasses
         /// <summary>
         /// This direction copies no fields, so it always returns false and never modifies dst.
         /// </summary>
-        public static bool      AssignPropertiesWithDiffCheck   (this VismaIntegration.Tax_reduction_types dst, StructClasses.Tax_reduction_types src) { bool changed = false;                                                                                   return changed;   }
+        public static bool      AssignPropertiesWithDiffCheck   (this VismaIntegration.Tax_reduction_types dst, StructClasses.Tax_reduction_types src) { return false;   }
         /// <summary>
         /// This direction copies no fields and leaves dst unchanged.
         /// </summary>
@@ -1129,7 +1129,7 @@ namespace VismaIntegration.StructClasses
         /// <summary>
         /// This direction copies no fields, so it always returns false and never modifies dst.
         /// </summary>
-        public static bool      AssignPropertiesWithDiffCheck   (this VismaIntegration.Verification_series dst, StructClasses.Verification_series src) { bool changed = false;                                                                                   return changed;   }
+        public static bool      AssignPropertiesWithDiffCheck   (this VismaIntegration.Verification_series dst, StructClasses.Verification_series src) { return false;   }
         /// <summary>
         /// This direction copies no fields and leaves dst unchanged.
         /// </summary>

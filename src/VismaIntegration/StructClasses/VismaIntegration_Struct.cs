@@ -149,8 +149,7 @@ namespace VismaIntegration.StructClasses
     {
         public static bool AssignPropertiesWithDiffCheck(this VismaIntegration.Article_parcel dst, Article_parcel src)
         {
-            bool AnythingIsDifferent = false;
-            return AnythingIsDifferent;
+            return false;
         }
         public static void AssignProperties(this VismaIntegration.Article_parcel dst, Article_parcel src)
         {
@@ -425,8 +424,7 @@ namespace VismaIntegration.StructClasses
     {
         public static bool AssignPropertiesWithDiffCheck(this VismaIntegration.Attachment_info dst, Attachment_info src)
         {
-            bool AnythingIsDifferent = false;
-            return AnythingIsDifferent;
+            return false;
         }
         public static void AssignProperties(this VismaIntegration.Attachment_info dst, Attachment_info src)
         {
@@ -495,8 +493,7 @@ namespace VismaIntegration.StructClasses
     {
         public static bool AssignPropertiesWithDiffCheck(this VismaIntegration.Bookingyear dst, Bookingyear src)
         {
-            bool AnythingIsDifferent = false;
-            return AnythingIsDifferent;
+            return false;
         }
         public static void AssignProperties(this VismaIntegration.Bookingyear dst, Bookingyear src)
         {
