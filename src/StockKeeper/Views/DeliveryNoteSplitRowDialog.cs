@@ -151,7 +151,7 @@ namespace StockKeeper.Views
         private void RowsDGV_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             var currentCol = ((DataGridView)sender).Columns[e.ColumnIndex];
-            if (formatted_cols != null && !formatted_cols.Contains((string)currentCol.DataPropertyName))
+            if (formatted_cols != null && !formatted_cols.Contains(currentCol.DataPropertyName))
                 return;
 
             try
