@@ -34,21 +34,21 @@ namespace LORRORO.WinForms
                 }
 
                 string[] strs = strWindowPos.Split(new char[] { ',' });
-                if ((int)strs.Length == 0)
+                if (strs.Length == 0)
                 {
                     return;
                 }
 
-                if (int.TryParse(strs[0], out int left))
+                if (int.TryParse(strs[Part_Left], out int left))
                 {
                     form.Left = left;
                 }
-                if ((int)strs.Length < 2)
+                if (strs.Length < 2)
                 {
                     return;
                 }
 
-                if (int.TryParse(strs[1], out int top))
+                if (int.TryParse(strs[Part_Top], out int top))
                 {
                     form.Top = top;
                 }
@@ -56,30 +56,30 @@ namespace LORRORO.WinForms
                 // from index 4.
                 if (!discardSize)
                 {
-                    if ((int)strs.Length < 3)
+                    if (strs.Length < 3)
                     {
                         return;
                     }
-                    if (int.TryParse(strs[2], out int width))
+                    if (int.TryParse(strs[Part_Width], out int width))
                     {
                         form.Width = width;
                     }
-                    if ((int)strs.Length < 4)
+                    if (strs.Length < 4)
                     {
                         return;
                     }
-                    if (int.TryParse(strs[3], out int height))
+                    if (int.TryParse(strs[Part_Height], out int height))
                     {
                         form.Height = height;
                     }
                 }
                 if (!discardVisible)
                 {
-                    if ((int)strs.Length < 5)
+                    if (strs.Length < 5)
                     {
                         return;
                     }
-                    if (int.TryParse(strs[4], out int visible))
+                    if (int.TryParse(strs[Part_Visible], out int visible))
                     {
                         // Only 1 shows the form. Any other number hides it.
                         form.Visible = visible == 1;
@@ -146,15 +146,15 @@ namespace LORRORO.WinForms
                 }
 
                 string[] strs = strWindowPos.Split(new char[] { ',' });
-                if ((int)strs.Length == 0)
+                if (strs.Length == 0)
                 {
                     return false;
                 }
-                if ((int)strs.Length < 5)
+                if (strs.Length < 5)
                 {
                     return false;
                 }
-                int.TryParse(strs[4], out int visible);
+                int.TryParse(strs[Part_Visible], out int visible);
                 return visible == 1;
             }
             catch (Exception ex)
