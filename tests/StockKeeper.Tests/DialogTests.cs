@@ -182,9 +182,7 @@ namespace StockKeeper.Tests
 
             using (var split = new DeliveryNoteSplitRowDialog())
             {
-                var pick = new PickDeliveryNoteViewModel { SupplierNumber = "100" };
-                pick.CurrentBookingNumber = pick.Bookings.Single().Document_number;
-                split.ViewModel.Booking_Row = pick.CurrentBookingRows.Single();
+                split.ViewModel.Booking_Row = BookingRow();
                 WithoutErrorMessages(() => split.Show());
                 CallPrivate(split, "HandleEnteredBarcode", "7350000010017");
                 Assert.Equal(1m, split.ViewModel.PickedRows.Single().QuantityPicked);
@@ -203,8 +201,6 @@ namespace StockKeeper.Tests
             AddArticle("A1", "Skruv");
             AddBooking("A1", 5);
             AdminManager.Me.refreshCommonData();
-            var pick = new PickDeliveryNoteViewModel { SupplierNumber = "100" };
-            pick.CurrentBookingNumber = pick.Bookings.Single().Document_number;
 
             Exception error = null;
             SC.Booking_row[] picked;
@@ -230,7 +226,7 @@ namespace StockKeeper.Tests
                     ((Button)dialog.Controls.Find("DoneBtn", true)[0]).PerformClick();
                 };
                 timer.Start();
-                picked = DeliveryNoteSplitRowDialog.PickMultipleRows(pick.CurrentBookingRows.Single());
+                picked = DeliveryNoteSplitRowDialog.PickMultipleRows(BookingRow());
             }
             Assert.Null(error);
             Assert.Equal(new decimal?[] { 3, 2 }, picked.Select(w => w.QuantityPicked));
@@ -242,8 +238,6 @@ namespace StockKeeper.Tests
             AddArticle("A1", "Skruv");
             AddBooking("A1", 5);
             AdminManager.Me.refreshCommonData();
-            var pick = new PickDeliveryNoteViewModel { SupplierNumber = "100" };
-            pick.CurrentBookingNumber = pick.Bookings.Single().Document_number;
 
             var clicks = 0;
             using (var timer = new Timer { Interval = 200 })
@@ -256,7 +250,7 @@ namespace StockKeeper.Tests
                     ((Button)dialog.Controls.Find("CancelBtn", true)[0]).PerformClick();
                 };
                 timer.Start();
-                Assert.Null(DeliveryNoteSplitRowDialog.PickMultipleRows(pick.CurrentBookingRows.Single()));
+                Assert.Null(DeliveryNoteSplitRowDialog.PickMultipleRows(BookingRow()));
             }
             Assert.Equal(1, clicks);
         }
@@ -476,11 +470,12 @@ namespace StockKeeper.Tests
                     boxes.Single(w => (string)w.Tag == "Quantity").Text = ">5";
                     Pump(800);
                     var grid = (DataGridView)dialog.Controls.Find("StockInfoDGV", true).Single();
-                    shown = grid.Rows.Cast<DataGridViewRow>().Select(w => w.Cells[0].FormattedValue + " " + w.Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "Quantity").FormattedValue).ToArray();
+                    string[] Lines() => grid.Rows.Cast<DataGridViewRow>().Select(w => w.Cells[0].FormattedValue + " " + w.Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "Quantity").FormattedValue).ToArray();
+                    shown = Lines();
                     // A range with decimal bounds.
                     boxes.Single(w => (string)w.Tag == "Quantity").Text = "2.5..7.5";
                     Pump(800);
-                    inRange = grid.Rows.Cast<DataGridViewRow>().Select(w => w.Cells[0].FormattedValue + " " + w.Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "Quantity").FormattedValue).ToArray();
+                    inRange = Lines();
                 });
                 Assert.Equal(new[] { "A1 7" }, shown);
                 Assert.Equal(new[] { "A1 3", "A1 7" }, inRange);
@@ -499,11 +494,7 @@ namespace StockKeeper.Tests
             var orderNo = AddOrder("K1", false, ("A1", 5, null));
             AdminManager.Me.refreshCommonData();
 
-            foreach (var dialog in new Form[]
-            {
-                new PrepareOrderRowsDialog { Order = new SC.Order_head { Document_number = orderNo }, Document = AdminManager.Me.GetDocument(orderNo) },
-                new PickOrderRowsDialog { Order = new SC.Order_head { Document_number = orderNo }, Document = AdminManager.Me.GetDocument(orderNo) }
-            })
+            foreach (var dialog in OrderDialogs(orderNo))
             {
                 using (dialog)
                 {

@@ -120,6 +120,28 @@ namespace StockKeeper.Tests
         }
 
         /// <summary>
+        /// The only row of supplier 100's only booking, as the delivery note window's view model gives it.
+        /// </summary>
+        protected static SC.Booking_row BookingRow()
+        {
+            var pick = new PickDeliveryNoteViewModel { SupplierNumber = "100" };
+            pick.CurrentBookingNumber = pick.Bookings.Single().Document_number;
+            return pick.CurrentBookingRows.Single();
+        }
+
+        /// <summary>
+        /// The two order windows, preparing and picking, each on the order as the order list opens it.
+        /// </summary>
+        protected static Form[] OrderDialogs(long orderNo)
+        {
+            return new Form[]
+            {
+                new PrepareOrderRowsDialog { Order = new SC.Order_head { Document_number = orderNo }, Document = AdminManager.Me.GetDocument(orderNo) },
+                new PickOrderRowsDialog { Order = new SC.Order_head { Document_number = orderNo }, Document = AdminManager.Me.GetDocument(orderNo) }
+            };
+        }
+
+        /// <summary>
         /// Runs a dialog's own method.
         /// </summary>
         protected static void CallPrivate(Form dialog, string method, params object[] args)
@@ -216,11 +238,7 @@ namespace StockKeeper.Tests
             var orderNo = AddOrder("K1", false, ("A1", 5, null));
             AdminManager.Me.refreshCommonData();
 
-            foreach (var dialog in new Form[]
-            {
-                new PrepareOrderRowsDialog { Order = new SC.Order_head { Document_number = orderNo }, Document = AdminManager.Me.GetDocument(orderNo) },
-                new PickOrderRowsDialog { Order = new SC.Order_head { Document_number = orderNo }, Document = AdminManager.Me.GetDocument(orderNo) }
-            })
+            foreach (var dialog in OrderDialogs(orderNo))
             {
                 using (dialog)
                 {
