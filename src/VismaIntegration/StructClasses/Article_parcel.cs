@@ -201,11 +201,11 @@ namespace VismaIntegration.StructClasses
             }
         }
 
-        [AdkFieldName("SKRIV_FLJ")]
+        [AdkFieldName("SKRIV_FKT")]
         [AdkTableName("Artpaket")]
         [AdkFieldLength(1)]
-        [AdkAlias("SkrivFlj")]
-        [AdkLabelText("Följesedel|Följ")]
+        [AdkAlias("SkrivFkt")]
+        [AdkLabelText("Faktura|Fakt")]
         public bool Write_invoice
         {
             get { return _write_invoice; }
@@ -219,11 +219,11 @@ namespace VismaIntegration.StructClasses
             }
         }
 
-        [AdkFieldName("SKRIV_FKT")]
+        [AdkFieldName("SKRIV_FLJ")]
         [AdkTableName("Artpaket")]
         [AdkFieldLength(1)]
-        [AdkAlias("SkrivFkt")]
-        [AdkLabelText("Faktura|Fakt")]
+        [AdkAlias("SkrivFlj")]
+        [AdkLabelText("Följesedel|Följ")]
         public bool Write_delivery_note
         {
             get { return _write_delivery_note; }
