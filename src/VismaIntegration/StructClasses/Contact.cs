@@ -912,7 +912,7 @@ namespace VismaIntegration.StructClasses
             }
         }
 
-        [AdkFieldName("KOEP")]
+        [AdkFieldName("SAELJ")]
         [AdkTableName("Valutk")]
         [AdkFieldLength(12)]
         [AdkFieldDecimals(6)]
@@ -932,7 +932,7 @@ namespace VismaIntegration.StructClasses
             }
         }
 
-        [AdkFieldName("SAELJ")]
+        [AdkFieldName("KOEP")]
         [AdkTableName("Valutk")]
         [AdkFieldLength(12)]
         [AdkFieldDecimals(6)]
