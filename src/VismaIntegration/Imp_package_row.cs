@@ -57,8 +57,8 @@ namespace VismaIntegration
 		[AdkFieldName("SERIENR")]
 		[AdkTableName("LevaviKollirad")]
 		[AdkFieldLength(30)]        
-        [AdkAlias("BatchNr")]
-        [AdkLabelText("Batchnr")]
+        [AdkAlias("SerieNr")]
+        [AdkLabelText("Serienr")]
 		public string Serial_number
 		{
 			get => GetAsString(4);
@@ -68,8 +68,8 @@ namespace VismaIntegration
 		[AdkFieldName("BATCHNR")]
 		[AdkTableName("LevaviKollirad")]
 		[AdkFieldLength(30)]        
-        [AdkAlias("SerieNr")]
-        [AdkLabelText("Serienr")]
+        [AdkAlias("BatchNr")]
+        [AdkLabelText("Batchnr")]
 		public string Batch_number
 		{
 			get => GetAsString(5);

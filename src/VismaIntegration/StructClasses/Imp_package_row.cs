@@ -113,8 +113,8 @@ namespace VismaIntegration.StructClasses {
     [AdkFieldName("SERIENR")] 
     [AdkTableName("LevaviKollirad")]
     [AdkFieldLength(30)]
-    [AdkAlias("BatchNr")]
-    [AdkLabelText("Batchnr")]
+    [AdkAlias("SerieNr")]
+    [AdkLabelText("Serienr")]
     public string Serial_number 
     {
       get { return _serial_number; } 
@@ -131,8 +131,8 @@ namespace VismaIntegration.StructClasses {
     [AdkFieldName("BATCHNR")] 
     [AdkTableName("LevaviKollirad")]
     [AdkFieldLength(30)]
-    [AdkAlias("SerieNr")]
-    [AdkLabelText("Serienr")]
+    [AdkAlias("BatchNr")]
+    [AdkLabelText("Batchnr")]
     public string Batch_number 
     {
       get { return _batch_number; } 
