@@ -129,17 +129,13 @@ namespace VismaIntegration
             get { return GetAsBool(9); }
         }
 
-        /// <summary>
-        /// Property names and labels differ here: this flag is labelled as the delivery note, the
-        /// next as the invoice.
-        /// </summary>
         [AdkFieldIndex(10)]
         [AdkFieldName("SKRIV_FLJ")]
         [AdkTableName("Artpaket")]
         [AdkFieldLength(1)]
         [AdkAlias("SkrivFlj")]
         [AdkLabelText("Följesedel|Följ")]
-        public bool Write_invoice
+        public bool Write_delivery_note
         {
             get { return GetAsBool(10); }
         }
@@ -150,7 +146,7 @@ namespace VismaIntegration
         [AdkFieldLength(1)]
         [AdkAlias("SkrivFkt")]
         [AdkLabelText("Faktura|Fakt")]
-        public bool Write_delivery_note
+        public bool Write_invoice
         {
             get { return GetAsBool(11); }
         }
