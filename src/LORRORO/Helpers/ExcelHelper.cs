@@ -396,7 +396,7 @@ namespace LORRORO.Helpers
             sheet
                 .Drawings
                 .AddPicture(pictureName is not null ? pictureName : fileNamePart, image)
-                .SetPosition(row, 0, col, 0);
+                .SetPosition(row - 1, 0, col - 1, 0);
             // The image's pixel sizes are assigned straight to the column width and row height,
             // which use other units.
             if (adjustColWidth) sheet.Column(col).Width = image.Width;
