@@ -397,10 +397,11 @@ namespace LORRORO.Helpers
                 .Drawings
                 .AddPicture(pictureName is not null ? pictureName : fileNamePart, image)
                 .SetPosition(row - 1, 0, col - 1, 0);
-            // The image's pixel sizes are assigned straight to the column width and row height,
-            // which use other units.
-            if (adjustColWidth) sheet.Column(col).Width = image.Width;
-            if (adjustRowHeight) sheet.Row(row).Height = image.Height;
+            // SetPosition draws the picture at its pixel size at 96 dpi, whatever the image's own
+            // resolution; the column width counts the workbook's max digit widths and the row height
+            // points (72 an inch).
+            if (adjustColWidth) sheet.Column(col).Width = (double)(image.Width / sheet.Workbook.MaxFontWidth);
+            if (adjustRowHeight) sheet.Row(row).Height = image.Height * 72 / 96.0;
         }
 
         public static System.Data.DataTable LoadSheetIntoTable(string fileName, string sheetName, string startCell, bool everythingAsString)
