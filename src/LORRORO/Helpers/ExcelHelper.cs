@@ -308,8 +308,8 @@ namespace LORRORO.Helpers
                     // The header range is taken again on every pass; each rename looks only at row
                     // 1, between the sheet's used start and end columns.
                     var firstRowCells = firstSheet.Cells[1, firstSheet.Dimension.Start.Column, 1, firstSheet.Dimension.End.Column];
-                    // The Equal sign will only find an exact match.
-                    var cell = firstRowCells.FirstOrDefault(x => x.Value.ToString().Trim().ToUpper() == kv.Key.Trim().ToUpper());
+                    // The Equal sign will only find an exact match; a cell without a value never matches.
+                    var cell = firstRowCells.FirstOrDefault(x => x.Value?.ToString().Trim().ToUpper() == kv.Key.Trim().ToUpper());
                     if (cell is not null && cell.Columns == 1)
                     {
                         firstSheet.Cells[1, cell.Start.Column].Value = kv.Value;
