@@ -198,8 +198,11 @@ namespace LORRORO.Helpers
             {
                 DateTime? result = null;
                 // The column letters are taken from the col argument, so a full cell name such as
-                // "C4" works there too; the cast fails unless the cell holds a number or is empty.
-                double? dbl = (double?)sheet.Cells[row, ColAsInt(ColFromCellName(col))].Value;
+                // "C4" works there too. EPPlus reads a cell in one of Excel's built-in date formats as
+                // a DateTime; otherwise the cast fails unless the cell holds a number or is empty.
+                var value = sheet.Cells[row, ColAsInt(ColFromCellName(col))].Value;
+                if (value is DateTime date) return date;
+                double? dbl = (double?)value;
                 if (dbl.HasValue && dbl.HasValue)
                 {
                     // Spreadsheet dates are stored as OLE Automation day numbers, which FromOADate
