@@ -198,8 +198,11 @@ namespace LORRORO.Helpers
             {
                 DateTime? result = null;
                 // The column letters are taken from the col argument, so a full cell name such as
-                // "C4" works there too; the cast fails unless the cell holds a number or is empty.
-                double? dbl = (double?)sheet.Cells[row, ColAsInt(ColFromCellName(col))].Value;
+                // "C4" works there too. EPPlus reads a cell in one of Excel's built-in date formats as
+                // a DateTime; otherwise the cast fails unless the cell holds a number or is empty.
+                var value = sheet.Cells[row, ColAsInt(ColFromCellName(col))].Value;
+                if (value is DateTime date) return date;
+                double? dbl = (double?)value;
                 if (dbl.HasValue && dbl.HasValue)
                 {
                     // Spreadsheet dates are stored as OLE Automation day numbers, which FromOADate
@@ -308,8 +311,8 @@ namespace LORRORO.Helpers
                     // The header range is taken again on every pass; each rename looks only at row
                     // 1, between the sheet's used start and end columns.
                     var firstRowCells = firstSheet.Cells[1, firstSheet.Dimension.Start.Column, 1, firstSheet.Dimension.End.Column];
-                    // The Equal sign will only find an exact match.
-                    var cell = firstRowCells.FirstOrDefault(x => x.Value.ToString().Trim().ToUpper() == kv.Key.Trim().ToUpper());
+                    // The Equal sign will only find an exact match; a cell without a value never matches.
+                    var cell = firstRowCells.FirstOrDefault(x => x.Value?.ToString().Trim().ToUpper() == kv.Key.Trim().ToUpper());
                     if (cell is not null && cell.Columns == 1)
                     {
                         firstSheet.Cells[1, cell.Start.Column].Value = kv.Value;
@@ -396,11 +399,12 @@ namespace LORRORO.Helpers
             sheet
                 .Drawings
                 .AddPicture(pictureName is not null ? pictureName : fileNamePart, image)
-                .SetPosition(row, 0, col, 0);
-            // The image's pixel sizes are assigned straight to the column width and row height,
-            // which use other units.
-            if (adjustColWidth) sheet.Column(col).Width = image.Width;
-            if (adjustRowHeight) sheet.Row(row).Height = image.Height;
+                .SetPosition(row - 1, 0, col - 1, 0);
+            // SetPosition draws the picture at its pixel size at 96 dpi, whatever the image's own
+            // resolution; the column width counts the workbook's max digit widths and the row height
+            // points (72 an inch).
+            if (adjustColWidth) sheet.Column(col).Width = (double)(image.Width / sheet.Workbook.MaxFontWidth);
+            if (adjustRowHeight) sheet.Row(row).Height = image.Height * 72 / 96.0;
         }
 
         public static System.Data.DataTable LoadSheetIntoTable(string fileName, string sheetName, string startCell, bool everythingAsString)
